@@ -1,0 +1,1415 @@
+using ZalsaFen.Client.ServicesInterface.BasicData;
+using ZalsaFen.Client.ServicesInterface.BusinessQuote;
+using ZalsaFen.Client.ServicesInterface.Customer;
+using ZalsaFen.Client.ServicesInterface.Settlement;
+using ZalsaFen.Client.ServicesQuote.CustomerService;
+using ZalsaFen.Client.ServicesQuote.SettlementService;
+using ZalsaFen.Common.BusinessControl.Customer;
+using ZalsaFen.Common.Constants;
+using ZalsaFen.Library.ComLib.Forms;
+using ZalsaFen.Library.ComLib.Public;
+using ZalsaFen.Library.ComLib.Tools;
+using ZalsaFen.Library.ControlLib.MessageBox;
+using ZalsaFen.Library.ControlLib.TextSearch;
+using ZalsaFen.Views.Tms.Settlement.Payables;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace ZalsaFen.Views.Tms.Settlement.Receivables
+{
+    /// <summary>
+    /// 余额退款
+    /// </summary>
+    public partial class frmBalanceRefund : DockModel
+    {
+        private string ibr_payablefundid = string.Empty;
+        /// <summary>
+        /// 结算的WebAPI接口
+        /// </summary>
+        SettlementDelegateService m_SettlementDelegateService = new SettlementDelegateService();
+        /// <summary>
+        /// 当前收付款类型
+        /// </summary>
+        ReceiptsType m_CurrentReceiptsType = ReceiptsType.CA;
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="receiptsType">收付款类型</param>
+        /// <param name="strTitle">标题</param>
+        public frmBalanceRefund(ReceiptsType receiptsType, string strTitle)
+        {
+            InitializeComponent();
+            this.Text = strTitle;
+            CurrentReceiptsType = receiptsType;
+        }
+
+        /// <summary>
+        /// 当前收付款类型
+        /// </summary>
+        public ReceiptsType CurrentReceiptsType
+        {
+            get { return m_CurrentReceiptsType; }
+            set { m_CurrentReceiptsType = value; }
+        }
+        /// <summary>
+        /// 收款WebAPI接口
+        /// </summary>
+        ReceivablesDelegateService m_ReceivablesDelegateService = new ReceivablesDelegateService();
+        /// <summary>
+        /// 客户WebAPI接口
+        /// </summary>
+        CustomerDelegateService m_CustomerDelegateService = new CustomerDelegateService();
+
+        /// <summary>
+        /// 基础数据的WebAPI接口
+        /// </summary>
+        BasicDataDelegateService m_BasicDataDelegateService = new BasicDataDelegateService();
+
+        /// <summary>
+        /// 是否使用了回车
+        /// </summary>
+        bool m_KeyDown = false;
+
+        /// <summary>
+        /// 当前币种汇率
+        /// </summary>
+        double _currencyrateValue = 0;
+
+        /// <summary>
+        /// Used when a customer receipt is carried over. It fixes the customer, seeds the amount
+        /// and keeps the assignment list.
+        /// </summary>
+        public frmBalanceRefund(ReceiptsType receiptsType, string strTitle, string strCustomer_code, decimal dAmount, List<string> listBs_id)
+        {
+            InitializeComponent();
+            this.Text = strTitle;
+            CurrentReceiptsType = receiptsType;
+            m_ReceiptPayment = true;
+            m_Customer_code = strCustomer_code;
+            m_Amount = dAmount;
+            m_ListBs_id = listBs_id;
+        }
+
+        /// <summary>
+        /// 是否是收客户款转入
+        /// </summary>
+        bool m_ReceiptPayment = false;
+
+        /// <summary>
+        /// 收款客户代码
+        /// </summary>
+        private string m_Customer_code = string.Empty;
+
+        /// <summary>
+        /// 收款金额
+        /// </summary>
+        private decimal m_Amount = 0;
+
+        private DataTable dtBalance = null;
+        /// <summary>
+        /// 指派单编号列表。
+        /// </summary>
+        List<string> m_ListBs_id = new List<string>();
+
+        public string yeState = string.Empty;
+
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 加载
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void frmBalanceRefund_Load(object sender, EventArgs e)
+        {
+            Reset();
+            // Must follow Reset, which clears the reference number. If Checked goes from false to
+            // true, the handler fills in a generated number that Reset would otherwise wipe.
+            ckbAutoCode.Checked = true;
+        }
+        /// <summary>
+        /// 重置界面内容
+        /// </summary>
+        private void Reset()
+        {
+            // Returns every field to its default and, for the transfer constructor, reapplies the
+            // customer and amount.
+            labCustomerBalance.Text = string.Empty;
+            labPaymentDayBalance.Text = string.Empty;
+            txtcustomer.SelectedValue = string.Empty;
+            txtcustomername.Text = string.Empty;
+            txtsc_currentamount.Value = 0;
+            txtamountdescription.Text = string.Empty;
+            cobck_code.SelectedValue = "RMB";
+            cobsm_code.SelectedValue = "EE";
+            // The data source is loaded only once, so repeated Resets keep the cached list. The
+            // first summary type is then preselected.
+            if (cobft_code.Items.Count == 0)
+            {
+                cobft_code.SetDataSource();
+            }
+            if (cobft_code.Items.Count > 0)
+            {
+                cobft_code.SelectedIndex = 0;
+            }
+            txtsc_transactionno.Text = string.Empty;
+            txtsc_note.Text = string.Empty;
+            if (cobba_id.Items.Count == 0)
+            {
+                cobba_id.SetDataSource();
+            }
+            // A bank account is preselected only when it is the only one. Otherwise the user must
+            // pick one, since the combo is required.
+            if (cobba_id.Items.Count == 1)
+            {
+                cobba_id.SelectedIndex = 0;
+            }
+            else
+            {
+                cobba_id.SelectedValue = string.Empty;
+                txtba_name.Text = string.Empty;
+            }
+
+            txtcustomer.Focus();
+
+            // The transfer constructor's values are applied last, so they override the defaults
+            // set above. The customer and settlement mode are then locked, and focus goes to the
+            // amount.
+            if (!string.IsNullOrWhiteSpace(m_Customer_code))
+            {
+                txtcustomer.SelectedValue = m_Customer_code;
+                txtcustomer.Enabled = false;
+                // Rounds the incoming amount up to one decimal place, e.g. 12.34 → 123.4 → 124 →
+                // 12.4. NumericUpDown throws if the result falls outside its 0 to 9999999 range,
+                // so a negative or larger transferred amount fails here.
+                txtsc_currentamount.Value = Math.Ceiling(m_Amount * 10) / (decimal)10;
+                cobsm_code.Enabled = false;
+                txtsc_currentamount.Focus();
+            }
+        }
+        /// <summary>
+        /// 客户代码文本框值发生改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtcustomer_TextSearchBoxValueChanged(object sender, EventArgs e)
+        {
+            // An empty CustomerID means no customer is chosen, so the name and both balance labels
+            // are cleared.
+            if (!string.IsNullOrWhiteSpace(txtcustomer.CustomerID))
+            {
+                CustomerAccountBalanceInfoCondition condition = new CustomerAccountBalanceInfoCondition();
+                condition.customer_id = txtcustomer.CustomerID;
+                condition.tms_id = SystemUser.Tms_id;
+                DataTable freightPaymentDay = m_CustomerDelegateService.FindCustomerAccountBalanceInfo(condition);
+                if (freightPaymentDay != null && freightPaymentDay.Rows.Count > 0)
+                {
+                    // Cached so a later currency change can refresh the labels without another
+                    // service call. It is replaced only when the query returns rows.
+                    dtBalance = freightPaymentDay;
+                    for (int i = 0; i < freightPaymentDay.Rows.Count; i++)
+                    {
+                        // Every matching row rewrites the labels, so the last match wins. If no
+                        // row matches, the labels keep their previous text.
+                        if (cobck_code.SelectedValue.ToString() != "" && cobck_code.SelectedValue.ToString().Equals(freightPaymentDay.Rows[i]["currency"].ToString()))
+                        {
+                            labCustomerBalance.Text = "客户余额：" + freightPaymentDay.Rows[i]["csp_amount"].ToString();
+                            labPaymentDayBalance.Text = "账期余额：" + freightPaymentDay.Rows[i]["acceptamount"].ToString();
+                        }
+                    }
+                }
+            }
+            else
+            {
+                txtcustomername.Text = string.Empty;
+                labCustomerBalance.Text = string.Empty;
+                labPaymentDayBalance.Text = string.Empty;
+            }
+
+            GenerateRemark();
+        }
+        /// <summary>
+        /// 收款金额发生改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtsc_currentamount_ValueChanged(object sender, EventArgs e)
+        {
+            // The amount is also shown spelled out in Chinese currency words, and the summary note
+            // is refreshed.
+            txtamountdescription.Text = CurrencyHelper.DoNumberCurrencyToChineseCurrency(txtsc_currentamount.Value.ToString());
+            GenerateRemark();
+        }
+        /// <summary>
+        /// 币种选项值发生改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void cobck_code_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(cobck_code.SelectedValue))
+            {
+                _currencyrateValue = 0;
+                // Any non-empty currency sets the rate to 1. The rate box is hidden and read-only,
+                // so this is the only value the save check ever sees.
+                txtsc_currencyrate.Text = "1";
+                // Until a customer's balances have been loaded, a currency change leaves the
+                // balance labels as they are.
+                if (dtBalance != null && dtBalance.Rows.Count > 0)
+                {
+                    // DataTable.Select takes a filter expression where string literals are
+                    // single-quoted, so embedded quotes are doubled. O'X becomes 'O''X'.
+                    DataRow[] dr = dtBalance.Select("currency = '" + cobck_code.SelectedValue.Replace("'", "''") + "'");
+                    if (dr != null && dr.Length > 0)
+                    {
+                        labCustomerBalance.Text = "客户余额：" + dr[0]["csp_amount"].ToString() + " (" + dr[0]["currency"].ToString() + ")";
+                        labPaymentDayBalance.Text = "账期余额：" + dr[0]["acceptamount"].ToString() + " (" + dr[0]["currency"].ToString() + ")";
+                    }
+                    else
+                    {
+                        // The customer has no balance row in this currency, so zeros are shown
+                        // with the currency code.
+                        labCustomerBalance.Text = "客户余额：0.00 (" + cobck_code.SelectedValue + ")";
+                        labPaymentDayBalance.Text = "账期余额：0.00 (" + cobck_code.SelectedValue + ")";
+                    }
+                }
+            }
+            else
+            {
+                _currencyrateValue = 0;
+                // With no currency the rate text is empty, and the numeric check in btnSave_Click
+                // then rejects the save.
+                txtsc_currencyrate.Text = string.Empty;
+            }
+            GenerateRemark();
+        }
+
+        /// <summary>
+        /// 收款日期发生改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dtpsc_transactiondate_ValueChanged(object sender, EventArgs e)
+        {
+            GenerateRemark();
+        }
+
+        /// <summary>
+        /// 金额输入框键盘按下回车
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtsc_currentamount_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                m_KeyDown = true;
+            }
+        }
+
+        /// <summary>
+        /// 金额输入框键盘回车
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtsc_currentamount_KeyUp(object sender, KeyEventArgs e)
+        {
+            // Focus moves on only when Enter was both pressed and released in the amount box and
+            // the amount is non-zero. m_KeyDown ignores a KeyUp whose KeyDown went to the previous
+            // control. With a zero amount the flag stays set until the next non-zero Enter.
+            if (e.KeyCode == Keys.Enter && m_KeyDown && txtsc_currentamount.Value != decimal.Zero)
+            {
+                cobck_code.Focus();
+                m_KeyDown = false;
+            }
+        }
+
+        /// <summary>
+        /// 结算模式发生改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void cobsm_code_SelectedValueChanged(object sender, EventArgs e)
+        {
+            GenerateRemark();
+        }
+        /// <summary>
+        /// 单据号/收据号文本框文本发生改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtsc_transactionno_TextChanged(object sender, EventArgs e)
+        {
+            GenerateRemark();
+        }
+        /// <summary>
+        ///  生成财务摘要
+        /// </summary>
+        private void GenerateRemark()
+        {
+            // Rewrites the whole note on every tracked change, so manual edits to it are lost. The
+            // date is the current UTC time, not the picked refund date.
+            txtsc_note.Text = string.Format("余额退款：客户:{0}，金额:{1},日期:{2}", txtcustomer.CustomerName, txtsc_currentamount.Value.ToString(), DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
+        }
+        /// <summary>
+        /// 是否为数字
+        /// </summary>
+        /// <param name="strnum">字符串</param>
+        /// <returns></returns>
+        public static bool IsNumberic(string strnum)
+        {
+            // Accepts anything double.TryParse accepts in the current culture.
+            double a = 0;
+            bool result = double.TryParse(strnum, out a);
+            return result;
+        }
+        /// <summary>
+        /// 查询客户欠款
+        /// </summary>
+        /// <returns></returns>
+        private DataTable FindCustomerBalance()
+        {
+            ReceivablesQueryParam search = new ReceivablesQueryParam();
+            search.customer_id = txtcustomer.CustomerID;
+            search.sc_writeoffsign = "N";
+            search.tms_id = "1";
+            return m_ReceivablesDelegateService.QueryReceivables(search);
+        }
+
+        /// <summary>
+        /// 保存虚拟单
+        /// </summary>
+        private void SaveVerificationDetail()
+        {
+
+            BusinessQuoteDelegateService service = new BusinessQuoteDelegateService();
+            ZalsaFen.Client.ServicesQuote.BusinessQuoteService.VirtualBusinessParam model = new ZalsaFen.Client.ServicesQuote.BusinessQuoteService.VirtualBusinessParam();
+            model.arrival_date = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            model.checkin_og_id = SystemUser.OG_ID;
+            model.customer_code = this.txtcustomer.SelectedValue;
+            model.customer_id = txtcustomer.CustomerID;
+            model.note = this.txtsc_note.Text.Trim();
+            model.st_id = SystemUser.User_ID;
+            model.shipper_hawbcode = "YETK" + DateTime.UtcNow.ToString("yyyyMMddHHmmsss");
+            model.tms_id = SystemUser.Tms_id;
+            model.money = this.txtsc_currentamount.Value.ToString();
+            string bl_id = service.CreateShipperCurrentBusiness(model);
+
+        }
+
+        #region //保存余额退款
+        /// <summary>
+        /// 保存余额退款
+        /// </summary>
+        /// <returns></returns>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!panInfo.VerifyEmpty())
+            {
+                return;
+            }
+            // The amount box cannot go below 0, so only zero needs rejecting here.
+            if (txtsc_currentamount.Value <= decimal.Zero)
+            {
+                UserMessageBox.Show("收款金额必须大于0");
+                txtsc_currentamount.Focus();
+                return;
+            }
+            //cash类型时判断所选款项日期
+            if (CurrentReceiptsType == ReceiptsType.CA)
+            {
+                // Cash refunds dated 3 or more days from the server date, in either direction,
+                // need confirmation. For example, server date 10th with picked date 7th prompts,
+                // but the 8th does not. The default button is No.
+                if (Math.Abs((dtpsc_transactiondate.Value.Date - m_BasicDataDelegateService.GetSystemDateTime().Date).TotalDays) >= 3)
+                {
+                    if (MessageTool.Show("11050", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+                    {
+                        return;
+                    }
+                }
+            }
+            // The rate is parsed with double.TryParse in the current culture, and empty text
+            // fails.
+            if (!IsNumberic(txtsc_currencyrate.Text))
+            {
+                MessageTool.Show("10621", "汇率格式错误", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
+                return;
+            }
+
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                // Built before the confirmation dialog, so it holds the values at the moment Save
+                // was clicked. fm_code is the enum member name, e.g. "CA" for ReceiptsType.CA.
+                ReceivablesParam receivablesParam = new ReceivablesParam()
+                {
+                    customer_id = txtcustomer.CustomerID,
+                    sc_currentamount = txtsc_currentamount.Value.ToString(),
+                    ck_code = cobck_code.SelectedValue,
+                    sc_currencyrate = txtsc_currencyrate.Text,
+                    ba_id = cobba_id.SelectedValue,
+                    ft_code = cobft_code.SelectedValue,
+                    sc_note = txtsc_note.Text.Trim(),
+                    sc_transactiondate = dtpsc_transactiondate.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                    sc_transactionno = txtsc_transactionno.Text.Trim(),
+                    sm_code = cobsm_code.SelectedValue,
+                    fm_code = m_CurrentReceiptsType.ToString(),
+                    tms_id = SystemUser.Tms_id,
+                    og_id = SystemUser.OG_ID,
+                    st_id_create = SystemUser.User_ID,
+                };
+
+                // The dialog shows the amount with two decimals, while the saved parameter uses
+                // the decimal's own string form.
+                frmReceiptsConfrim frmRcf = new frmReceiptsConfrim(txtcustomer.CustomerCode,
+                                                                dtpsc_transactiondate.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                                                                CurrentReceiptsType == ReceiptsType.CA ? "现金" : "非现金",
+                                                                cobck_code.SelectedValue,
+                                                                txtsc_currentamount.Value.ToString("f2"),
+                                                                txtsc_transactionno.Text.Trim(), false);
+                // Nothing is sent unless the user confirms. Cancelling leaves every field as
+                // entered.
+                if (frmRcf.ShowDialog() == DialogResult.OK)
+                {
+
+                    string iscash_iiid = this.m_ReceivablesDelegateService.SaveBalanceRefund(receivablesParam);
+
+
+                    MessageTool.Show("10008");
+
+                    // Runs only after a successful save. On an exception the form keeps its input
+                    // so the user can retry.
+                    Reset();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any failure, including from the web service, is shown in a dialog instead of
+                // propagating out of the click handler.
+                ExceptionMsg msg = new ExceptionMsg(ex);
+                msg.ShowDialog();
+            }
+            finally
+            {
+                // Restores the cursor on success, cancel and failure alike.
+                this.Cursor = Cursors.Default;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// 关闭窗口
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnQuit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        /// <summary>
+        /// 收款金额文本框进入
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txtsc_currentamount_Enter(object sender, EventArgs e)
+        {
+            txtsc_currentamount.Select(0, txtsc_currentamount.ToString().Length);//获得焦点后全选文本内容
+        }
+        /// <summary>
+        /// 银行账号改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void cobba_id_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrWhiteSpace(cobba_id.SelectedValue)
+                && cobba_id.SelectedItem != null)
+            {
+                // The bank name comes from the selected row's ba_bankname column. The null check
+                // covers a value with no matching list item.
+                txtba_name.Text = (cobba_id.SelectedItem as DataRowView).Row["ba_bankname"].ToString();
+            }
+            else
+            {
+                txtba_name.Text = string.Empty;
+            }
+        }
+
+        #region //单号自动生成
+        /// <summary>
+        /// 单号自动生成
+        /// </summary>
+        /// <returns></returns>
+        private string GetReceivbless()
+        {
+            string decideName = string.Empty;
+            ReceivablesQueryParam model = new ReceivablesQueryParam();
+            model.starttime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
+            model.endtime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+            model.tms_id = SystemUser.Tms_id;
+            model.datetime_type = "create_time";
+            DataTable tableData = m_ReceivablesDelegateService.QueryReceivables(model);
+            if (tableData != null && tableData.Rows.Count > 0)
+            {
+                // The sequence is the number of receivables created today in UTC for this tms,
+                // plus one. For example, 41 rows give "0042". Past 9999 it grows to five digits.
+                decideName = (tableData.Rows.Count + 1).ToString("0000");
+            }
+            else
+            {
+                decideName = "0001";
+            }
+            return decideName;
+
+        }
+        #endregion
+
+        /// <summary>
+        /// 自动生成结算编号选项值改变
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ckbAutoCode_CheckedChanged(object sender, EventArgs e)
+        {
+            if (ckbAutoCode.Checked)
+                txtsc_transactionno.Text = "AC" + DateTime.UtcNow.ToString("yyyyMMdd") + GetReceivbless();
+            else
+            {
+                txtsc_transactionno.Text = "";
+            }
+        }
+        /// <summary>
+        /// 清理正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBalanceRefund));
+            this.userPanel1 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.userPanel3 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.btnQuit = new ZalsaFen.Library.ControlLib.Button.UserButton();
+            this.btnSave = new ZalsaFen.Library.ControlLib.Button.UserButton();
+            this.userLabel3 = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.panInfo = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.labPaymentDayBalance = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.labCustomerBalance = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.ckbAutoCode = new System.Windows.Forms.CheckBox();
+            this.txtsc_note = new ZalsaFen.Library.ControlLib.TextBox.UserTextBox();
+            this.labsc_note = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.dtpsc_transactiondate = new ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker();
+            this.userLabel10 = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.txtba_name = new ZalsaFen.Library.ControlLib.TextBox.UserTextBox();
+            this.cobba_id = new ZalsaFen.Library.ControlLib.ComboBox.UserComboBox();
+            this.labba_id = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.cobft_code = new ZalsaFen.Library.ControlLib.ComboBox.UserComboBox();
+            this.labft_code = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.cobsm_code = new ZalsaFen.Library.ControlLib.ComboBox.UserComboBox();
+            this.labsm_code = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.txtcustomer = new ZalsaFen.Common.BusinessControl.Customer.uctrlCustomer();
+            this.labcustomer = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.txtsc_transactionno = new ZalsaFen.Library.ControlLib.TextBox.UserTextBox();
+            this.labsc_transactionno = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.txtsc_currencyrate = new ZalsaFen.Library.ControlLib.TextBox.UserTextBox();
+            this.labsc_currencyrate = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.cobck_code = new ZalsaFen.Library.ControlLib.ComboBox.UserComboBox();
+            this.labck_code = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.txtamountdescription = new ZalsaFen.Library.ControlLib.TextBox.UserTextBox();
+            this.txtsc_currentamount = new System.Windows.Forms.NumericUpDown();
+            this.labsc_currentamount = new ZalsaFen.Library.ControlLib.Label.UserLabel();
+            this.txtcustomername = new ZalsaFen.Library.ControlLib.TextBox.UserTextBox();
+            this.userPanel7 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.userPanel6 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.userPanel5 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.userPanel4 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
+            this.userPanel1.SuspendLayout();
+            this.panInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsc_currentamount)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // userPanel1
+            // 
+            this.userPanel1.Controls.Add(this.userPanel3);
+            this.userPanel1.Controls.Add(this.btnQuit);
+            this.userPanel1.Controls.Add(this.btnSave);
+            this.userPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.userPanel1.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.userPanel1.Location = new System.Drawing.Point(0, 422);
+            this.userPanel1.Margin = new System.Windows.Forms.Padding(4);
+            this.userPanel1.Name = "userPanel1";
+            this.userPanel1.Size = new System.Drawing.Size(629, 62);
+            this.userPanel1.TabIndex = 1;
+            // 
+            // userPanel3
+            // 
+            this.userPanel3.BackColor = System.Drawing.Color.Gainsboro;
+            this.userPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.userPanel3.Location = new System.Drawing.Point(0, 0);
+            this.userPanel3.Margin = new System.Windows.Forms.Padding(4);
+            this.userPanel3.Name = "userPanel3";
+            this.userPanel3.Size = new System.Drawing.Size(629, 1);
+            this.userPanel3.TabIndex = 16;
+            // 
+            // btnQuit
+            // 
+            this.btnQuit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnQuit.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnQuit.BackgroundImage")));
+            this.btnQuit.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.btnQuit.HideBackgroundImage = false;
+            this.btnQuit.Image = ((System.Drawing.Image)(resources.GetObject("btnQuit.Image")));
+            this.btnQuit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnQuit.isProcessControl = false;
+            this.btnQuit.Location = new System.Drawing.Point(510, 21);
+            this.btnQuit.Margin = new System.Windows.Forms.Padding(4);
+            this.btnQuit.Name = "btnQuit";
+            this.btnQuit.Size = new System.Drawing.Size(106, 28);
+            this.btnQuit.TabIndex = 1;
+            this.btnQuit.Text = "关闭(&C)";
+            this.btnQuit.UseVisualStyleBackColor = true;
+            this.btnQuit.Click += new System.EventHandler(this.btnQuit_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSave.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSave.BackgroundImage")));
+            this.btnSave.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.btnSave.HideBackgroundImage = false;
+            this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
+            this.btnSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSave.isProcessControl = false;
+            this.btnSave.Location = new System.Drawing.Point(387, 21);
+            this.btnSave.Margin = new System.Windows.Forms.Padding(4);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(115, 28);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.Text = "保存(&S)";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // userLabel3
+            // 
+            this.userLabel3.AutoSize = true;
+            this.userLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.userLabel3.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold);
+            this.userLabel3.ItemName = null;
+            this.userLabel3.Location = new System.Drawing.Point(16, 11);
+            this.userLabel3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.userLabel3.Name = "userLabel3";
+            this.userLabel3.Size = new System.Drawing.Size(74, 22);
+            this.userLabel3.TabIndex = 98;
+            this.userLabel3.Text = "退款信息";
+            // 
+            // panInfo
+            // 
+            this.panInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.panInfo.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.panInfo.Controls.Add(this.labPaymentDayBalance);
+            this.panInfo.Controls.Add(this.labCustomerBalance);
+            this.panInfo.Controls.Add(this.ckbAutoCode);
+            this.panInfo.Controls.Add(this.txtsc_note);
+            this.panInfo.Controls.Add(this.labsc_note);
+            this.panInfo.Controls.Add(this.dtpsc_transactiondate);
+            this.panInfo.Controls.Add(this.userLabel10);
+            this.panInfo.Controls.Add(this.txtba_name);
+            this.panInfo.Controls.Add(this.cobba_id);
+            this.panInfo.Controls.Add(this.labba_id);
+            this.panInfo.Controls.Add(this.cobft_code);
+            this.panInfo.Controls.Add(this.labft_code);
+            this.panInfo.Controls.Add(this.cobsm_code);
+            this.panInfo.Controls.Add(this.labsm_code);
+            this.panInfo.Controls.Add(this.txtcustomer);
+            this.panInfo.Controls.Add(this.txtsc_transactionno);
+            this.panInfo.Controls.Add(this.labsc_transactionno);
+            this.panInfo.Controls.Add(this.txtsc_currencyrate);
+            this.panInfo.Controls.Add(this.labsc_currencyrate);
+            this.panInfo.Controls.Add(this.cobck_code);
+            this.panInfo.Controls.Add(this.labck_code);
+            this.panInfo.Controls.Add(this.txtamountdescription);
+            this.panInfo.Controls.Add(this.txtsc_currentamount);
+            this.panInfo.Controls.Add(this.labsc_currentamount);
+            this.panInfo.Controls.Add(this.txtcustomername);
+            this.panInfo.Controls.Add(this.labcustomer);
+            this.panInfo.Controls.Add(this.userPanel7);
+            this.panInfo.Controls.Add(this.userPanel6);
+            this.panInfo.Controls.Add(this.userPanel5);
+            this.panInfo.Controls.Add(this.userPanel4);
+            this.panInfo.Location = new System.Drawing.Point(17, 39);
+            this.panInfo.Margin = new System.Windows.Forms.Padding(4);
+            this.panInfo.Name = "panInfo";
+            this.panInfo.Size = new System.Drawing.Size(596, 375);
+            this.panInfo.TabIndex = 0;
+            // 
+            // labPaymentDayBalance
+            // 
+            this.labPaymentDayBalance.AutoSize = true;
+            this.labPaymentDayBalance.BackColor = System.Drawing.Color.Transparent;
+            this.labPaymentDayBalance.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.labPaymentDayBalance.ItemName = null;
+            this.labPaymentDayBalance.Location = new System.Drawing.Point(414, 33);
+            this.labPaymentDayBalance.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labPaymentDayBalance.Name = "labPaymentDayBalance";
+            this.labPaymentDayBalance.Size = new System.Drawing.Size(75, 17);
+            this.labPaymentDayBalance.TabIndex = 112;
+            this.labPaymentDayBalance.Text = "账期余额：0";
+            // 
+            // labCustomerBalance
+            // 
+            this.labCustomerBalance.AutoSize = true;
+            this.labCustomerBalance.BackColor = System.Drawing.Color.Transparent;
+            this.labCustomerBalance.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.labCustomerBalance.ItemName = null;
+            this.labCustomerBalance.Location = new System.Drawing.Point(414, 10);
+            this.labCustomerBalance.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labCustomerBalance.Name = "labCustomerBalance";
+            this.labCustomerBalance.Size = new System.Drawing.Size(75, 17);
+            this.labCustomerBalance.TabIndex = 111;
+            this.labCustomerBalance.Text = "客户余额：0";
+            // 
+            // ckbAutoCode
+            // 
+            this.ckbAutoCode.AutoSize = true;
+            this.ckbAutoCode.Location = new System.Drawing.Point(549, 139);
+            this.ckbAutoCode.Name = "ckbAutoCode";
+            this.ckbAutoCode.Size = new System.Drawing.Size(15, 14);
+            this.ckbAutoCode.TabIndex = 109;
+            this.ckbAutoCode.UseVisualStyleBackColor = true;
+            this.ckbAutoCode.CheckedChanged += new System.EventHandler(this.ckbAutoCode_CheckedChanged);
+            // 
+            // txtsc_note
+            // 
+            this.txtsc_note.CalibrationSize = false;
+            this.txtsc_note.ConditionName = null;
+            this.txtsc_note.ConverDbcCase = true;
+            this.txtsc_note.DecimalDigits = -1;
+            this.txtsc_note.DecimalNumberText = false;
+            this.txtsc_note.DefaultEnter = false;
+            this.txtsc_note.DisplayTitle = "备注";
+            this.txtsc_note.FieldName = null;
+            this.txtsc_note.FocusSelectText = false;
+            this.txtsc_note.InputNegative = false;
+            this.txtsc_note.isProcessControl = false;
+            this.txtsc_note.ItemName = null;
+            this.txtsc_note.Location = new System.Drawing.Point(134, 276);
+            this.txtsc_note.MaxDecimal = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtsc_note.MaxLength = 200;
+            this.txtsc_note.MinDecimal = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtsc_note.Multiline = true;
+            this.txtsc_note.Name = "txtsc_note";
+            this.txtsc_note.NumberText = false;
+            this.txtsc_note.RemarkText = "";
+            this.txtsc_note.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtsc_note.Size = new System.Drawing.Size(432, 80);
+            this.txtsc_note.TabIndex = 8;
+            this.txtsc_note.TabStop = false;
+            this.txtsc_note.TitleControl = this.labsc_note;
+            this.txtsc_note.VerifyEmpty = true;
+            // 
+            // labsc_note
+            // 
+            this.labsc_note.AutoSize = true;
+            this.labsc_note.BackColor = System.Drawing.Color.Transparent;
+            this.labsc_note.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labsc_note.ItemName = null;
+            this.labsc_note.Location = new System.Drawing.Point(84, 276);
+            this.labsc_note.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labsc_note.Name = "labsc_note";
+            this.labsc_note.Size = new System.Drawing.Size(42, 21);
+            this.labsc_note.TabIndex = 107;
+            this.labsc_note.Text = "备注";
+            // 
+            // dtpsc_transactiondate
+            // 
+            this.dtpsc_transactiondate.ConditionName = null;
+            this.dtpsc_transactiondate.CustomFormat = "yyyy-MM-dd";
+            this.dtpsc_transactiondate.FieldName = null;
+            this.dtpsc_transactiondate.FocusedDay = false;
+            this.dtpsc_transactiondate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpsc_transactiondate.ItemName = null;
+            this.dtpsc_transactiondate.Location = new System.Drawing.Point(134, 238);
+            this.dtpsc_transactiondate.Name = "dtpsc_transactiondate";
+            this.dtpsc_transactiondate.Size = new System.Drawing.Size(138, 26);
+            this.dtpsc_transactiondate.TabIndex = 7;
+            this.dtpsc_transactiondate.ValueChanged += new System.EventHandler(this.dtpsc_transactiondate_ValueChanged);
+            // 
+            // userLabel10
+            // 
+            this.userLabel10.AutoSize = true;
+            this.userLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.userLabel10.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.userLabel10.ItemName = null;
+            this.userLabel10.Location = new System.Drawing.Point(52, 242);
+            this.userLabel10.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.userLabel10.Name = "userLabel10";
+            this.userLabel10.Size = new System.Drawing.Size(74, 21);
+            this.userLabel10.TabIndex = 105;
+            this.userLabel10.Text = "退款日期";
+            // 
+            // txtba_name
+            // 
+            this.txtba_name.CalibrationSize = false;
+            this.txtba_name.ConditionName = null;
+            this.txtba_name.ConverDbcCase = true;
+            this.txtba_name.DecimalDigits = -1;
+            this.txtba_name.DecimalNumberText = false;
+            this.txtba_name.DefaultEnter = true;
+            this.txtba_name.DisplayTitle = "";
+            this.txtba_name.FieldName = null;
+            this.txtba_name.InputNegative = false;
+            this.txtba_name.isProcessControl = false;
+            this.txtba_name.ItemName = null;
+            this.txtba_name.Location = new System.Drawing.Point(279, 203);
+            this.txtba_name.Margin = new System.Windows.Forms.Padding(4);
+            this.txtba_name.MaxDecimal = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtba_name.MinDecimal = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtba_name.Name = "txtba_name";
+            this.txtba_name.NumberText = false;
+            this.txtba_name.ReadOnly = true;
+            this.txtba_name.RemarkText = "";
+            this.txtba_name.Size = new System.Drawing.Size(287, 26);
+            this.txtba_name.TabIndex = 104;
+            this.txtba_name.TabStop = false;
+            this.txtba_name.TitleControl = null;
+            this.txtba_name.VerifyEmpty = false;
+            // 
+            // cobba_id
+            // 
+            this.cobba_id.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cobba_id.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cobba_id.BaseValidation = true;
+            this.cobba_id.CacheData = "xtd_bankaccount";
+            this.cobba_id.ConditionName = null;
+            this.cobba_id.DefaultEnter = true;
+            this.cobba_id.DisplayMember = "ba_shortcode";
+            this.cobba_id.DisplayTitle = "支出银行账号";
+            this.cobba_id.FieldName = null;
+            this.cobba_id.FilterString = null;
+            this.cobba_id.FormattingEnabled = true;
+            this.cobba_id.isProcessControl = false;
+            this.cobba_id.ItemName = null;
+            this.cobba_id.Location = new System.Drawing.Point(134, 203);
+            this.cobba_id.Name = "cobba_id";
+            this.cobba_id.SelectedValue = "";
+            this.cobba_id.Size = new System.Drawing.Size(138, 24);
+            this.cobba_id.SortString = null;
+            this.cobba_id.TabIndex = 6;
+            this.cobba_id.TitleControl = this.labba_id;
+            this.cobba_id.ValueMember = "ba_id";
+            this.cobba_id.VerifyEmpty = true;
+            this.cobba_id.SelectedValueChanged += new System.EventHandler(this.cobba_id_SelectedValueChanged);
+            // 
+            // labba_id
+            // 
+            this.labba_id.AutoSize = true;
+            this.labba_id.BackColor = System.Drawing.Color.Transparent;
+            this.labba_id.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labba_id.ItemName = null;
+            this.labba_id.Location = new System.Drawing.Point(21, 205);
+            this.labba_id.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labba_id.Name = "labba_id";
+            this.labba_id.Size = new System.Drawing.Size(106, 21);
+            this.labba_id.TabIndex = 102;
+            this.labba_id.Text = "支出银行账号";
+            // 
+            // cobft_code
+            // 
+            this.cobft_code.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cobft_code.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cobft_code.BaseValidation = true;
+            this.cobft_code.CacheData = "xtd_fundsummarytype";
+            this.cobft_code.ConditionName = null;
+            this.cobft_code.DefaultEnter = true;
+            this.cobft_code.DisplayMember = "ft_name";
+            this.cobft_code.DisplayTitle = "";
+            this.cobft_code.FieldName = null;
+            this.cobft_code.FilterString = "ft_sign=\'Y\'";
+            this.cobft_code.FormattingEnabled = true;
+            this.cobft_code.isProcessControl = false;
+            this.cobft_code.ItemName = null;
+            this.cobft_code.Location = new System.Drawing.Point(374, 169);
+            this.cobft_code.Name = "cobft_code";
+            this.cobft_code.SelectedValue = "";
+            this.cobft_code.Size = new System.Drawing.Size(192, 24);
+            this.cobft_code.SortString = null;
+            this.cobft_code.TabIndex = 5;
+            this.cobft_code.TitleControl = null;
+            this.cobft_code.ValueMember = "ft_code";
+            this.cobft_code.VerifyEmpty = false;
+            // 
+            // labft_code
+            // 
+            this.labft_code.AutoSize = true;
+            this.labft_code.BackColor = System.Drawing.Color.Transparent;
+            this.labft_code.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labft_code.ItemName = null;
+            this.labft_code.Location = new System.Drawing.Point(292, 169);
+            this.labft_code.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labft_code.Name = "labft_code";
+            this.labft_code.Size = new System.Drawing.Size(74, 21);
+            this.labft_code.TabIndex = 100;
+            this.labft_code.Text = "财务摘要";
+            // 
+            // cobsm_code
+            // 
+            this.cobsm_code.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cobsm_code.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cobsm_code.BaseValidation = true;
+            this.cobsm_code.CacheData = "xtd_settlementmode";
+            this.cobsm_code.ConditionName = null;
+            this.cobsm_code.DefaultEnter = true;
+            this.cobsm_code.DisplayMember = "sm_name";
+            this.cobsm_code.DisplayTitle = "结算模式";
+            this.cobsm_code.FieldName = null;
+            this.cobsm_code.FilterString = null;
+            this.cobsm_code.FormattingEnabled = true;
+            this.cobsm_code.isProcessControl = false;
+            this.cobsm_code.ItemName = null;
+            this.cobsm_code.Location = new System.Drawing.Point(134, 168);
+            this.cobsm_code.Name = "cobsm_code";
+            this.cobsm_code.SelectedValue = "";
+            this.cobsm_code.Size = new System.Drawing.Size(138, 24);
+            this.cobsm_code.SortString = null;
+            this.cobsm_code.TabIndex = 4;
+            this.cobsm_code.TitleControl = this.labsm_code;
+            this.cobsm_code.ValueMember = "sm_code";
+            this.cobsm_code.VerifyEmpty = true;
+            this.cobsm_code.SelectedValueChanged += new System.EventHandler(this.cobsm_code_SelectedValueChanged);
+            // 
+            // labsm_code
+            // 
+            this.labsm_code.AutoSize = true;
+            this.labsm_code.BackColor = System.Drawing.Color.Transparent;
+            this.labsm_code.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labsm_code.ItemName = null;
+            this.labsm_code.Location = new System.Drawing.Point(52, 168);
+            this.labsm_code.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labsm_code.Name = "labsm_code";
+            this.labsm_code.Size = new System.Drawing.Size(74, 21);
+            this.labsm_code.TabIndex = 98;
+            this.labsm_code.Text = "结算模式";
+            // 
+            // txtcustomer
+            // 
+            this.txtcustomer.BackColor = System.Drawing.Color.Transparent;
+            this.txtcustomer.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtcustomer.ConditionName = null;
+            this.txtcustomer.ContainsShipperChannel = false;
+            this.txtcustomer.DataSource = null;
+            this.txtcustomer.DefaultEnter = true;
+            this.txtcustomer.DisplayMember = "customer_code";
+            this.txtcustomer.DisplayTitle = "";
+            this.txtcustomer.FieldName = null;
+            this.txtcustomer.isProcessControl = false;
+            this.txtcustomer.ItemName = null;
+            this.txtcustomer.Location = new System.Drawing.Point(134, 21);
+            this.txtcustomer.MaxLength = 32767;
+            this.txtcustomer.Name = "txtcustomer";
+            this.txtcustomer.SearcherFormDescription = "可输入客户代码、客户名称进行查找";
+            this.txtcustomer.SearcherFormText = "查找客户";
+            this.txtcustomer.SelectedRow = null;
+            this.txtcustomer.SelectedText = "";
+            this.txtcustomer.SelectedValue = "";
+            this.txtcustomer.Size = new System.Drawing.Size(138, 28);
+            this.txtcustomer.TabIndex = 0;
+            this.txtcustomer.TitleControl = this.labcustomer;
+            this.txtcustomer.ValueMember = "customer_code";
+            this.txtcustomer.VerifyEmpty = true;
+            this.txtcustomer.TextSearchBoxValueChanged += new ZalsaFen.Library.ControlLib.TextSearch.TextSearchBoxValueChangedEventHandler(this.txtcustomer_TextSearchBoxValueChanged);
+            // 
+            // labcustomer
+            // 
+            this.labcustomer.AutoSize = true;
+            this.labcustomer.BackColor = System.Drawing.Color.Transparent;
+            this.labcustomer.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labcustomer.ItemName = null;
+            this.labcustomer.Location = new System.Drawing.Point(52, 23);
+            this.labcustomer.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labcustomer.Name = "labcustomer";
+            this.labcustomer.Size = new System.Drawing.Size(74, 21);
+            this.labcustomer.TabIndex = 86;
+            this.labcustomer.Text = "客户代码";
+            // 
+            // txtsc_transactionno
+            // 
+            this.txtsc_transactionno.CalibrationSize = false;
+            this.txtsc_transactionno.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtsc_transactionno.ConditionName = null;
+            this.txtsc_transactionno.ConverDbcCase = true;
+            this.txtsc_transactionno.DecimalDigits = -1;
+            this.txtsc_transactionno.DecimalNumberText = false;
+            this.txtsc_transactionno.DefaultEnter = true;
+            this.txtsc_transactionno.DisplayTitle = "单据号/收据号";
+            this.txtsc_transactionno.FieldName = null;
+            this.txtsc_transactionno.InputNegative = false;
+            this.txtsc_transactionno.isProcessControl = false;
+            this.txtsc_transactionno.ItemName = null;
+            this.txtsc_transactionno.Location = new System.Drawing.Point(134, 132);
+            this.txtsc_transactionno.Margin = new System.Windows.Forms.Padding(4);
+            this.txtsc_transactionno.MaxDecimal = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtsc_transactionno.MaxLength = 30;
+            this.txtsc_transactionno.MinDecimal = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtsc_transactionno.Name = "txtsc_transactionno";
+            this.txtsc_transactionno.NumberText = false;
+            this.txtsc_transactionno.RemarkText = "";
+            this.txtsc_transactionno.Size = new System.Drawing.Size(408, 26);
+            this.txtsc_transactionno.TabIndex = 3;
+            this.txtsc_transactionno.TitleControl = this.labsc_transactionno;
+            this.txtsc_transactionno.VerifyEmpty = true;
+            this.txtsc_transactionno.TextChanged += new System.EventHandler(this.txtsc_transactionno_TextChanged);
+            // 
+            // labsc_transactionno
+            // 
+            this.labsc_transactionno.AutoSize = true;
+            this.labsc_transactionno.BackColor = System.Drawing.Color.Transparent;
+            this.labsc_transactionno.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labsc_transactionno.ItemName = null;
+            this.labsc_transactionno.Location = new System.Drawing.Point(13, 132);
+            this.labsc_transactionno.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labsc_transactionno.Name = "labsc_transactionno";
+            this.labsc_transactionno.Size = new System.Drawing.Size(113, 21);
+            this.labsc_transactionno.TabIndex = 95;
+            this.labsc_transactionno.Text = "单据号/收据号";
+            // 
+            // txtsc_currencyrate
+            // 
+            this.txtsc_currencyrate.CalibrationSize = false;
+            this.txtsc_currencyrate.ConditionName = null;
+            this.txtsc_currencyrate.ConverDbcCase = true;
+            this.txtsc_currencyrate.DecimalDigits = -1;
+            this.txtsc_currencyrate.DecimalNumberText = false;
+            this.txtsc_currencyrate.DefaultEnter = true;
+            this.txtsc_currencyrate.DisplayTitle = "汇率";
+            this.txtsc_currencyrate.FieldName = null;
+            this.txtsc_currencyrate.InputNegative = false;
+            this.txtsc_currencyrate.isProcessControl = false;
+            this.txtsc_currencyrate.ItemName = null;
+            this.txtsc_currencyrate.Location = new System.Drawing.Point(370, 97);
+            this.txtsc_currencyrate.Margin = new System.Windows.Forms.Padding(4);
+            this.txtsc_currencyrate.MaxDecimal = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtsc_currencyrate.MinDecimal = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtsc_currencyrate.Name = "txtsc_currencyrate";
+            this.txtsc_currencyrate.NumberText = false;
+            this.txtsc_currencyrate.ReadOnly = true;
+            this.txtsc_currencyrate.RemarkText = "";
+            this.txtsc_currencyrate.Size = new System.Drawing.Size(196, 26);
+            this.txtsc_currencyrate.TabIndex = 94;
+            this.txtsc_currencyrate.TabStop = false;
+            this.txtsc_currencyrate.TitleControl = this.labsc_currencyrate;
+            this.txtsc_currencyrate.VerifyEmpty = true;
+            this.txtsc_currencyrate.Visible = false;
+            // 
+            // labsc_currencyrate
+            // 
+            this.labsc_currencyrate.AutoSize = true;
+            this.labsc_currencyrate.BackColor = System.Drawing.Color.Transparent;
+            this.labsc_currencyrate.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labsc_currencyrate.ItemName = null;
+            this.labsc_currencyrate.Location = new System.Drawing.Point(320, 100);
+            this.labsc_currencyrate.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labsc_currencyrate.Name = "labsc_currencyrate";
+            this.labsc_currencyrate.Size = new System.Drawing.Size(42, 21);
+            this.labsc_currencyrate.TabIndex = 93;
+            this.labsc_currencyrate.Text = "汇率";
+            this.labsc_currencyrate.Visible = false;
+            // 
+            // cobck_code
+            // 
+            this.cobck_code.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cobck_code.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cobck_code.BaseValidation = true;
+            this.cobck_code.CacheData = "atd_currency";
+            this.cobck_code.ConditionName = null;
+            this.cobck_code.DefaultEnter = true;
+            this.cobck_code.DisplayMember = "currency_cnname";
+            this.cobck_code.DisplayTitle = "币种";
+            this.cobck_code.FieldName = null;
+            this.cobck_code.FilterString = null;
+            this.cobck_code.FormattingEnabled = true;
+            this.cobck_code.isProcessControl = false;
+            this.cobck_code.ItemName = null;
+            this.cobck_code.Location = new System.Drawing.Point(134, 97);
+            this.cobck_code.Name = "cobck_code";
+            this.cobck_code.SelectedValue = "";
+            this.cobck_code.Size = new System.Drawing.Size(138, 24);
+            this.cobck_code.SortString = null;
+            this.cobck_code.TabIndex = 2;
+            this.cobck_code.TitleControl = this.labck_code;
+            this.cobck_code.ValueMember = "currency_code";
+            this.cobck_code.VerifyEmpty = true;
+            this.cobck_code.SelectedValueChanged += new System.EventHandler(this.cobck_code_SelectedValueChanged);
+            // 
+            // labck_code
+            // 
+            this.labck_code.AutoSize = true;
+            this.labck_code.BackColor = System.Drawing.Color.Transparent;
+            this.labck_code.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labck_code.ItemName = null;
+            this.labck_code.Location = new System.Drawing.Point(84, 98);
+            this.labck_code.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labck_code.Name = "labck_code";
+            this.labck_code.Size = new System.Drawing.Size(42, 21);
+            this.labck_code.TabIndex = 91;
+            this.labck_code.Text = "币种";
+            // 
+            // txtamountdescription
+            // 
+            this.txtamountdescription.CalibrationSize = false;
+            this.txtamountdescription.ConditionName = null;
+            this.txtamountdescription.ConverDbcCase = true;
+            this.txtamountdescription.DecimalDigits = -1;
+            this.txtamountdescription.DecimalNumberText = false;
+            this.txtamountdescription.DefaultEnter = true;
+            this.txtamountdescription.DisplayTitle = "";
+            this.txtamountdescription.FieldName = null;
+            this.txtamountdescription.InputNegative = false;
+            this.txtamountdescription.isProcessControl = false;
+            this.txtamountdescription.ItemName = null;
+            this.txtamountdescription.Location = new System.Drawing.Point(279, 58);
+            this.txtamountdescription.Margin = new System.Windows.Forms.Padding(4);
+            this.txtamountdescription.MaxDecimal = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtamountdescription.MinDecimal = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtamountdescription.Name = "txtamountdescription";
+            this.txtamountdescription.NumberText = false;
+            this.txtamountdescription.ReadOnly = true;
+            this.txtamountdescription.RemarkText = "";
+            this.txtamountdescription.Size = new System.Drawing.Size(287, 26);
+            this.txtamountdescription.TabIndex = 90;
+            this.txtamountdescription.TabStop = false;
+            this.txtamountdescription.TitleControl = null;
+            this.txtamountdescription.VerifyEmpty = false;
+            // 
+            // txtsc_currentamount
+            // 
+            this.txtsc_currentamount.DecimalPlaces = 2;
+            this.txtsc_currentamount.Location = new System.Drawing.Point(134, 59);
+            this.txtsc_currentamount.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
+            this.txtsc_currentamount.Name = "txtsc_currentamount";
+            this.txtsc_currentamount.Size = new System.Drawing.Size(138, 26);
+            this.txtsc_currentamount.TabIndex = 1;
+            this.txtsc_currentamount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtsc_currentamount.ValueChanged += new System.EventHandler(this.txtsc_currentamount_ValueChanged);
+            this.txtsc_currentamount.Enter += new System.EventHandler(this.txtsc_currentamount_Enter);
+            this.txtsc_currentamount.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtsc_currentamount_KeyDown);
+            this.txtsc_currentamount.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtsc_currentamount_KeyUp);
+            // 
+            // labsc_currentamount
+            // 
+            this.labsc_currentamount.AutoSize = true;
+            this.labsc_currentamount.BackColor = System.Drawing.Color.Transparent;
+            this.labsc_currentamount.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labsc_currentamount.ItemName = null;
+            this.labsc_currentamount.Location = new System.Drawing.Point(52, 61);
+            this.labsc_currentamount.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labsc_currentamount.Name = "labsc_currentamount";
+            this.labsc_currentamount.Size = new System.Drawing.Size(74, 21);
+            this.labsc_currentamount.TabIndex = 88;
+            this.labsc_currentamount.Text = "退款金额";
+            // 
+            // txtcustomername
+            // 
+            this.txtcustomername.CalibrationSize = false;
+            this.txtcustomername.ConditionName = null;
+            this.txtcustomername.ConverDbcCase = true;
+            this.txtcustomername.DecimalDigits = -1;
+            this.txtcustomername.DecimalNumberText = false;
+            this.txtcustomername.DefaultEnter = true;
+            this.txtcustomername.DisplayTitle = "";
+            this.txtcustomername.FieldName = null;
+            this.txtcustomername.InputNegative = false;
+            this.txtcustomername.isProcessControl = false;
+            this.txtcustomername.ItemName = null;
+            this.txtcustomername.Location = new System.Drawing.Point(279, 21);
+            this.txtcustomername.Margin = new System.Windows.Forms.Padding(4);
+            this.txtcustomername.MaxDecimal = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtcustomername.MinDecimal = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtcustomername.Name = "txtcustomername";
+            this.txtcustomername.NumberText = false;
+            this.txtcustomername.ReadOnly = true;
+            this.txtcustomername.RemarkText = "";
+            this.txtcustomername.Size = new System.Drawing.Size(127, 26);
+            this.txtcustomername.TabIndex = 87;
+            this.txtcustomername.TabStop = false;
+            this.txtcustomername.TitleControl = null;
+            this.txtcustomername.VerifyEmpty = false;
+            // 
+            // userPanel7
+            // 
+            this.userPanel7.BackColor = System.Drawing.Color.Gainsboro;
+            this.userPanel7.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.userPanel7.Location = new System.Drawing.Point(1, 374);
+            this.userPanel7.Margin = new System.Windows.Forms.Padding(4);
+            this.userPanel7.Name = "userPanel7";
+            this.userPanel7.Size = new System.Drawing.Size(594, 1);
+            this.userPanel7.TabIndex = 84;
+            // 
+            // userPanel6
+            // 
+            this.userPanel6.BackColor = System.Drawing.Color.Gainsboro;
+            this.userPanel6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.userPanel6.Location = new System.Drawing.Point(1, 0);
+            this.userPanel6.Margin = new System.Windows.Forms.Padding(4);
+            this.userPanel6.Name = "userPanel6";
+            this.userPanel6.Size = new System.Drawing.Size(594, 1);
+            this.userPanel6.TabIndex = 83;
+            // 
+            // userPanel5
+            // 
+            this.userPanel5.BackColor = System.Drawing.Color.Gainsboro;
+            this.userPanel5.Dock = System.Windows.Forms.DockStyle.Right;
+            this.userPanel5.Location = new System.Drawing.Point(595, 0);
+            this.userPanel5.Margin = new System.Windows.Forms.Padding(4);
+            this.userPanel5.Name = "userPanel5";
+            this.userPanel5.Size = new System.Drawing.Size(1, 375);
+            this.userPanel5.TabIndex = 82;
+            // 
+            // userPanel4
+            // 
+            this.userPanel4.BackColor = System.Drawing.Color.Gainsboro;
+            this.userPanel4.Dock = System.Windows.Forms.DockStyle.Left;
+            this.userPanel4.Location = new System.Drawing.Point(0, 0);
+            this.userPanel4.Margin = new System.Windows.Forms.Padding(4);
+            this.userPanel4.Name = "userPanel4";
+            this.userPanel4.Size = new System.Drawing.Size(1, 375);
+            this.userPanel4.TabIndex = 81;
+            // 
+            // frmBalanceRefund
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(629, 484);
+            this.Controls.Add(this.userPanel1);
+            this.Controls.Add(this.userLabel3);
+            this.Controls.Add(this.panInfo);
+            this.Font = new System.Drawing.Font("宋体", 12F);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Margin = new System.Windows.Forms.Padding(4);
+            this.MaximizeBox = false;
+            this.Name = "frmBalanceRefund";
+            this.Text = "余额退款";
+            this.Load += new System.EventHandler(this.frmBalanceRefund_Load);
+            this.userPanel1.ResumeLayout(false);
+            this.panInfo.ResumeLayout(false);
+            this.panInfo.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsc_currentamount)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        #endregion
+
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel1;
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel3;
+        private ZalsaFen.Library.ControlLib.Button.UserButton btnQuit;
+        private ZalsaFen.Library.ControlLib.Button.UserButton btnSave;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel userLabel3;
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel7;
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel6;
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel4;
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel5;
+        private ZalsaFen.Library.ControlLib.Panel.UserPanel panInfo;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labcustomer;
+        private ZalsaFen.Library.ControlLib.TextBox.UserTextBox txtcustomername;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labsc_currentamount;
+        private System.Windows.Forms.NumericUpDown txtsc_currentamount;
+        private ZalsaFen.Library.ControlLib.TextBox.UserTextBox txtamountdescription;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labck_code;
+        private ZalsaFen.Library.ControlLib.ComboBox.UserComboBox cobck_code;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labsc_currencyrate;
+        private ZalsaFen.Library.ControlLib.TextBox.UserTextBox txtsc_currencyrate;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labsc_transactionno;
+        private ZalsaFen.Library.ControlLib.TextBox.UserTextBox txtsc_transactionno;
+        private uctrlCustomer txtcustomer;
+        private ZalsaFen.Library.ControlLib.ComboBox.UserComboBox cobsm_code;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labsm_code;
+        private ZalsaFen.Library.ControlLib.ComboBox.UserComboBox cobft_code;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labft_code;
+        private ZalsaFen.Library.ControlLib.ComboBox.UserComboBox cobba_id;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labba_id;
+        private ZalsaFen.Library.ControlLib.TextBox.UserTextBox txtba_name;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel userLabel10;
+        private ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker dtpsc_transactiondate;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labsc_note;
+        private ZalsaFen.Library.ControlLib.TextBox.UserTextBox txtsc_note;
+        private System.Windows.Forms.CheckBox ckbAutoCode;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labPaymentDayBalance;
+        private ZalsaFen.Library.ControlLib.Label.UserLabel labCustomerBalance;
+
+        public delegate void SaveEventHandler(string sc_id);
+        public event SaveEventHandler Save;
+    }
+}
