@@ -376,7 +376,7 @@ namespace ZalsaFen.Library.FileLib
                 }
 
                 Byte[] bin = package.GetAsByteArray();
-                using (FileStream file = new FileStream(strFileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite))
+                using (FileStream file = new FileStream(strFileName, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
                 {
                     file.Write(bin, 0, bin.Length);
                     file.Flush();

@@ -7,6 +7,8 @@ using System.Data;
 
 namespace ZalsaFen.Library.ControlLib.ComboBox
 {
+    using Label = System.Windows.Forms.Label;
+    using Panel = System.Windows.Forms.Panel;
     /// <summary>
     /// 模拟编辑下拉复选框
     /// </summary>

@@ -1,0 +1,56 @@
+using System.Data;
+using System.Windows.Forms;
+using ZalsaFen.Client.Services.WebAPI.Cache;
+using ZalsaFen.Library.ControlLib.MessageBox;
+
+namespace ZalsaFen.Library.ComLib.Tools
+{
+    /// <summary>
+    /// Shows a message through UserMessageBox; a message code such as "10002" is first replaced by
+    /// its text from the cached message table sys_message, any other text is shown as it is.
+    /// </summary>
+    public static class MessageTool
+    {
+        /// <summary>
+        /// The text of a message code, or the given text itself when it is no known code.
+        /// </summary>
+        public static string getMessageContent(string strMessage)
+        {
+            if (string.IsNullOrEmpty(strMessage) || !IsCode(strMessage))
+                return strMessage;
+            DataTable dt = CacheService.GetCacheTable("sys_message");
+            DataRow dr = null;
+            foreach (DataRow row in dt.Rows)
+                if (row["msg_code"].ToString() == strMessage)
+                    dr = row;
+            return dr == null ? strMessage : dr["msg_content"].ToString();
+        }
+
+        private static bool IsCode(string strMessage)
+        {
+            foreach (char c in strMessage)
+                if (c < '0' || c > '9')
+                    return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Shows a message with an OK button; a warning gets the warning icon, otherwise the
+        /// information icon.
+        /// </summary>
+        public static DialogResult Show(string strMessage, bool isWarningMessage = true, int MessageType = 0)
+        {
+            return UserMessageBox.Show(getMessageContent(strMessage), "提示", MessageBoxButtons.OK,
+                isWarningMessage ? MessageBoxIcon.Warning : MessageBoxIcon.Information, isWarningMessage, MessageType);
+        }
+
+        /// <summary>
+        /// Shows a message with the given caption, buttons, icon and default button, and returns
+        /// the button chosen.
+        /// </summary>
+        public static DialogResult Show(string strMessage, string strCaption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, bool isWarningMessage = true, int MessageType = 0)
+        {
+            return UserMessageBox.Show(getMessageContent(strMessage), string.IsNullOrEmpty(strCaption) ? "提示" : strCaption, buttons, icon, defaultButton, isWarningMessage, MessageType);
+        }
+    }
+}

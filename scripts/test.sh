@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Installs what is missing, builds the solution and runs the tests under Mono and Xvfb.
+set -uo pipefail
+cd "$(dirname "$0")/.."
+bash scripts/setup.sh || exit 1
+dotnet build ZalsaFen.slnx -v q -nologo || exit 1
+export MONO_IOMAP=all
+log=$(mktemp)
+xvfb-run -a dotnet test tests/ZalsaFen.Tests.csproj --no-build -nologo 2>&1 | tee "$log"
+rc=${PIPESTATUS[0]}
+line=$(grep -E "Failed: *[0-9]+, *Passed: *[0-9]+" "$log" | tail -n 1)
+passed=$(sed -E 's/.*Passed: *([0-9]+).*/\1/' <<<"$line")
+failed=$(sed -E 's/.*Failed: *([0-9]+).*/\1/' <<<"$line")
+[ -n "$line" ] && echo "${passed} passed, ${failed} failed"
+rm -f "$log"
+exit "$rc"
