@@ -35,7 +35,7 @@ namespace ZalsaFen.Common.Constants
         public const string SYMBOL_NONE = "NONE";
 
         /// <summary>
-        /// Language of the screens, "CN" or "EN"; set at the start from AppSettingConfig.INI.
+        /// Language of the screens, "CN" or "EN".
         /// </summary>
         public static string CURRENT_LANGUAGE = "CN";
 
