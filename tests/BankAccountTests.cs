@@ -36,15 +36,6 @@ namespace ZalsaFen.Tests
             return m_Service.AddBankAccount(tr, og_ids.ToList(), SystemUser.Tms_id).Tables["bankaccount"].Rows[0]["ba_id"].ToString();
         }
 
-        /// <summary>
-        /// Runs the steps of a dialog from its own message loop, so the message boxes they open
-        /// are answered too.
-        /// </summary>
-        private static void Later(Form dialog, Action steps)
-        {
-            dialog.BeginInvoke(steps);
-        }
-
         private static frmBankAccountManage Open()
         {
             frmBankAccountManage frm = new frmBankAccountManage();
@@ -149,7 +140,7 @@ namespace ZalsaFen.Tests
                         list.SetItemChecked(list.Items.IndexOf("Shenzhen branch"), true);
                         Ui.Find<Button>(org, "btnOK").PerformClick();
                     });
-                    modal.On<frmBankAccountEditor>(ed => Later(ed, () =>
+                    modal.On<frmBankAccountEditor>(ed =>
                     {
                         Ui.Find<UserTextBox>(ed, "txtba_name").Text = "WANG FANG";
                         Ui.Find<UserTextBox>(ed, "userTextBox5").Text = "XIAMEN";
@@ -159,7 +150,7 @@ namespace ZalsaFen.Tests
                         Ui.Find<UserRadioButton>(ed, "userRadioButton1").Checked = true;
                         Ui.Find<UserButton>(ed, "btnSetOrganization").PerformClick();
                         Ui.Find<UserButton>(ed, "btnSave").PerformClick();
-                    }));
+                    });
 
                     Tool(frm, "btnNew").PerformClick();
                     Ui.Pump();
@@ -211,13 +202,13 @@ namespace ZalsaFen.Tests
                     Select(frm, Grid(frm).Nodes.Single());
                     string loadedName = null;
                     bool loadedPublic = false;
-                    modal.On<frmBankAccountEditor>(ed => Later(ed, () =>
+                    modal.On<frmBankAccountEditor>(ed =>
                     {
                         loadedName = Ui.Find<UserTextBox>(ed, "txtba_name").Text;
                         loadedPublic = Ui.Find<UserRadioButton>(ed, "userRadioButton1").Checked;
                         Ui.Find<UserTextBox>(ed, "userTextBox1").Text = "NEW BANK";
                         Ui.Find<UserButton>(ed, "btnSave").PerformClick();
-                    }));
+                    });
 
                     Tool(frm, "btnEdit").PerformClick();
                     Ui.Pump();
@@ -293,7 +284,7 @@ namespace ZalsaFen.Tests
                 {
                     Find(frm, shortcode: "ADJX1");
                     Select(frm, Grid(frm).Nodes.Single());
-                    modal.On<frmBankAdjust>(adj => Later(adj, () =>
+                    modal.On<frmBankAdjust>(adj =>
                     {
                         NumericUpDown amount = Ui.Find<NumericUpDown>(adj, "txtsc_currentamount");
                         amount.Value = 150M;
@@ -305,7 +296,7 @@ namespace ZalsaFen.Tests
                         Ui.Find<UserRadioButton>(adj, "rbIncome").Checked = true;
                         Ui.Find<UserButton>(adj, "btnSave").PerformClick();
                         Ui.Find<UserButton>(adj, "btnQuit").PerformClick();
-                    }));
+                    });
 
                     Tool(frm, "btnAdjustAccount").PerformClick();
                     Ui.Pump();
@@ -361,14 +352,14 @@ namespace ZalsaFen.Tests
                     Find(frm, shortcode: "ICBC01");
                     Select(frm, Grid(frm).Nodes.Single());
                     List<string> notes = null;
-                    modal.On<ZalsaFen.Views.Tms.CommonPro.frmNote>(nt => Later(nt, () =>
+                    modal.On<ZalsaFen.Views.Tms.CommonPro.frmNote>(nt =>
                     {
                         Ui.Find<TextBox>(nt, "txtNote").Text = "CHECK STATEMENT";
                         Ui.Find<Button>(nt, "btnSave").PerformClick();
                         notes = Ui.Find<DataGridView>(nt, "dgvNote").Rows.Cast<DataGridViewRow>()
                             .Select(r => r.Cells["colnote_creator"].Value + ": " + r.Cells["colnote_content"].Value).ToList();
                         nt.Close();
-                    }));
+                    });
 
                     Tool(frm, "btnNote").PerformClick();
                     Ui.Pump();
