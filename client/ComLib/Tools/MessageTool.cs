@@ -18,12 +18,8 @@ namespace ZalsaFen.Library.ComLib.Tools
         {
             if (string.IsNullOrEmpty(strMessage) || !IsCode(strMessage))
                 return strMessage;
-            DataTable dt = CacheService.GetCacheTable("sys_message");
-            DataRow dr = null;
-            foreach (DataRow row in dt.Rows)
-                if (row["msg_code"].ToString() == strMessage)
-                    dr = row;
-            return dr == null ? strMessage : dr["msg_content"].ToString();
+            DataTable dt = CacheService.GetCacheTable("sys_message", "msg_code = '" + strMessage + "'");
+            return dt.Rows.Count == 0 ? strMessage : dt.Rows[0]["msg_content"].ToString();
         }
 
         private static bool IsCode(string strMessage)
