@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -42,6 +43,29 @@ namespace ZalsaFen.Client.Start
         {
             ToolStripMenuItem item = new ToolStripMenuItem(text) { Name = name };
             item.Click += (sender, e) => ShowDocument(create());
+            menu.DropDownItems.Add(item);
+        }
+
+        /// <summary>
+        /// Adds to a part's menu an item for a form whose constructor takes a record: the shared
+        /// chooser lists the rows of a query of that part and the chosen row opens the form.
+        /// </summary>
+        private void AddRecordItem(ToolStripMenuItem menu, string name, string text, Func<DataTable> query, Func<DataRow, Form> create)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text) { Name = name };
+            item.Click += (sender, e) =>
+            {
+                using (frmChooseRecord chooser = new frmChooseRecord(text, query()))
+                {
+                    if (chooser.ShowDialog(this) != DialogResult.OK)
+                        return;
+                    Form form = create(chooser.SelectedRecord);
+                    if (form is DockContent document)
+                        ShowDocument(document);
+                    else
+                        form.ShowDialog(this);
+                }
+            };
             menu.DropDownItems.Add(item);
         }
 
