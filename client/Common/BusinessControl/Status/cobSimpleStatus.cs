@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ZalsaFen.Client.Services.WebAPI.Cache;
-using ZalsaFen.Library.ControlLib.ComboBox;
 
 namespace ZalsaFen.Common.BusinessControl.Status
 {
@@ -23,13 +22,9 @@ namespace ZalsaFen.Common.BusinessControl.Status
     /// Status combo filled with the rows of one status type from the cached table sys_status
     /// (columns status_type, code, name).
     /// </summary>
-    public class cobSimpleStatus : UserComboBox
+    public class cobSimpleStatus : CacheComboBox
     {
         private StatusTypeEnum m_StatusType = StatusTypeEnum.SimpleStatus;
-        /// <summary>
-        /// The value last assigned, put back when the status type changes the list.
-        /// </summary>
-        private string m_strValue;
 
         [Category("自定义的属性"), Description("状态类型")]
         public StatusTypeEnum StatusType
@@ -48,16 +43,6 @@ namespace ZalsaFen.Common.BusinessControl.Status
             }
         }
 
-        public new string SelectedValue
-        {
-            get { return base.SelectedValue; }
-            set
-            {
-                m_strValue = value;
-                base.SelectedValue = value;
-            }
-        }
-
         public override void SetDataSource()
         {
             if (DesignMode || DataSource != null)
@@ -66,17 +51,6 @@ namespace ZalsaFen.Common.BusinessControl.Status
             ValueMember = "code";
             DataSource = CacheService.GetCacheTable("sys_status", "status_type='" + m_StatusType + "'", "sort");
             SelectedIndex = -1;
-        }
-
-        /// <summary>
-        /// A value assigned before the combo sat on a form selected nothing, as the list binds only
-        /// then; it is selected now.
-        /// </summary>
-        protected override void OnBindingContextChanged(System.EventArgs e)
-        {
-            base.OnBindingContextChanged(e);
-            if (DataSource != null && string.IsNullOrEmpty(base.SelectedValue) && !string.IsNullOrEmpty(m_strValue))
-                base.SelectedValue = m_strValue;
         }
     }
 }
