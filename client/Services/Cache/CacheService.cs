@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
 using ZalsaFen.Client.Common;
+using ZalsaFen.Server.Web.Common.Enum;
+using ZalsaFen.Server.Web.Entity.Service.Cache;
 
 namespace ZalsaFen.Client.Services.WebAPI.Cache
 {
@@ -37,6 +39,14 @@ namespace ZalsaFen.Client.Services.WebAPI.Cache
             if (!string.IsNullOrEmpty(strSort))
                 view.Sort = strSort;
             return view.ToTable(strTableName);
+        }
+
+        /// <summary>
+        /// The kept table of the request's name with its filter applied, as a WebAPI answer.
+        /// </summary>
+        public static GetCacheTableResponse GetCacheTable(GetCacheTableRequest request)
+        {
+            return new GetCacheTableResponse { Result = BasicResult.Success, Data = GetCacheTable(request.Data.tableName, request.Data.filter) };
         }
 
         /// <summary>
