@@ -216,6 +216,27 @@ namespace ZalsaFen.StubServer
             return total;
         }
 
+        /// <summary>
+        /// A WebAPI answer (the client's BasicResponse) of success, Result 1, with its data when
+        /// there is any.
+        /// </summary>
+        public static JObject Success(object data = null)
+        {
+            JObject answer = new JObject { ["Result"] = 1 };
+            if (data != null)
+                answer["Data"] = JToken.FromObject(data);
+            return answer;
+        }
+
+        /// <summary>
+        /// A WebAPI answer of failure, Result 0, with the error's code and the text the client
+        /// shows.
+        /// </summary>
+        public static JObject Failure(string code, string details)
+        {
+            return new JObject { ["Result"] = 0, ["ErrorCode"] = new JObject { ["Code"] = code, ["ErrorDetails"] = details } };
+        }
+
         public static string Str(JToken args, string name)
         {
             JToken value = args?[name];
