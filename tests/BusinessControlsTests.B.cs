@@ -169,12 +169,12 @@ namespace ZalsaFen.Tests
             Ui.Run(() =>
             {
                 cobtransStatus cobtransStatus1 = new cobtransStatus { FilterString = "transferstatus_code <> 'S'" };
-                cobtransStatus1.SelectedValue = "I";
+                cobtransStatus1.SelectedValue = "D";
                 using (Host(cobtransStatus1))
                 {
-                    Assert.Equal(new[] { "N", "I", "R" }, Values(cobtransStatus1));
-                    Assert.Equal("I", cobtransStatus1.SelectedValue);
-                    Assert.Equal("中转中", cobtransStatus1.Text);
+                    Assert.Equal(new[] { "R", "D" }, Values(cobtransStatus1));
+                    Assert.Equal("D", cobtransStatus1.SelectedValue);
+                    Assert.Equal("退回仓库", cobtransStatus1.Text);
                 }
             });
         }
