@@ -22,7 +22,7 @@ namespace ZalsaFen.Library.ControlLib.MessageBox
             MaximizeBox = MinimizeBox = ShowInTaskbar = false;
             ClientSize = new Size(380, 150);
 
-            PictureBox picIcon = new PictureBox { Location = new Point(16, 20), Size = new Size(32, 32), Image = GetIcon(icon) };
+            System.Windows.Forms.PictureBox picIcon = new System.Windows.Forms.PictureBox { Location = new Point(16, 20), Size = new Size(32, 32), Image = GetIcon(icon) };
             m_lblText.Location = new Point(60, 20);
             m_lblText.Size = new Size(305, 80);
             m_lblText.ForeColor = isWarningMessage ? Color.Red : SystemColors.ControlText;

@@ -5,7 +5,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using ZalsaFen.Library.ControlLib.ComboBox;
 using ZalsaFen.Library.ControlLib.Label;
+using ZalsaFen.Library.ControlLib.NumericUpDown;
 using ZalsaFen.Library.ControlLib.TextBox;
+using ZalsaFen.Library.ControlLib.TextSearch;
 
 namespace ZalsaFen.Library.ControlLib.Public
 {
@@ -63,14 +65,38 @@ namespace ZalsaFen.Library.ControlLib.Public
                 UserComboBox cob = ctl as UserComboBox;
                 if (cob != null && cob.Enabled && cob.VerifyEmpty && cob.Text.Trim().Length < 1)
                 {
-                    TipsConstant.LanguageType = LanguageControl.ReadDefaultLanguage();
-                    bool bCN = TipsConstant.LanguageType == "CN";
-                    ZalsaFen.Library.ControlLib.MessageBox.UserMessageBox.Show(cob.DisplayTitle + (bCN ? TipsConstant.EmptyCN : TipsConstant.EmptyEN), bCN ? TipsConstant.TipsTitleCN : TipsConstant.TipsTitleEN, MessageBoxButtons.OK, MessageBoxIcon.Information, false, 0);
+                    ShowEmpty(cob.DisplayTitle);
                     cob.Focus();
+                    return false;
+                }
+                // A search box's title is its bound title control's text when it has one.
+                TextSearchBoxModel txs = ctl as TextSearchBoxModel;
+                if (txs != null && txs.Enabled && txs.VerifyEmpty && txs.Text.Trim().Length < 1)
+                {
+                    ShowEmpty(txs.TitleControl != null ? txs.TitleControl.Text : txs.DisplayTitle);
+                    txs.Focus();
+                    return false;
+                }
+                // A number box is empty only when its text is blank; 0 is a value.
+                UserNumericUpDown nud = ctl as UserNumericUpDown;
+                if (nud != null && nud.Enabled && nud.VerifyEmpty && nud.Text.Trim().Length < 1)
+                {
+                    ShowEmpty(nud.DisplayTitle);
+                    nud.Focus();
                     return false;
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// Tells that the control titled strTitle must be filled in, in the program's language.
+        /// </summary>
+        private static void ShowEmpty(string strTitle)
+        {
+            TipsConstant.LanguageType = LanguageControl.ReadDefaultLanguage();
+            bool bCN = TipsConstant.LanguageType == "CN";
+            ZalsaFen.Library.ControlLib.MessageBox.UserMessageBox.Show(strTitle + (bCN ? TipsConstant.EmptyCN : TipsConstant.EmptyEN), bCN ? TipsConstant.TipsTitleCN : TipsConstant.TipsTitleEN, MessageBoxButtons.OK, MessageBoxIcon.Information, false, 0);
         }
 
         /// <summary>
