@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalsaFen.Client.Common;
@@ -11,12 +13,13 @@ using ZalsaFen.Views.Tms.CommonPro.Public;
 namespace ZalsaFen.Views.Tms.CommonPro
 {
     /// <summary>
-    /// Lists the notes of one record (oldest first) and adds new ones.
+    /// Lists the notes of one record, or of several records at once (oldest first), and adds a
+    /// new note to each of them.
     /// </summary>
     public partial class frmNote : Form
     {
         private readonly ServiceApi m_NoteService = new ServiceApi("NoteService");
-        private readonly NoteKeyParam m_KeyParam;
+        private readonly List<NoteKeyParam> m_lstKeyParam;
         /// <summary>
         /// True: the dialog closes with OK once a note is saved, so the caller can refresh its
         /// record; false: it stays open and lists the new note.
@@ -25,10 +28,19 @@ namespace ZalsaFen.Views.Tms.CommonPro
         private readonly DataGridView dgvNote = new DataGridView();
         private readonly TextBox txtNote = new TextBox();
         private readonly Button btnSave = new Button();
+        private readonly Label lblKey = new Label();
 
         public frmNote(NoteKeyParam keyParam, bool bCloseOnSave)
+            : this(new List<NoteKeyParam> { keyParam }, bCloseOnSave)
         {
-            m_KeyParam = keyParam;
+        }
+
+        /// <summary>
+        /// The notes of all the records; a note saved is added to each of them.
+        /// </summary>
+        public frmNote(List<NoteKeyParam> lstKeyParam, bool bCloseOnSave)
+        {
+            m_lstKeyParam = lstKeyParam;
             m_bCloseOnSave = bCloseOnSave;
             Text = "备注";
             StartPosition = FormStartPosition.CenterParent;
@@ -39,6 +51,9 @@ namespace ZalsaFen.Views.Tms.CommonPro
             dgvNote.AllowUserToAddRows = false;
             dgvNote.AutoGenerateColumns = false;
             dgvNote.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            NoteKeyParam first = lstKeyParam.FirstOrDefault(k => !string.IsNullOrEmpty(k.Key_title));
+            if (first != null)
+                dgvNote.Columns.Add(new DataGridViewTextBoxColumn { Name = "colkey_code", DataPropertyName = "key_code", HeaderText = first.Key_title });
             dgvNote.Columns.Add(new DataGridViewTextBoxColumn { Name = "colnote_createdate", DataPropertyName = "note_createdate", HeaderText = "时间" });
             dgvNote.Columns.Add(new DataGridViewTextBoxColumn { Name = "colnote_creator", DataPropertyName = "note_creator", HeaderText = "操作人" });
             dgvNote.Columns.Add(new DataGridViewTextBoxColumn { Name = "colnote_content", DataPropertyName = "note_content", HeaderText = "内容", FillWeight = 300 });
@@ -53,7 +68,16 @@ namespace ZalsaFen.Views.Tms.CommonPro
             Panel panInput = new Panel { Dock = DockStyle.Bottom, Height = 70 };
             panInput.Controls.Add(txtNote);
             panInput.Controls.Add(btnSave);
+            lblKey.Name = "lblKey";
+            lblKey.Dock = DockStyle.Top;
+            lblKey.Height = 24;
+            lblKey.TextAlign = ContentAlignment.MiddleLeft;
+            lblKey.AutoEllipsis = true;
+            lblKey.Visible = first != null;
+            if (first != null)
+                lblKey.Text = first.Key_title + "：" + string.Join(", ", lstKeyParam.Select(k => k.Key_code));
             Controls.Add(dgvNote);
+            Controls.Add(lblKey);
             Controls.Add(panInput);
             Load += (s, e) => LoadNotes();
         }
@@ -62,7 +86,17 @@ namespace ZalsaFen.Views.Tms.CommonPro
         {
             try
             {
-                dgvNote.DataSource = m_NoteService.Post<DataTable>("QueryNote", new { note_type = m_KeyParam.Note_type.ToString(), key_id = m_KeyParam.Key_id });
+                DataTable dt = m_NoteService.Post<DataTable>("QueryNote", new
+                {
+                    note_type = m_lstKeyParam[0].Note_type.ToString(),
+                    key_ids = m_lstKeyParam.Select(k => k.Key_id).ToList(),
+                    data_sort = m_lstKeyParam[0].Data_Sort
+                });
+                // The number of the record each note belongs to.
+                dt.Columns.Add("key_code", typeof(string));
+                foreach (DataRow row in dt.Rows)
+                    row["key_code"] = m_lstKeyParam.First(k => k.Key_id == row["key_id"].ToString()).Key_code;
+                dgvNote.DataSource = dt;
             }
             catch (Exception ex)
             {
@@ -80,7 +114,8 @@ namespace ZalsaFen.Views.Tms.CommonPro
             }
             try
             {
-                m_NoteService.Post("AddNote", new { note_type = m_KeyParam.Note_type.ToString(), key_id = m_KeyParam.Key_id, note_content = txtNote.Text.Trim(), user_id = SystemUser.User_ID });
+                foreach (NoteKeyParam keyParam in m_lstKeyParam)
+                    m_NoteService.Post("AddNote", new { note_type = keyParam.Note_type.ToString(), key_id = keyParam.Key_id, note_content = txtNote.Text.Trim(), user_id = SystemUser.User_ID });
                 txtNote.Clear();
                 if (m_bCloseOnSave)
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -14,9 +15,19 @@ namespace ZalsaFen.StubServer.Routes
         {
             Store store = router.Store;
             DataTable notes = store.Table("sys_note");
-            router.Add("NoteService", "QueryNote", args => Engine.ToTable(notes,
-                Engine.Where(notes, new JObject { ["note_type"] = Engine.Str(args, "note_type"), ["key_id"] = Engine.Str(args, "key_id") })
-                    .OrderBy(r => Convert.ToInt64(r["note_id"]))));
+            router.Add("NoteService", "QueryNote", args =>
+            {
+                // One record (key_id) or several (key_ids); listed by data_sort when the table
+                // has that column, else by note id.
+                List<string> keys = args["key_ids"] is JArray ids ? ids.Select(Engine.Text).ToList() : new List<string> { Engine.Str(args, "key_id") };
+                string sort = Engine.Str(args, "data_sort");
+                if (sort == "" || !notes.Columns.Contains(sort))
+                    sort = "note_id";
+                return Engine.ToTable(notes,
+                    Engine.Where(notes, new JObject { ["note_type"] = Engine.Str(args, "note_type") })
+                        .Where(r => keys.Contains(Engine.Text(r["key_id"])))
+                        .OrderBy(r => r[sort], Comparer<object>.Create(Engine.Compare)));
+            });
             router.Add("NoteService", "AddNote", args =>
             {
                 if (Engine.Str(args, "note_type") == "" || Engine.Str(args, "key_id") == "" || Engine.Str(args, "note_content") == "")
