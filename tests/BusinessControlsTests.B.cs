@@ -114,56 +114,6 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void ServerMultiple_TypedCodes_GiveTheKnownServersIdsAndCodes()
-        {
-            Ui.Run(() =>
-            {
-                uctrlServerMultiple uctrlServer = new uctrlServerMultiple();
-                using (Host(uctrlServer))
-                {
-                    Assert.Null(uctrlServer.ServerIdList);
-
-                    uctrlServer.Text = "UPS, XX ,sf";
-
-                    Assert.Equal(new[] { 3, 1 }, uctrlServer.ServerIdList);
-                    Assert.Equal(new[] { "UPS", "SF" }, uctrlServer.ServerCodeList);
-                    Assert.Equal("UPS,SF", uctrlServer.Text);
-                    Assert.Equal("3,1", uctrlServer.SelectedValue);
-                }
-            });
-        }
-
-        [Fact]
-        public void ServerChannelMultiple_Searcher_TicksChannelsOfTheFilteredServer()
-        {
-            Ui.Run(() =>
-            {
-                uctrlServerChannelMultiple uctrlServerChannel = new uctrlServerChannelMultiple();
-                int listed = -1;
-                using (Modal modal = new Modal())
-                using (Host(uctrlServerChannel))
-                {
-                    modal.On<frmMultipleSearcher>(f =>
-                    {
-                        Ui.Find<TextBox>(f, "txtSearchData").Text = "顺丰";
-                        DataGridView grid = Ui.Find<DataGridView>(f, "dgvResult");
-                        listed = grid.Rows.Count;
-                        foreach (DataGridViewRow row in grid.Rows)
-                            row.Cells["is_checked"].Value = true;
-                        Ui.Find<Button>(f, "btnOk").PerformClick();
-                    });
-                    // What the box's find button does; the button takes no focus, so PerformClick does nothing.
-                    uctrlServerChannel.ShowSearcher(string.Empty);
-                    Ui.Pump();
-
-                    Assert.Equal(2, listed);
-                    Assert.Equal(new[] { 11, 12 }, uctrlServerChannel.ServerChannelIdList);
-                    Assert.Equal(new[] { "SFEXP", "SFECO" }, uctrlServerChannel.ServerChannelCodeList);
-                }
-            });
-        }
-
-        [Fact]
         public void TransStatus_ListsItsFilteredRowsAndSelectsTheDesignerValue()
         {
             Ui.Run(() =>

@@ -26,6 +26,7 @@ namespace ZalsaFen.Library.ControlLib.ExportExcel
     public class frmSetName : Form
     {
         private readonly TextBox txtName = new TextBox();
+        protected readonly Label lblName = new Label { Text = "任务名称：", Location = new Point(12, 20), AutoSize = true };
         private readonly Button btnOK = new Button();
         private readonly Button btnCancel = new Button();
 
@@ -45,7 +46,6 @@ namespace ZalsaFen.Library.ControlLib.ExportExcel
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             ClientSize = new Size(360, 110);
-            Label lblName = new Label { Text = "任务名称：", Location = new Point(12, 20), AutoSize = true };
             txtName.Name = "txtName";
             txtName.MaxLength = 100;
             txtName.Location = new Point(90, 17);

@@ -15,8 +15,7 @@ namespace ZalsaFen.Common.BusinessControl.AlterModelMultiple
 
         public uctrlCustomerMultiple()
         {
-            DataPropertyNames = CustomerSource.Columns(m_bContainsShipperChannel);
-            HeaderTexts = CustomerSource.Headers(m_bContainsShipperChannel);
+            CustomerSource.ShowShipperChannel(this, m_bContainsShipperChannel);
         }
 
         /// <summary>
@@ -32,9 +31,7 @@ namespace ZalsaFen.Common.BusinessControl.AlterModelMultiple
                 if (m_bContainsShipperChannel == value)
                     return;
                 m_bContainsShipperChannel = value;
-                DataPropertyNames = CustomerSource.Columns(value);
-                HeaderTexts = CustomerSource.Headers(value);
-                DataSource = null;
+                CustomerSource.ShowShipperChannel(this, value);
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using ZalsaFen.Client.Services.WebAPI.Cache;
+using ZalsaFen.Library.ControlLib.TextSearch;
 
 namespace ZalsaFen.Common.BusinessControl.Customer
 {
@@ -17,22 +18,21 @@ namespace ZalsaFen.Common.BusinessControl.Customer
         }
 
         /// <summary>
-        /// The searcher's columns; the channel code only where channels are listed.
+        /// Sets a box's searcher columns (the channel code only where channels are listed) and
+        /// drops its list, so that its next use loads it again.
         /// </summary>
-        public static List<string> Columns(bool bContainsShipperChannel)
+        public static void ShowShipperChannel(TextSearchBoxModel box, bool bContainsShipperChannel)
         {
-            List<string> lst = new List<string> { "customer_code", "customer_shortname", "customer_name" };
+            List<string> lstColumns = new List<string> { "customer_code", "customer_shortname", "customer_name" };
+            List<string> lstHeaders = new List<string> { "客户代码", "客户简称", "客户名称" };
             if (bContainsShipperChannel)
-                lst.Insert(1, "customer_channelcode");
-            return lst;
-        }
-
-        public static List<string> Headers(bool bContainsShipperChannel)
-        {
-            List<string> lst = new List<string> { "客户代码", "客户简称", "客户名称" };
-            if (bContainsShipperChannel)
-                lst.Insert(1, "发件渠道");
-            return lst;
+            {
+                lstColumns.Insert(1, "customer_channelcode");
+                lstHeaders.Insert(1, "发件渠道");
+            }
+            box.DataPropertyNames = lstColumns;
+            box.HeaderTexts = lstHeaders;
+            box.DataSource = null;
         }
     }
 }

@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
+using ZalsaFen.Client.Services.WebAPI.Cache;
+using ZalsaFen.Common.BusinessControl.AlterModelMultiple;
 
 namespace ZalsaFen.Common.BusinessControl.Server
 {
@@ -6,11 +9,10 @@ namespace ZalsaFen.Common.BusinessControl.Server
     /// Search box of several server channels from the cached table csi_servechannel, found by
     /// the channel's code or names or its server's code or name.
     /// </summary>
-    public class uctrlServerChannelMultiple : MultipleTextSearchBox
+    public class uctrlServerChannelMultiple : TextSearchBoxMultipleModel
     {
         public uctrlServerChannelMultiple()
         {
-            CacheData = "csi_servechannel";
             DisplayMember = "formal_code";
             ValueMember = "server_channelid";
             DataPropertyNames = new List<string> { "formal_code", "server_channel_cnname", "server_channel_enname", "server_code", "server_shortname" };
@@ -22,7 +24,11 @@ namespace ZalsaFen.Common.BusinessControl.Server
         /// </summary>
         public List<int> ServerChannelIdList
         {
-            get { return GetSelectedList<int>("server_channelid"); }
+            get
+            {
+                List<string> lst = GetSelectedColumnValues("server_channelid");
+                return lst == null ? null : lst.Select(int.Parse).ToList();
+            }
         }
 
         /// <summary>
@@ -30,7 +36,14 @@ namespace ZalsaFen.Common.BusinessControl.Server
         /// </summary>
         public List<string> ServerChannelCodeList
         {
-            get { return GetSelectedList<string>("formal_code"); }
+            get { return GetSelectedColumnValues("formal_code"); }
+        }
+
+        protected override void RefreshDataSource()
+        {
+            if (DesignMode)
+                return;
+            DataSource = CacheService.GetCacheTable("csi_servechannel");
         }
     }
 }

@@ -1,15 +1,17 @@
 using System.Collections.Generic;
+using System.Linq;
+using ZalsaFen.Client.Services.WebAPI.Cache;
+using ZalsaFen.Common.BusinessControl.AlterModelMultiple;
 
 namespace ZalsaFen.Common.BusinessControl.Server
 {
     /// <summary>
     /// Search box of several servers (carriers) from the cached table csi_server.
     /// </summary>
-    public class uctrlServerMultiple : MultipleTextSearchBox
+    public class uctrlServerMultiple : TextSearchBoxMultipleModel
     {
         public uctrlServerMultiple()
         {
-            CacheData = "csi_server";
             DisplayMember = "server_code";
             ValueMember = "server_id";
             DataPropertyNames = new List<string> { "server_code", "server_shortname" };
@@ -21,7 +23,11 @@ namespace ZalsaFen.Common.BusinessControl.Server
         /// </summary>
         public List<int> ServerIdList
         {
-            get { return GetSelectedList<int>("server_id"); }
+            get
+            {
+                List<string> lst = GetSelectedColumnValues("server_id");
+                return lst == null ? null : lst.Select(int.Parse).ToList();
+            }
         }
 
         /// <summary>
@@ -29,7 +35,14 @@ namespace ZalsaFen.Common.BusinessControl.Server
         /// </summary>
         public List<string> ServerCodeList
         {
-            get { return GetSelectedList<string>("server_code"); }
+            get { return GetSelectedColumnValues("server_code"); }
+        }
+
+        protected override void RefreshDataSource()
+        {
+            if (DesignMode)
+                return;
+            DataSource = CacheService.GetCacheTable("csi_server");
         }
     }
 }
