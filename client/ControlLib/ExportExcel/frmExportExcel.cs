@@ -376,8 +376,8 @@ namespace ZalsaFen.Library.ControlLib.ExportExcel
         }
 
         /// <summary>
-        /// Adds one row, numbers as numbers and times as yyyy-MM-dd HH:mm:ss; a value that does
-        /// not read as its column's type is written as text.
+        /// Adds one row, numbers as numbers and times as yyyy-MM-dd HH:mm:ss; a value of a number
+        /// column that does not read as a number is left empty.
         /// </summary>
         private static void AddRow(DataTable dtSheet, List<ExportColumn> columns, Func<string, object> value)
         {
@@ -390,7 +390,7 @@ namespace ZalsaFen.Library.ControlLib.ExportExcel
                 decimal d;
                 if (dtSheet.Columns[i].DataType == typeof(decimal))
                 {
-                    if (v is decimal || v is int || v is long || v is double || v is float || v is short)
+                    if (IsNumber(v.GetType()))
                         row[i] = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
                     else if (decimal.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d))
                         row[i] = d;

@@ -18,5 +18,19 @@ namespace ZalsaFen.Client.Services.WebAPI.FileManagement
         {
             return m_Api.Post<GetImageToByteResponse>("GetImageToByte", request);
         }
+
+        /// <summary>
+        /// Stores a file on the server as {directory}/{sub directory}/{file name}.
+        /// </summary>
+        public void UploadFile(string strDirectory, string strSubDirectory, string strFileName, byte[] content)
+        {
+            m_Api.Post("UploadFile", new
+            {
+                directory = strDirectory,
+                sub_directory = strSubDirectory,
+                file_name = strFileName,
+                content = System.Convert.ToBase64String(content)
+            });
+        }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using ZalsaFen.Client.Common;
+using ZalsaFen.Client.Services.WebAPI.FileManagement;
 using ZalsaFen.Library.ComLib.Forms;
 
 namespace ZalsaFen.Views.Tms.CommonPro
@@ -14,7 +14,7 @@ namespace ZalsaFen.Views.Tms.CommonPro
     /// </summary>
     public class frmUploadFile : Form
     {
-        private readonly ServiceApi m_FileService = new ServiceApi("FileManagementService");
+        private readonly FileManagementService m_FileService = new FileManagementService();
         private readonly string m_strDirectory;
         private readonly string m_strSubDirectory;
         private readonly string m_strLocalFile;
@@ -70,14 +70,7 @@ namespace ZalsaFen.Views.Tms.CommonPro
             try
             {
                 Cursor = Cursors.WaitCursor;
-                byte[] content = File.ReadAllBytes(m_strLocalFile);
-                m_FileService.Post<string>("UploadFile", new
-                {
-                    directory = m_strDirectory,
-                    sub_directory = m_strSubDirectory,
-                    file_name = FileName(),
-                    content = Convert.ToBase64String(content)
-                });
+                m_FileService.UploadFile(m_strDirectory, m_strSubDirectory, FileName(), File.ReadAllBytes(m_strLocalFile));
                 if (m_bDeleteLocalFile)
                     File.Delete(m_strLocalFile);
                 DialogResult = DialogResult.OK;

@@ -87,7 +87,7 @@ namespace ZalsaFen.StubServer.Routes
                     ["issue_id"] = Value(issue, "issue_id"), ["bs_id"] = Value(issue, "bs_id"), ["issue_kind_code"] = Value(issue, "issue_kind_code"),
                     ["issue_response_code"] = "UL", ["message_content"] = Engine.Str(p, "message_content"), ["message_type"] = Engine.Str(p, "message_type"),
                     ["release_flag"] = release ? "Y" : "N", ["st_id_create"] = user, ["st_id_create_name"] = UserName(store, user),
-                    ["replay_createdate"] = now.ToString("yyyy-MM-dd HH:mm:ss")
+                    ["replay_createdate"] = Engine.Text(now)
                 }, "response_id");
                 return null;
             });
@@ -129,7 +129,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("sys_executedatatask"), new JObject
                 {
                     ["name"] = data["name"], ["type"] = data["type"], ["source"] = data["source"], ["operate_user"] = data["operate_user"],
-                    ["task_status"] = "N", ["create_date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
+                    ["task_status"] = "N", ["create_date"] = Engine.Text(DateTime.Now)
                 }, "task_id");
                 return Engine.Success();
             });
@@ -141,7 +141,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("sys_batchdata"), new JObject
                 {
                     ["batch_name"] = data["batch_name"], ["business_type"] = data["business_type"], ["operate_type"] = data["operate_type"],
-                    ["operate_data"] = data["operate_data"], ["batch_status"] = "N", ["create_date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
+                    ["operate_data"] = data["operate_data"], ["batch_status"] = "N", ["create_date"] = Engine.Text(DateTime.Now)
                 }, "batch_id");
                 return Engine.Success();
             });
@@ -171,7 +171,7 @@ namespace ZalsaFen.StubServer.Routes
             Engine.Insert(store.Table("bsn_operationlog"), new JObject
             {
                 ["bs_id"] = Value(bs, "bs_id"), ["log_cnnote"] = note, ["st_id"] = user_id, ["st_name"] = UserName(store, user_id),
-                ["log_createdate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
+                ["log_createdate"] = Engine.Text(DateTime.Now)
             }, "log_id");
         }
 
