@@ -10,6 +10,11 @@ namespace ZalsaFen.Client.Start
         partial void AddSettlementItems(System.Windows.Forms.ToolStripMenuItem menu)
         {
             AddItem(menu, "mnuBankAccountManage", "Bank accounts", () => new frmBankAccountManage());
+            AddReceivableItems(menu);
+            AddBillItems(menu);
         }
+
+        partial void AddReceivableItems(System.Windows.Forms.ToolStripMenuItem menu);
+        partial void AddBillItems(System.Windows.Forms.ToolStripMenuItem menu);
     }
 }

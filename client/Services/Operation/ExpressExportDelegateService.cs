@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using ZalsaFen.Client.Common;
 
 namespace ZalsaFen.Client.ServicesInterface.Operation
@@ -26,6 +27,14 @@ namespace ZalsaFen.Client.ServicesInterface.Operation
         public void RevocationExpressReturn(string bs_id, string user_id, string note)
         {
             m_Api.Post("RevocationExpressReturn", new { bs_id, user_id, note });
+        }
+
+        /// <summary>
+        /// Voids the businesses with the given bs_id, noting the user and the reason.
+        /// </summary>
+        public void InvalidExpresss(List<string> bs_ids, string user_id, string note)
+        {
+            m_Api.Post("InvalidExpresss", new { bs_ids, user_id, note });
         }
     }
 }

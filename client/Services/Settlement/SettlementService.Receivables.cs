@@ -1,0 +1,52 @@
+namespace ZalsaFen.Client.ServicesQuote.SettlementService
+{
+    /// <summary>
+    /// A receivable (receipt, refund or payment) as it is saved.
+    /// </summary>
+    public class ReceivablesParam
+    {
+        public string sc_id { get; set; }
+        public string tms_id { get; set; }
+        public string og_id { get; set; }
+        public string customer_id { get; set; }
+        public string sc_transactionno { get; set; }
+        public string sc_transactiondate { get; set; }
+        public string sc_currentamount { get; set; }
+        public string ck_code { get; set; }
+        public string sc_currencyrate { get; set; }
+        public string ba_id { get; set; }
+        public string ft_code { get; set; }
+        public string fm_code { get; set; }
+        public string sm_code { get; set; }
+        public string sc_note { get; set; }
+        public string st_id_create { get; set; }
+        /// <summary>
+        /// Whether the payment also covers the filling cost.
+        /// </summary>
+        public bool filling_cost { get; set; }
+    }
+
+    /// <summary>
+    /// The condition of a receivables query; starttime and endtime bound the column that
+    /// datetime_type names.
+    /// </summary>
+    public class ReceivablesQueryParam
+    {
+        public string sc_id { get; set; }
+        public string tms_id { get; set; }
+        public string og_id { get; set; }
+        public string customer_id { get; set; }
+        public string ba_id { get; set; }
+        public string fm_code { get; set; }
+        public string sm_code { get; set; }
+        public string sm_id_incomesettle { get; set; }
+        public string sc_transactionno { get; set; }
+        public string sc_writeoffsign { get; set; }
+        public string st_id_create { get; set; }
+        public string status { get; set; }
+        public string note_keyword { get; set; }
+        public string datetime_type { get; set; }
+        public string starttime { get; set; }
+        public string endtime { get; set; }
+    }
+}
