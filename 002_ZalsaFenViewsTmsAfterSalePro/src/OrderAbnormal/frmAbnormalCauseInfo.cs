@@ -28,7 +28,7 @@ using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Library.ControlLib.Label;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Library.ControlLib.NumericUpDown;
-using ZalsaFen.Library.ControlLib.DateTimePicker;
+using ZalsaFen.Server.Web.Common.Enum;
 using ZalsaFen.Client.Services.WebAPI.AfterSale;
 using ZalsaFen.Server.Web.Entity.Service.AfterSale;
 using ZalsaFen.Server.Web.Entity.Dal.AfterSale;

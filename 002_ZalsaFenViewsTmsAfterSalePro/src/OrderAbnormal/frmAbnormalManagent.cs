@@ -402,7 +402,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
             // combos stay without a data source.
             var response = service.GetLocation(new GetLocationRequest
             {
-                Data = new Location()
+                Data = new Server.Web.Entity.Dal.AfterSale.Location()
                 {
                     warehouse_id = SystemUser.OG_ID
                 }
@@ -412,7 +412,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
             {
                 // The empty entry with id 0 goes first so the bin filter can be left blank. The
                 // same list then feeds both tabs' bin combos.
-                response.Data.Insert(0, new Location() { id = 0, location = string.Empty });
+                response.Data.Insert(0, new Server.Web.Entity.Dal.AfterSale.Location() { id = 0, location = string.Empty });
                 ucbxlocation.DataSource = response.Data;
                 ucbxlocation.DisplayMember = "location";
                 ucbxlocation.ValueMember = "id";

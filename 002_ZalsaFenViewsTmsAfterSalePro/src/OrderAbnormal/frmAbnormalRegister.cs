@@ -81,7 +81,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
             //获取库位
             var response = service.GetLocation(new GetLocationRequest()
             {
-                Data = new Location() { warehouse_id = SystemUser.OG_ID }
+                Data = new Server.Web.Entity.Dal.AfterSale.Location() { warehouse_id = SystemUser.OG_ID }
             });
 
             if (response.Result == Server.Web.Common.Enum.BasicResult.Success)

@@ -77,14 +77,14 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
             cresmEndDateTime.Value = DateTime.Parse(DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL));
             bcb_smMethodType.SelectedIndex = 0;
             GetLocationRequest requestLocation = new GetLocationRequest();
-            requestLocation.Data = new Location() { warehouse_id = SystemUser.OG_ID };
+            requestLocation.Data = new Server.Web.Entity.Dal.AfterSale.Location() { warehouse_id = SystemUser.OG_ID };
             GetLocationResponse responseLocation = service.GetLocation(requestLocation);
             // If the request fails, the location combos stay unbound and no message is shown.
             if (responseLocation.Result == Server.Web.Common.Enum.BasicResult.Success)
             {
                 // A blank entry with id 0 is inserted first so each location combo can show no
                 // location. This changes the response list before it is bound.
-                responseLocation.Data.Insert(0, new Location()
+                responseLocation.Data.Insert(0, new Server.Web.Entity.Dal.AfterSale.Location()
                 {
                     id = 0,
                     location = string.Empty

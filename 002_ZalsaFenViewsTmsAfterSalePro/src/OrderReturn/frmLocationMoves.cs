@@ -29,7 +29,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // Only storage locations of the current user's warehouse are offered.
             var response = service.GetLocation(new GetLocationRequest
             {
-                Data = new Location
+                Data = new Server.Web.Entity.Dal.AfterSale.Location
                 {
                     warehouse_id = SystemUser.OG_ID
                 }

@@ -365,7 +365,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                     {
                         var result = service.UpdateReturnPutaway(new UpdateReturnPutawayRequest
                         {
-                            Data = new ReturnPutaway
+                            Data = new Server.Web.Entity.Dal.AfterSale.ReturnPutaway
                             {
                                 LocationId = Convert.ToInt32(locationId),
                                 OrderRuturnId = updateLocationList[i],

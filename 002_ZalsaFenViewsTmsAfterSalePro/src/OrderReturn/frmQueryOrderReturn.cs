@@ -91,7 +91,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 // Redraws the pager after Count and PageCurrent change, so the page links match
                 // the new total.
                 pageControl1.PageControl_Load(null, null);
-                dgvResult.DataSource = new Common.BindingCollection<Entity.Service.AfterSale.Data.GetOrderReturnByPagingResponseData>(response.Data.Data, true);
+                dgvResult.DataSource = new Common.Constants.BindingCollection<Entity.Service.AfterSale.Data.GetOrderReturnByPagingResponseData>(response.Data.Data, true);
                 if (response.Data.RecordCount == 0)
                 {
                     MessageTool.Show(ErrorMessage.RecordsNoFound.Message);
@@ -244,8 +244,8 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             baseComboBox1.SelectedIndex = 0;
             // Formatting with the start and end pattern constants and then parsing back snaps both
             // times to those patterns. The range runs from 7 days ago to today.
-            creStartDateTime.Value = DateTime.Parse(DateTime.Now.AddDays(-7).ToString(Common.BasicConstant.FORMAT_START_DATETIME_MODEL));
-            creEndDateTime.Value = DateTime.Parse(DateTime.Now.ToString(Common.BasicConstant.FORMAT_END_DATETIME_MODEL));
+            creStartDateTime.Value = DateTime.Parse(DateTime.Now.AddDays(-7).ToString(Common.Constants.BasicConstant.FORMAT_START_DATETIME_MODEL));
+            creEndDateTime.Value = DateTime.Parse(DateTime.Now.ToString(Common.Constants.BasicConstant.FORMAT_END_DATETIME_MODEL));
             // The chained assignment sets all four combo boxes to their first item.
             numberType.SelectedIndex = cboLost.SelectedIndex = bcb_MethodType.SelectedIndex = ucbxorder_type.SelectedIndex = 0;
             // The condition panel starts collapsed, so the first query needs a number unless the
@@ -256,7 +256,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 {
                     Data = new Entity.Dal.AfterSale.Location()
                     {
-                        warehouse_id = Common.SystemUser.OG_ID
+                        warehouse_id = Common.Constants.SystemUser.OG_ID
                     }
                 });
             if (response.Result == Enum.BasicResult.SUCCESS)
@@ -305,7 +305,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             string servicePath = new WebService.AfterSaleService().GetAfterSaleServiceAPI().GetApiAddress("GetOrderReturnByPaging");
 
             var dataSource = ZalsaFen.Library.ControlLib.DataGridView.DataGridViewColumnConfig.GetDataGridViewColumn(dgvResult);
-            ZalsaFen.Library.ControlLib.ExportExcel.frmExportExcel frmExport = new ZalsaFen.Library.ControlLib.ExportExcel.frmExportExcel(dataSource, Common.SystemEnum.OrderExportType.QueryOrderReturn, "查询原件退回订单", JsonHelper.JsonSerializeInternal(request), servicePath);
+            ZalsaFen.Library.ControlLib.ExportExcel.frmExportExcel frmExport = new ZalsaFen.Library.ControlLib.ExportExcel.frmExportExcel(dataSource, Common.Constants.SystemEnum.OrderExportType.QueryOrderReturn, "查询原件退回订单", JsonHelper.JsonSerializeInternal(request), servicePath);
             frmExport.ShowDialog();
         }
 
@@ -377,7 +377,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                                {
                                    LocationId = Convert.ToInt32(locationId),
                                    return_code = insertLocationList[i],
-                                   PutawayBy = Common.SystemUser.User_Code
+                                   PutawayBy = Common.Constants.SystemUser.User_Code
                                }
                            });
                            if (response.Result == Enum.BasicResult.SUCCESS)
@@ -403,7 +403,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                                {
                                    LocationId = Convert.ToInt32(locationId),
                                    OrderRuturnId = updateLocationList[i],
-                                   PutawayBy = Common.SystemUser.User_Code,
+                                   PutawayBy = Common.Constants.SystemUser.User_Code,
                                    PutawayTime = DateTime.UtcNow
                                }
                            });
@@ -490,7 +490,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             {
                 Data = new Entity.Service.AfterSale.Data.UpdateReturnLabelFeeRequestData()
                 {
-                    editor = Common.SystemUser.User_Code,
+                    editor = Common.Constants.SystemUser.User_Code,
                     labelfee = labelfee,
                     Ids = ListUpdateLabelFee
                 }

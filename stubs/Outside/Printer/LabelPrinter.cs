@@ -10,7 +10,7 @@ using System.Threading;
 
 namespace ZalsaFen.Stubs.Printer
 {
-    public static class LabelPrinter
+    public static partial class LabelPrinter
     {
         /// <summary>
         /// The environment variable naming the folder the pages go to.
