@@ -1,4 +1,5 @@
 using ZalsaFen.Client.Common;
+using ZalsaFen.Common.Constants;
 using ZalsaFen.Client.ServicesInterface.WebAPI.AfterSale;
 using ZalsaFen.Server.Web.Entity.BaseEntity;
 using ZalsaFen.Server.Web.Entity.Service.AfterSale;
@@ -197,9 +198,12 @@ namespace ZalsaFen.Client.Services.WebAPI.AfterSale
             return m_Api.Post<BasicResponse>("SettingReturnDifferenceConfig", request);
         }
 
+        /// <summary>
+        /// Signs a MAWB for the signed-in user and organization, which the server keeps with it.
+        /// </summary>
         public BasicResponse SignMAWB(SignMAWBRequest request)
         {
-            return m_Api.Post<BasicResponse>("SignMAWB", request);
+            return m_Api.Post<BasicResponse>("SignMAWB", new { request.Data, user_code = SystemUser.User_Code, og_id = SystemUser.OG_ID });
         }
 
         public GetWAMBSignByPagingResponse GetWAMBSignByPaging(GetWAMBSignByPagingRequest request)
