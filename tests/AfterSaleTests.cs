@@ -27,6 +27,14 @@ namespace ZalsaFen.Tests
             return frm;
         }
 
+        /// <summary>
+        /// The form's own control of that field (a name that a user control inside may use too).
+        /// </summary>
+        internal static T Field<T>(Form frm, string name) where T : class
+        {
+            return (T)frm.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(frm);
+        }
+
         internal static List<string> Column(Form frm, string grid, string column)
         {
             return Ui.Find<DataGridView>(frm, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
@@ -48,7 +56,7 @@ namespace ZalsaFen.Tests
         private static void FindLocations(frmLocationManage frm, string location)
         {
             Ui.Find<UserTextBox>(frm, "utb_location").Text = location;
-            Ui.Find<UserButton>(frm, "btnFind").PerformClick();
+            Field<UserButton>(frm, "btnFind").PerformClick();
             Ui.Pump();
         }
 

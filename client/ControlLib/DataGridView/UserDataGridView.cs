@@ -15,7 +15,7 @@ namespace ZalsaFen.Library.ControlLib.DataGridView
     /// rows, a highlight of the row under the mouse, headers spanning several columns, refreshing
     /// one row in place and an export of the shown columns to Excel.
     /// </summary>
-    public class UserDataGridView : System.Windows.Forms.DataGridView
+    public partial class UserDataGridView : System.Windows.Forms.DataGridView
     {
         private string m_strSelectColumnName = "colSelectColumnName";
         private bool m_bVisibleSelectColumn;

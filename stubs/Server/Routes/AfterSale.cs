@@ -293,7 +293,7 @@ namespace ZalsaFen.StubServer.Routes
         {
             return Engine.InRange(r, "createtime", c?["create_begin_date"], c?["create_end_date"])
                 && Engine.InRange(r, "process_time", c?["process_begin_date"], c?["process_end_date"])
-                && Engine.Like(r, "creator", c?["creator"]) && Eq(r, "customer_id", c?["customer_id"]) && Eq(r, "location_id", c?["location_id"])
+                && Engine.Like(r, "creator", c?["creator"]) && Eq(r, "customer_id", c?["customer_id"]) && NonZero(r, "location_id", c?["location_id"])
                 && Eq(r, "receipts_warehouse_id", c?["receipts_warehouse_id"]) && NonZero(r, "process_opinion", c?["process_opinion"])
                 && NonZero(r, "opinion_method", c?["opinion_method"]);
         }
@@ -349,7 +349,7 @@ namespace ZalsaFen.StubServer.Routes
                     && Engine.InRange(r, "confirmtime", c?["confirm_begin_date"], c?["confirm_end_date"])
                     && Engine.InRange(r, "lost_time", c?["lost_begin_date"], c?["lost_end_date"])
                     && Eq(r, "product_old", c?["product_old"]) && Engine.Like(r, "creator", c?["creator"]) && Engine.Like(r, "editor", c?["editor"])
-                    && Eq(r, "location_id", c?["LocationId"]) && Eq(r, "receipts_warehouse_id", c?["receipts_warehouse_id"])
+                    && NonZero(r, "location_id", c?["LocationId"]) && Eq(r, "receipts_warehouse_id", c?["receipts_warehouse_id"])
                     && Eq(r, "channel_code_new", c?["channel_code_new"]) && NonZero(r, "process_opinion", c?["process_opinion"])
                     && NonZero(r, "opinion_method", c?["opinion_method"]) && NonZero(r, "return_type", c?["return_type"])
                     && Eq(r, "lost_mark", c?["lost_mark"]) && PrintState(r, Engine.Int(c, "pick_print_type")));
@@ -839,7 +839,7 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
-        /// A condition of an enum whose 0 means any.
+        /// A condition of an enum or an id whose 0 means any.
         /// </summary>
         private static bool NonZero(DataRow r, string column, JToken value)
         {
