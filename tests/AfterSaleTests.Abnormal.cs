@@ -39,6 +39,16 @@ namespace ZalsaFen.Tests
         }
 
         /// <summary>
+        /// Runs a button's Click handler on the form (a button that cannot take the focus here
+        /// ignores PerformClick).
+        /// </summary>
+        internal static void Click(Form frm, string handler)
+        {
+            frm.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
+            Ui.Pump();
+        }
+
+        /// <summary>
         /// Runs the action with the printer stand-in writing into a new folder; returns the files
         /// printed.
         /// </summary>
@@ -66,7 +76,7 @@ namespace ZalsaFen.Tests
             Ui.Pump();
         }
 
-        private static void Check(Form frm, string grid, string column, string value)
+        internal static void Check(Form frm, string grid, string column, string value)
         {
             DataGridView dgv = Ui.Find<DataGridView>(frm, grid);
             DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);

@@ -1,7 +1,10 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.IO.Ports;
+using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 
 namespace ZalsaFen.Library.SerialPort
 {
@@ -15,6 +18,7 @@ namespace ZalsaFen.Library.SerialPort
         private static readonly Regex s_Frame = new Regex(@"^(ST|US),(GS|NT),([+-])\s*([0-9]+(?:\.[0-9]+)?)\s*kg", RegexOptions.IgnoreCase);
 
         private System.IO.Ports.SerialPort m_Port;
+        private FileStream m_Device;
 
         /// <summary>
         /// Milliseconds ReadInfo waits for a frame.
@@ -22,7 +26,9 @@ namespace ZalsaFen.Library.SerialPort
         public int ReadTimeout { get; set; } = 2000;
 
         /// <summary>
-        /// Opens the port; false when it cannot be opened.
+        /// Opens the port; false when it cannot be opened. A port whose modem lines cannot be set
+        /// (a pseudo-terminal or another virtual port, which has none) is read as a plain
+        /// character device.
         /// </summary>
         public bool InitCom(string strPortName, int iBaudRate)
         {
@@ -33,13 +39,22 @@ namespace ZalsaFen.Library.SerialPort
                     ReadTimeout = ReadTimeout,
                     NewLine = "\n"
                 };
-                m_Port.Open();
-                m_Port.DiscardInBuffer();
+                try
+                {
+                    m_Port.Open();
+                    m_Port.DiscardInBuffer();
+                }
+                catch (IOException) when (File.Exists(strPortName))
+                {
+                    m_Port = null;
+                    m_Device = new FileStream(strPortName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                }
                 return true;
             }
-            catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is InvalidOperationException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is InvalidOperationException)
             {
                 m_Port = null;
+                m_Device = null;
                 return false;
             }
         }
@@ -51,22 +66,18 @@ namespace ZalsaFen.Library.SerialPort
         public WeightInformationNew ReadInfo()
         {
             WeightInformationNew info = new WeightInformationNew { WData = string.Empty };
-            if (m_Port == null)
+            if (m_Port == null && m_Device == null)
                 return info;
             try
             {
                 DateTime end = DateTime.Now.AddMilliseconds(ReadTimeout);
-                bool first = true;
                 while (DateTime.Now < end)
                 {
-                    string strLine = m_Port.ReadLine().Trim();
-                    // The first line may be the tail of a frame sent before the port was opened.
-                    if (first)
-                    {
-                        first = false;
-                        continue;
-                    }
-                    Match match = s_Frame.Match(strLine);
+                    string strLine = ReadLine(end);
+                    if (strLine == null)
+                        break;
+                    // A line cut by opening the port in the middle of a frame does not match.
+                    Match match = s_Frame.Match(strLine.Trim());
                     if (!match.Success)
                         continue;
                     decimal weight = decimal.Parse(match.Groups[4].Value, CultureInfo.InvariantCulture);
@@ -82,10 +93,32 @@ namespace ZalsaFen.Library.SerialPort
             }
             finally
             {
-                m_Port.Close();
+                m_Port?.Close();
+                m_Device?.Dispose();
                 m_Port = null;
+                m_Device = null;
             }
             return info;
+        }
+
+        /// <summary>
+        /// The next line, or null when none came before the end.
+        /// </summary>
+        private string ReadLine(DateTime end)
+        {
+            if (m_Port != null)
+                return m_Port.ReadLine();
+            FileStream device = m_Device;
+            Task<string> read = Task.Run(() =>
+            {
+                StringBuilder line = new StringBuilder();
+                int b;
+                while ((b = device.ReadByte()) >= 0 && b != '\n')
+                    line.Append((char)b);
+                return b < 0 && line.Length == 0 ? null : line.ToString();
+            });
+            TimeSpan left = end - DateTime.Now;
+            return left > TimeSpan.Zero && read.Wait(left) ? read.Result : null;
         }
     }
 }

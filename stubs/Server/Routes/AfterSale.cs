@@ -776,7 +776,7 @@ namespace ZalsaFen.StubServer.Routes
                     ["customer_id"] = Convert.ToInt32(r["customer_id"]), ["customer_code"] = CustomerCode(r["customer_id"]),
                     ["product_code"] = Value(r, "product_code"), ["product_currency_code"] = Value(r, "product_currency_code"),
                     ["refer_hawbcode"] = Value(r, "refer_hawbcode"), ["server_hawbcode"] = Value(r, "server_hawbcode"), ["shipper_hawbcode"] = Value(r, "shipper_hawbcode"),
-                    ["order_weight"] = Number(r, "shipper_weight"), ["length"] = Number(r, "length"), ["width"] = Number(r, "width"), ["height"] = Number(r, "height")
+                    ["order_weight"] = Plain(Number(r, "shipper_weight")), ["length"] = Plain(Number(r, "length")), ["width"] = Plain(Number(r, "width")), ["height"] = Plain(Number(r, "height"))
                 })));
             });
             router.Add("FinancialAffairsService", "QueryPaymentFeesByShipperNumber", args =>
@@ -872,6 +872,15 @@ namespace ZalsaFen.StubServer.Routes
         {
             decimal v;
             return decimal.TryParse(Value(r, column), NumberStyles.Number, CultureInfo.InvariantCulture, out v) ? v : 0m;
+        }
+
+        /// <summary>
+        /// A whole number as an integer (30, not 30.0), so that the client reads it without
+        /// decimals.
+        /// </summary>
+        private static JToken Plain(decimal value)
+        {
+            return value == decimal.Truncate(value) ? new JValue((long)value) : new JValue(value);
         }
 
         private static string Name(string[] names, object value)
