@@ -533,10 +533,11 @@ namespace ZalsaFen.StubServer.Routes
             {
                 string code = Engine.Text(args["Data"]);
                 DataRow row = Engine.Find(T("as_orderreturn"), "return_code", code);
+                // A failure carries empty numbers too, which the screen shows before the result.
                 if (row == null)
-                    return Engine.Failure(NotFound, "退件码不存在：" + code);
+                    return WithEmptyData(Engine.Failure(NotFound, "退件码不存在：" + code));
                 if (!Engine.Same(row["opinion_method"], MethodReshipment))
-                    return Engine.Failure(WrongState, "该退件处理方式为" + Name(ReturnMethodNames, row["opinion_method"]) + "，不能重新发货");
+                    return WithEmptyData(Engine.Failure(WrongState, "该退件处理方式为" + Name(ReturnMethodNames, row["opinion_method"]) + "，不能重新发货"));
                 if (Value(row, "server_hawbcode_new") == "")
                 {
                     Engine.Set(row, "shipper_hawbcode_new", Value(row, "shipper_hawbcode_old") + "R");
@@ -599,6 +600,12 @@ namespace ZalsaFen.StubServer.Routes
                 ["currency_code"] = Value(row, "currency_code"),
                 ["image"] = Zpl(code, "Customer " + customer, "No " + (server != "" ? server : shipper), "Weight " + Value(row, "weight_new") + " kg")
             });
+        }
+
+        private static JObject WithEmptyData(JObject answer)
+        {
+            answer["Data"] = new JObject();
+            return answer;
         }
 
         private static bool PrintState(DataRow r, int state)
@@ -855,7 +862,9 @@ namespace ZalsaFen.StubServer.Routes
                 return true;
             if (!(list is JArray array))
                 return Eq(r, column, list);
-            return r.Table.Columns.Contains(column) && array.Any(v => Engine.Same(r[column], v));
+            // An empty text or a 0 in the list stands for no value chosen.
+            List<JToken> values = array.Where(v => !Engine.IsEmpty(v) && !Engine.Same(v, 0)).ToList();
+            return values.Count == 0 || (r.Table.Columns.Contains(column) && values.Any(v => Engine.Same(r[column], v)));
         }
 
         private static List<string> Ids(JToken list)
