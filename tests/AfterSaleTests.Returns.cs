@@ -176,10 +176,10 @@ namespace ZalsaFen.Tests
                 using (frmQueryOrderReturn frm = Open(new frmQueryOrderReturn()))
                 {
                     modal.Reply = DialogResult.Yes;
-                    FindReturns(frm, "R2612010001,R2612020002");
-                    Assert.Equal(new[] { "R2612020002", "R2612010001" }, Column(frm, "dgvResult", "colreturn_code"));
-                    Assert.Equal(new[] { "已答复", "已处理" }, Column(frm, "dgvResult", "colprocess_opinion"));
-                    Assert.Equal(new[] { "A02", "A01" }, Column(frm, "dgvResult", "collocation"));
+                    FindReturns(frm, "R2612010001,R2612040004");
+                    Assert.Equal(new[] { "R2612040004", "R2612010001" }, Column(frm, "dgvResult", "colreturn_code"));
+                    Assert.Equal(new[] { "待处理", "已处理" }, Column(frm, "dgvResult", "colprocess_opinion"));
+                    Assert.Equal(new[] { "Shenzhen Hongda Electronics", "Acme Trading Co" }, Column(frm, "dgvResult", "colcustomer_name"));
 
                     Check(frm, "dgvResult", "colreturn_code", "R2612010001");
                     Tool(frm, "toolStrip2", "tsbLost").PerformClick();

@@ -186,13 +186,13 @@ namespace ZalsaFen.Tests
                     modal.On<frmAbnormalCauseInfo>(info =>
                     {
                         Assert.True(Ui.Find<UserTextBox>(info, "txt_Code").ReadOnly);
-                        Ui.Find<UserTextBox>(info, "txtcnName").Text = "严重超重";
+                        Ui.Find<UserTextBox>(info, "txtcnName").Text = "重量错误";
                         Ui.Find<UserButton>(info, "btnSave").PerformClick();
                     });
-                    Select(frm, "dgvAbnormalCause", "abnormal_code", "OW");
+                    Select(frm, "dgvAbnormalCause", "abnormal_code", "WT");
                     Tool(frm, "toolStrip1", "btnEditAbnormalCause").PerformClick();
                     Ui.Pump();
-                    Assert.Contains("严重超重", Column(frm, "dgvAbnormalCause", "abnormal_name"));
+                    Assert.Contains("重量错误", Column(frm, "dgvAbnormalCause", "abnormal_name"));
                 }
             });
         }
