@@ -6,7 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZalsaFen.Client.Services.WebAPI.AfterSale;
+using OfficeOpenXml;
 using ZalsaFen.Common.Constants;
+using ZalsaFen.Library.ControlLib.ExportExcel;
 using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Library.ControlLib.ComboBox;
 using ZalsaFen.Library.ControlLib.TextBox;
@@ -192,6 +194,56 @@ namespace ZalsaFen.Tests
                     Ui.Pump();
                     FindReturns(frm, "R2612010001");
                     Assert.Equal(new[] { "否" }, Column(frm, "dgvResult", "collost_mark_name"));
+                }
+            });
+        }
+
+        [Fact]
+        public void Query_Export_WritesTheFoundReturnsToTheChosenFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmQueryOrderReturn frm = Open(new frmQueryOrderReturn()))
+                {
+                    Ui.Find<WayBillCodeUserControl>(frm, "utb_Number").Text = "R2612010001,R2612040004";
+                    modal.On<frmExportExcel>(dlg =>
+                    {
+                        Ui.Find<TextBox>(dlg, "txtFilePath").Text = file;
+                        Ui.Find<Button>(dlg, "btnExport").PerformClick();
+                    });
+                    Tool(frm, "toolStrip2", "tsbExport").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new[] { "导出成功，共 2 行！" }, modal.Messages);
+                }
+            });
+            using (ExcelPackage package = new ExcelPackage(new FileInfo(file)))
+            {
+                ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                List<string> cells = sheet.Cells[1, 1, sheet.Dimension.End.Row, sheet.Dimension.End.Column].Select(c => Convert.ToString(c.Value)).ToList();
+                Assert.Contains("R2612010001", cells);
+                Assert.Contains("R2612040004", cells);
+                Assert.Equal(3, sheet.Dimension.End.Row);
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void BusinessReturns_Query_ShowsTheReturnsWithoutFeesOrChanges()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmBusinessOrderReturn frm = Open(new frmBusinessOrderReturn()))
+                {
+                    FindReturns(frm, "R2612020002");
+                    Assert.Equal(new[] { "R2612020002" }, Column(frm, "dgvResult", "colreturn_code"));
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    Assert.False(grid.Columns["collabelfee"].Visible);
+                    Assert.False(grid.Columns["colcurrency_code"].Visible);
+                    Assert.False(Tool(frm, "toolStrip2", "toolStripButton1").Visible);
+                    Assert.True(Tool(frm, "toolStrip2", "tsbExport").Visible);
                 }
             });
         }

@@ -32,7 +32,13 @@ namespace ZalsaFen.Tests
         /// </summary>
         internal static T Field<T>(Form frm, string name) where T : class
         {
-            return (T)frm.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(frm);
+            for (Type type = frm.GetType(); type != null; type = type.BaseType)
+            {
+                System.Reflection.FieldInfo field = type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(frm);
+            }
+            throw new MissingFieldException(frm.GetType().Name, name);
         }
 
         internal static List<string> Column(Form frm, string grid, string column)
