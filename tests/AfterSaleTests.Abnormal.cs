@@ -10,7 +10,9 @@ using ZalsaFen.Client.Services.WebAPI.AfterSale;
 using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Library.ControlLib.CheckBox;
 using ZalsaFen.Library.ControlLib.ComboBox;
+using OfficeOpenXml;
 using ZalsaFen.Library.ControlLib.DateTimerPicker;
+using ZalsaFen.Library.ControlLib.ExportExcel;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Server.Web.Entity.BaseEntity;
 using ZalsaFen.Stubs.Printer;
@@ -188,6 +190,42 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "LX922001CN" }, Column(frm, "dgvResult", "colserver_hawbcode_old"));
                 }
             });
+        }
+
+        [Fact]
+        public void Management_ShippingMarks_QueryByNumbersAndExportThemToAFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zf-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmAbnormalManagent frm = Open(new frmAbnormalManagent()))
+                {
+                    Ui.Find<TabControl>(frm, "userTabControl1").SelectedIndex = 1;
+                    Ui.Pump();
+                    Ui.Find<WayBillCodeUserControl>(frm, "utb_smNumber").Text = "SM0001 SM0002";
+                    Field<UserButton>(frm, "btnsmFind").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new[] { "SM0002", "SM0001" }, Column(frm, "dgvsmResult", "dataGridViewTextBoxColumn8"));
+
+                    modal.On<frmExportExcel>(dlg =>
+                    {
+                        Ui.Find<TextBox>(dlg, "txtFilePath").Text = file;
+                        Ui.Find<Button>(dlg, "btnExport").PerformClick();
+                    });
+                    Tool(frm, "toolStrip1", "tsbsmExport").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new[] { "导出成功，共 2 行！" }, modal.Messages);
+                }
+            });
+            using (ExcelPackage package = new ExcelPackage(new FileInfo(file)))
+            {
+                ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                List<string> cells = sheet.Cells[1, 1, sheet.Dimension.End.Row, sheet.Dimension.End.Column].Select(c => Convert.ToString(c.Value)).ToList();
+                Assert.Contains("SM0001", cells);
+                Assert.Contains("Bluesky Logistics Ltd", cells);
+            }
+            File.Delete(file);
         }
 
         [Fact]
