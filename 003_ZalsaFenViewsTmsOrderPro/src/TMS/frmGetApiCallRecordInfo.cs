@@ -9,7 +9,7 @@ using ZalsaFen.Library.ControlLib.DataGridView;
 using ZalsaFen.Library.ControlLib.Tools;
 using ZalsaFen.Server.Web.Common;
 
-using ExcelHelper = ZalsaFen.Library.ControlLib.Tools.ExcelHelper;
+using ExcelHelper = ZalsaFen.Library.FileLib.ExcelHelper;
 
 using WeifenLuo.WinFormsUI.Docking;
 
