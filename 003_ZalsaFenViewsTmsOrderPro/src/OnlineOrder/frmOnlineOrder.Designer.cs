@@ -192,6 +192,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             this.dgvResult.TabIndex = 22;
             this.dgvResult.VisibleSelectColumn = false;
             this.dgvResult.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvResult_DataError_1);
+            this.dgvResult.SelectionChanged += new System.EventHandler(this.dgvResult_SelectionChanged);
             // 
             // isChick
             // 

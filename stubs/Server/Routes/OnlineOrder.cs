@@ -149,7 +149,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataRow order = Order(Engine.Str(tr, "order_id"));
                 if (Value(order, "order_status") != "P")
                     throw new InvalidOperationException("只能修改已预报的订单: " + Value(order, "shipper_hawbcode"));
-                foreach (JProperty p in tr.Properties().Where(p => p.Name != "order_id"))
+                foreach (JProperty p in tr.Properties().Where(p => p.Name != "order_id" && p.Value.Type != JTokenType.Null))
                     Engine.Set(order, p.Name, p.Value);
                 JObject ship = (JObject)args["shiptr"];
                 DataTable consignees = store.Table("csd_shipperconsignee");
@@ -157,7 +157,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (sc == null)
                     Engine.Insert(consignees, ship, null);
                 else
-                    foreach (JProperty p in ship.Properties().Where(p => p.Name != "order_id"))
+                    foreach (JProperty p in ship.Properties().Where(p => p.Name != "order_id" && p.Value.Type != JTokenType.Null))
                         Engine.Set(sc, p.Name, p.Value);
                 DataTable invoices = store.Table("csd_invoice");
                 foreach (DataRow old in Engine.Where(invoices, new JObject { ["order_id"] = Engine.Text(order["order_id"]) }).ToList())
