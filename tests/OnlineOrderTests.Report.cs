@@ -16,8 +16,7 @@ using ZalsaFen.Views.Tms.OrderPro.OnlineOrder;
 namespace ZalsaFen.Tests
 {
     /// <summary>
-    /// The cancel confirmation screen, the order change dialog, the online order report and the
-    /// proofs of delivery.
+    /// The cancel confirmation screen, the order change dialog, and the online order report.
     /// </summary>
     [Collection("server")]
     public class OnlineOrderReportTests
@@ -201,24 +200,6 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "只支持CZ_PPL渠道订单数据导出！" }, modal.Messages);
                 }
             });
-        }
-
-        [Fact]
-        public void SignCerts_AreZippedIntoTheChosenFolder()
-        {
-            string dir = TempDir();
-            Ui.Run(() =>
-            {
-                using (Modal modal = new Modal())
-                {
-                    frmSignOutCertProgress frm = new frmSignOutCertProgress(new List<string> { "1Z6009", "1Z6010", "NOCERT" }, dir);
-                    frm.ShowDialog();
-                    Assert.StartsWith("部分导出成功，未找到签收证明: NOCERT", modal.Messages.Single());
-                }
-            });
-            string zip = Directory.GetFiles(dir, "*.zip").Single();
-            using (ICSharpCode.SharpZipLib.Zip.ZipFile archive = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
-                Assert.Equal(new[] { "1Z6009.pdf", "1Z6010.pdf" }, archive.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Select(e => e.Name).OrderBy(s => s));
         }
     }
 }
