@@ -237,5 +237,22 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        [Fact]
+        public void LogisticsTracking_ListsTheEventsOfTheServerNumber()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOnlineOrder frm = Find("OL6001"))
+                {
+                    string events = null;
+                    modal.On<ZalsaFen.Views.Tms.OrderPro.frmLogisticsTracking>(d => { events = string.Join(",", Ui.Find<DataGridView>(d, "dgvResult").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value)); d.Close(); });
+                    OnlineUi.Tool(frm, "tsLogisticsTracking");
+
+                    Assert.Equal("Picked up,In transit", events);
+                }
+            });
+        }
     }
 }
