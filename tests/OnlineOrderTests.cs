@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -251,6 +252,28 @@ namespace ZalsaFen.Tests
                     OnlineUi.Tool(frm, "tsLogisticsTracking");
 
                     Assert.Equal("Picked up,In transit", events);
+                }
+            });
+        }
+
+        [Fact]
+        public void Void_VoidsTheForecastOrdersAndCountsTheOthersAsFailed()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOnlineOrder frm = Find("OL6011,OL6006"))
+                {
+                    Tick(frm, "OL6011", "OL6006");
+                    List<string> boxes = new List<string>();
+                    Action<Form> answer = box => { boxes.Add(box.Text); box.DialogResult = DialogResult.OK; };
+                    modal.On<Form>(answer).On<Form>(answer);
+                    OnlineUi.Tool(frm, "btnInvalid");
+
+                    Assert.Equal(new[] { "作废提示", "作废成功" }, boxes);
+                    Assert.Equal("X", Order(6011)["order_status"]);
+                    Assert.Equal("C", Order(6006)["order_status"]);
+                    Assert.Equal(new[] { "已收货", "已作废" }, OnlineUi.Column(frm, "dgvResult", "colorder_status_name"));
                 }
             });
         }
