@@ -221,5 +221,31 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        [Fact]
+        public void MainWindow_OnlineOrderItems_OpenTheirScreensAsDocuments()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (ZalsaFen.Client.Start.frmMain main = new ZalsaFen.Client.Start.frmMain())
+                {
+                    main.Show();
+                    Ui.Pump();
+                    ToolStripMenuItem menu = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuOrder"];
+                    string[] items = { "mnuOnlineOrder", "mnuOnlineOrderReport", "mnuExamineCanCel", "mnuCancelOrderManagent", "mnuCancelOrderRefundManagent", "mnuInterceptOrderManagent", "mnuRepeatOrdersManagent", "mnuGetApiCallRecordInfo", "mnuGetSmallLabelRecord", "mnuLabelRequestRecord" };
+                    foreach (string item in items)
+                    {
+                        menu.DropDownItems[item].PerformClick();
+                        Ui.Pump();
+                    }
+                    WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel = main.Controls.OfType<WeifenLuo.WinFormsUI.Docking.DockPanel>().Single();
+                    Assert.Equal(new[] { "frmOnlineOrder", "frmOnlineOrderReport", "frmExamineCanCel", "frmCancelOrderManagent", "frmCancelOrderRefundManagent", "frmInterceptOrderManagent", "frmRepeatOrdersManagent", "frmGetApiCallRecordInfo", "frmGetSmallLabelRecord", "frmLabelRequestRecord" },
+                        dockPanel.Documents.Select(d => d.GetType().Name));
+                    Assert.Empty(modal.Messages);
+                    main.Close();
+                }
+            });
+        }
     }
 }
