@@ -277,5 +277,31 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Query_ByConditions_PagesForwardAfterTheLastRowOfThePageBefore()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOnlineOrder frm = OnlineUi.Open(new frmOnlineOrder()))
+                {
+                    Ui.Find<ZalsaFen.Library.ControlLib.Button.UserButton>(OnlineUi.Get<Control>(frm, "btnMoreCondition"), "btnMore").PerformClick();
+                    OnlineUi.Get<ZalsaFen.Library.ControlLib.ComboBox.UserComboBox>(frm, "cobDateTimeType").SelectedIndex = 1;
+                    OnlineUi.Dates(frm);
+                    ZalsaFen.Library.ControlLib.DataGridView.PageControl pager = OnlineUi.Get<ZalsaFen.Library.ControlLib.DataGridView.PageControl>(frm, "pageControl1");
+                    pager.PageSize = 3;
+                    OnlineUi.Click(frm);
+                    Assert.Equal(new[] { "OL6002", "OL6001", "OL6003" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
+
+                    Ui.Find<ZalsaFen.Library.ControlLib.Button.UserButton>(pager, "btnNext").PerformClick();
+                    Ui.Pump();
+
+                    Assert.Equal(new[] { "OL6005", "OL6004", "OL6014" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
+                    Assert.Equal(2, pager.PageCurrent);
+                    Assert.Empty(modal.Messages);
+                }
+            });
+        }
     }
 }
