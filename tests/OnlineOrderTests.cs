@@ -289,6 +289,7 @@ namespace ZalsaFen.Tests
                     Ui.Find<ZalsaFen.Library.ControlLib.Button.UserButton>(OnlineUi.Get<Control>(frm, "btnMoreCondition"), "btnMore").PerformClick();
                     OnlineUi.Get<ZalsaFen.Library.ControlLib.ComboBox.UserComboBox>(frm, "cobDateTimeType").SelectedIndex = 1;
                     OnlineUi.Dates(frm);
+                    OnlineUi.Get<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "dtpEndDateTime").Value = new DateTime(2026, 12, 11);
                     ZalsaFen.Library.ControlLib.DataGridView.PageControl pager = OnlineUi.Get<ZalsaFen.Library.ControlLib.DataGridView.PageControl>(frm, "pageControl1");
                     pager.PageSize = 3;
                     OnlineUi.Click(frm);
