@@ -1,0 +1,360 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace ZalsaFen.StubServer.Routes
+{
+    /// <summary>
+    /// Businesses (bsn_business) as the order screens of part 003's top folder read and change
+    /// them: queries joined with the names of customer, product, channel, country and statuses,
+    /// their pieces at check-in (bsn_cargovolume) and check-out (bsn_checkout_cargovolume),
+    /// shipper and consignee (bsn_shipperconsignee), declared goods (bsn_invoice) and extra
+    /// services (bsn_extraservice); every change is logged in bsn_operationlog. A voided business
+    /// has operation_status E; a business forecast to its service provider has manifest_sign Y.
+    /// </summary>
+    public class OrderRoutes : IRoutes
+    {
+        private const string Service = "ExpressExportDelegateService";
+        private const string Voided = "E";
+        private static readonly string[] Numbers = { "shipper_hawbcode", "server_hawbcode", "refer_hawbcode" };
+
+        public void Register(Router router)
+        {
+            Store store = router.Store;
+            router.Add(Service, "FindExpress", args =>
+            {
+                JToken cond = args["condition"];
+                DataTable rows = Engine.ToTable(Joined(store), Select(store, cond), "Result");
+                int count;
+                DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
+                page.TableName = "Result";
+                DataSet ds = new DataSet();
+                ds.Tables.Add(page);
+                DataTable total = new DataTable("Count");
+                total.Columns.Add("RecordCount", typeof(int));
+                total.Rows.Add(count);
+                ds.Tables.Add(total);
+                return ds;
+            });
+            router.Add(Service, "FindExpressByID", args =>
+                Engine.ToTable(Joined(store), Joined(store).Rows.Cast<DataRow>().Where(r => Engine.Same(r["bs_id"], Engine.Str(args, "bs_id"))), "Business"));
+            router.Add(Service, "FindExpressByHawbCode", args =>
+            {
+                string hawbcode = Engine.Str(args["condition"], "HawbCode");
+                DataTable joined = Joined(store);
+                return Engine.ToTable(joined, joined.Rows.Cast<DataRow>().Where(r => hawbcode != "" && Numbers.Any(n => Engine.Same(Value(r, n), hawbcode))), "Business");
+            });
+            router.Add(Service, "FindCargoVolume", args => Pieces(store, "bsn_cargovolume", Engine.Str(args, "bs_id")));
+            router.Add(Service, "FindCheckoutCargoVolume", args => Pieces(store, "bsn_checkout_cargovolume", Engine.Str(args, "bs_id")));
+            router.Add(Service, "CustomerCargoVolume", args =>
+            {
+                DataRow latest = Engine.Where(store.Table("bsn_business"), new JObject { ["customer_id"] = args["customer_id"], ["product_code"] = args["product_code"] })
+                    .OrderByDescending(r => r["bs_id"], Comparer<object>.Create(Engine.Compare)).FirstOrDefault();
+                return Pieces(store, "bsn_cargovolume", latest == null ? "" : Value(latest, "bs_id"));
+            });
+            router.Add(Service, "FindExpressShipperConsignee", args => Pieces(store, "bsn_shipperconsignee", Engine.Str(args, "bs_id")));
+            router.Add(Service, "FindExpressInvoice", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                DataSet ds = new DataSet();
+                ds.Tables.Add(Pieces(store, "bsn_invoice", Engine.Str(args, "bs_id")));
+                ds.Tables[0].TableName = "Invoice";
+                DataTable head = new DataTable("Head");
+                head.Columns.Add("tariffno", typeof(string));
+                head.Rows.Add(Value(bs, "tariffno"));
+                ds.Tables.Add(head);
+                return ds;
+            });
+            router.Add(Service, "FindExtraService", args => Pieces(store, "bsn_extraservice", Engine.Str(args, "bs_id")));
+            router.Add(Service, "UpdateBusiness", args =>
+            {
+                JObject tr = (JObject)args["tr"];
+                DataRow bs = Business(store, Engine.Str(tr, "bs_id"));
+                foreach (JProperty p in tr.Properties().Where(p => p.Name != "bs_id" && !Engine.IsEmpty(p.Value)))
+                    Engine.Set(bs, p.Name, p.Value);
+                Replace(store, "bsn_cargovolume", "cv_id", bs, args["cargoVolumes"] as JArray);
+                Replace(store, "bsn_checkout_cargovolume", "ccv_id", bs, args["checkoutVolumes"] as JArray);
+                Log(store, bs, "修改运单(" + string.Join(",", tr.Properties().Where(p => p.Name != "bs_id" && !Engine.IsEmpty(p.Value)).Select(p => p.Name + "=" + Engine.Text(p.Value))) + "): " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
+                return null;
+            });
+            router.Add(Service, "changeNO", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                string old = Value(bs, "server_hawbcode");
+                string number = NextNumber(store, Engine.Str(args, "rule"));
+                Engine.Set(bs, "server_hawbcode", number);
+                Engine.Set(bs, "document_change_sign", "Y");
+                Log(store, bs, "换单: " + old + " -> " + number, "");
+                return null;
+            });
+            router.Add(Service, "ModifyExpressShipperConsignee", args =>
+            {
+                JObject tr = (JObject)args["tr"];
+                DataTable table = store.Table("bsn_shipperconsignee");
+                string bs_id = Engine.Str(tr, "bs_id");
+                DataRow bs = Business(store, bs_id);
+                JObject values = new JObject(tr.Properties().Where(p => !Engine.IsEmpty(p.Value)));
+                if (Engine.Str(args, "consignee_standardcity") != "")
+                    values["consignee_standardcity"] = args["consignee_standardcity"];
+                if (Engine.Find(table, "bs_id", bs_id) == null)
+                    Engine.Insert(table, values, null);
+                else
+                    Engine.Update(table, "bs_id", bs_id, values);
+                Log(store, bs, "修改收发件人信息", Engine.Str(args, "user_id"));
+                return null;
+            });
+            router.Add(Service, "BatchChangeShipperChargeWeight", args => ChangeWeights(store, args, true));
+            router.Add(Service, "BatchChangeServerChargeWeight", args => ChangeWeights(store, args, false));
+            router.Add(Service, "CreateOrderToServer", args =>
+            {
+                List<DataRow> rows = (args["bs_ids"] as JArray ?? new JArray()).Select(id => Business(store, Engine.Text(id))).ToList();
+                DataRow voided = rows.FirstOrDefault(r => Value(r, "operation_status") == Voided);
+                if (voided != null)
+                    throw new InvalidOperationException("运单已作废，不能预报: " + Value(voided, "shipper_hawbcode"));
+                foreach (DataRow bs in rows)
+                {
+                    Engine.Set(bs, "manifest_sign", "Y");
+                    Engine.Set(bs, "prealert_date", Engine.Text(DateTime.Now));
+                    Log(store, bs, "预报给服务商", "");
+                }
+                return null;
+            });
+            router.Add(Service, "InvalidExpresss", args =>
+            {
+                foreach (JToken id in args["bs_ids"] as JArray ?? new JArray())
+                    Void(store, Engine.Text(id), Engine.Str(args, "user_id"), Engine.Str(args, "note"));
+                return null;
+            });
+            router.Add(Service, "InvalidExpress", args =>
+            {
+                Void(store, Engine.Str(args, "bs_id"), Engine.Str(args, "user_id"), Engine.Str(args, "note"));
+                return null;
+            });
+            router.Add("BasicDataDelegateService", "FindCityID", args =>
+            {
+                string name = Engine.Str(args, "city_name");
+                DataRow city = store.Table("idd_city").Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => name != "" && (Engine.Same(Value(r, "city_cnname"), name) || Engine.Same(Value(r, "city_enname"), name)));
+                return city == null ? "" : Value(city, "city_id");
+            });
+        }
+
+        /// <summary>
+        /// The businesses matching an ExpressExportCondition, in bs_id order.
+        /// </summary>
+        private static IEnumerable<DataRow> Select(Store store, JToken cond)
+        {
+            DataTable joined = Joined(store);
+            List<string> hawbcodes = List(cond, "HawbCodeList").Concat(List(cond, "History_Code_List")).ToList();
+            string hawbcode = Engine.Str(cond, "HawbCode");
+            string history = Engine.Str(cond, "History_Code");
+            Dictionary<string, string> fields = new Dictionary<string, string>
+            {
+                ["TMSID"] = "tms_id", ["BS_ID"] = "bs_id", ["Customer_ID"] = "customer_id", ["seller_id"] = "seller_id",
+                ["Product_Code"] = "product_code", ["productgroup_code"] = "productgroup_code", ["Server_id"] = "server_id",
+                ["Server_Channelid"] = "server_channelid", ["Checkin_Cargotype"] = "checkin_cargotype",
+                ["Destination_Countrycode"] = "destination_countrycode", ["Departbatch_labelcode"] = "departbatch_labelcode",
+                ["Operation_Status"] = "operation_status", ["transferstatus_code"] = "transferstatus_code",
+                ["documentarystatus_code"] = "documentarystatus_code", ["return_status_audit_state"] = "return_status_audit_state",
+                ["OG_ID"] = "checkin_og_id"
+            };
+            string dateColumn = Engine.Str(cond, "DateTimeType") == "DD" ? "departure_date" : Engine.Str(cond, "DateTimeType") == "AA" ? "checkin_date" : "arrival_date";
+            return joined.Rows.Cast<DataRow>()
+                .Where(r => fields.All(f => Engine.Str(cond, f.Key) == "" || OneOf(Value(r, f.Value), Engine.Str(cond, f.Key))))
+                .Where(r => hawbcode == "" || Numbers.Any(n => Engine.Same(Value(r, n), hawbcode)))
+                .Where(r => history == "" || Numbers.Any(n => Engine.Same(Value(r, n), history)))
+                .Where(r => hawbcodes.Count == 0 || Numbers.Any(n => hawbcodes.Any(h => Engine.Same(Value(r, n), h))))
+                .Where(r => Engine.Str(cond, "Operation_status_unequals") == "" || Value(r, "operation_status") != Engine.Str(cond, "Operation_status_unequals"))
+                .Where(r => Engine.Str(cond, "ChannleIsNull") == "" || (Value(r, "server_channelid") == "") == (Engine.Str(cond, "ChannleIsNull") == "1"))
+                .Where(r => Engine.Str(cond, "IsForecastQuery") != "Y" || (Value(r, "manifest_sign") != "Y" && Value(r, "operation_status") != Voided))
+                .Where(r => Engine.InRange(r, dateColumn, cond?["StratDateTime"], cond?["EndDateTime"]))
+                .OrderBy(r => r["bs_id"], Comparer<object>.Create(Engine.Compare));
+        }
+
+        /// <summary>
+        /// A field that lists several values (a comma-separated OG_ID) matches any of them.
+        /// </summary>
+        private static bool OneOf(string value, string wanted)
+        {
+            return wanted.Split(',').Any(w => Engine.Same(value, w.Trim()));
+        }
+
+        private static IEnumerable<string> List(JToken cond, string name)
+        {
+            return (cond?[name] as JArray)?.Select(Engine.Text).Where(s => s != "") ?? Enumerable.Empty<string>();
+        }
+
+        /// <summary>
+        /// Every business with the names the screens show beside its codes; serve_hawbcode is the
+        /// server's number as the screens name it.
+        /// </summary>
+        private static DataTable Joined(Store store)
+        {
+            DataTable business = store.Table("bsn_business");
+            DataTable joined = business.Clone();
+            foreach (string name in new[] { "serve_hawbcode", "customer_code", "customer_name", "product_cnname", "server_channel_cnname", "server_channel_formal_code", "servicer_name", "server_id",
+                "country_cnname", "country_enname", "operationstatus_cnname", "transferstatus_cnname", "checkin_cargotype_cnname", "cargo_type_cnname", "checkin_og_name" })
+                if (!joined.Columns.Contains(name))
+                    joined.Columns.Add(name, typeof(string));
+            foreach (DataRow bs in business.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                DataRow row = joined.NewRow();
+                foreach (DataColumn col in business.Columns)
+                    row[col.ColumnName] = bs[col];
+                row["serve_hawbcode"] = Value(bs, "server_hawbcode");
+                Copy(row, store.Table("csi_customer"), "customer_id", Value(bs, "customer_id"), "customer_code", "customer_name");
+                Copy(row, store.Table("csi_productkind"), "product_code", Value(bs, "product_code"), "product_cnname");
+                DataRow channel = Engine.Find(store.Table("csi_servechannel"), "server_channelid", Value(bs, "server_channelid"));
+                if (channel != null && Value(bs, "server_channelid") != "")
+                {
+                    row["server_channel_cnname"] = Value(channel, "server_channel_cnname");
+                    row["server_channel_formal_code"] = Value(channel, "formal_code");
+                    row["servicer_name"] = Value(channel, "server_shortname");
+                    row["server_id"] = Value(channel, "server_id");
+                }
+                DataRow country = Engine.Find(store.Table("idd_country"), "country_code", Value(bs, "destination_countrycode"));
+                if (country != null)
+                {
+                    row["country_cnname"] = Value(country, "country_cnname");
+                    row["country_enname"] = Value(country, "country_enname");
+                }
+                DataRow status = Engine.Find(store.Table("bsd_operationstatus"), "operationstatus_code", Value(bs, "operation_status"));
+                row["operationstatus_cnname"] = Value(status, "operationstatus_cnname");
+                DataRow transfer = Engine.Find(store.Table("atd_transferstatus"), "transferstatus_code", Value(bs, "transferstatus_code"));
+                row["transferstatus_cnname"] = Value(transfer, "transferstatus_cnname");
+                DataRow cargo = Engine.Find(store.Table("atd_cargo_type"), "cargo_type", Value(bs, "checkin_cargotype"));
+                row["checkin_cargotype_cnname"] = row["cargo_type_cnname"] = Value(cargo, "cargo_type_cnname");
+                DataRow og = Engine.Find(store.Table("sys_organization"), "og_id", Value(bs, "checkin_og_id"));
+                row["checkin_og_name"] = Value(og, "og_name");
+                joined.Rows.Add(row);
+            }
+            return joined;
+        }
+
+        private static void Copy(DataRow target, DataTable table, string key, string value, params string[] columns)
+        {
+            DataRow source = value == "" ? null : Engine.Find(table, key, value);
+            foreach (string column in columns)
+                target[column] = Value(source, column);
+        }
+
+        /// <summary>
+        /// The rows of a table that belong to the business.
+        /// </summary>
+        private static DataTable Pieces(Store store, string table, string bs_id)
+        {
+            DataTable t = store.Table(table);
+            return Engine.ToTable(t, t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && bs_id != "" && Engine.Same(Value(r, "bs_id"), bs_id)), table);
+        }
+
+        /// <summary>
+        /// Replaces the pieces of a business by the given ones; null leaves them as they are.
+        /// </summary>
+        private static void Replace(Store store, string table, string key, DataRow bs, JArray pieces)
+        {
+            if (pieces == null)
+                return;
+            DataTable t = store.Table(table);
+            foreach (DataRow old in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), Value(bs, "bs_id"))).ToList())
+                t.Rows.Remove(old);
+            foreach (JObject piece in pieces.OfType<JObject>())
+            {
+                piece["bs_id"] = Value(bs, "bs_id");
+                Engine.Insert(t, piece, key);
+            }
+        }
+
+        /// <summary>
+        /// Sets the weights of each waybill; the answer has a row per waybill with its outcome
+        /// (Msg "true", or why it was not changed).
+        /// </summary>
+        private static DataTable ChangeWeights(Store store, JToken args, bool shipper)
+        {
+            List<string> hawbcodes = List(args, "hawbcodes").ToList();
+            List<string> weights = (args["weights"] as JArray)?.Select(Engine.Text).ToList() ?? new List<string>();
+            List<string> charges = (args["chargeweights"] as JArray)?.Select(Engine.Text).ToList() ?? new List<string>();
+            List<string> outCharges = (args["outChargeweights"] as JArray)?.Select(Engine.Text).ToList() ?? new List<string>();
+            DataTable result = new DataTable("Result");
+            result.Columns.Add("HawbCode", typeof(string));
+            result.Columns.Add("Msg", typeof(string));
+            for (int i = 0; i < hawbcodes.Count; i++)
+            {
+                DataRow bs = store.Table("bsn_business").Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => r.RowState != DataRowState.Deleted && Numbers.Any(n => Engine.Same(Value(r, n), hawbcodes[i])));
+                decimal weight;
+                if (bs == null)
+                    result.Rows.Add(hawbcodes[i], "运单不存在");
+                else if (Value(bs, "operation_status") == Voided)
+                    result.Rows.Add(hawbcodes[i], "运单已作废");
+                else if (i >= weights.Count || !decimal.TryParse(weights[i], NumberStyles.Number, CultureInfo.InvariantCulture, out weight) || weight <= 0)
+                    result.Rows.Add(hawbcodes[i], "重量无效");
+                else
+                {
+                    if (shipper)
+                    {
+                        Engine.Set(bs, "checkin_grossweight", weight);
+                        if (i < charges.Count && charges[i] != "")
+                            Engine.Set(bs, "shipper_chargeweight", decimal.Parse(charges[i], CultureInfo.InvariantCulture));
+                        if (i < outCharges.Count && outCharges[i] != "")
+                            Engine.Set(bs, "server_chargeweight", decimal.Parse(outCharges[i], CultureInfo.InvariantCulture));
+                    }
+                    else
+                        Engine.Set(bs, "server_chargeweight", weight);
+                    Log(store, bs, (shipper ? "修改收货重量: " : "修改服务商计费重量: ") + Engine.Text(weight), "");
+                    result.Rows.Add(hawbcodes[i], "true");
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Voids a business: operation status E; a business already voided cannot be voided again.
+        /// </summary>
+        private static void Void(Store store, string bs_id, string user_id, string note)
+        {
+            DataRow bs = Business(store, bs_id);
+            if (Value(bs, "operation_status") == Voided)
+                throw new InvalidOperationException("运单已作废: " + Value(bs, "shipper_hawbcode"));
+            Engine.Set(bs, "operation_status", Voided);
+            Log(store, bs, "作废: " + note, user_id);
+        }
+
+        /// <summary>
+        /// A new waybill number by a document rule: the rule's prefix and the next free
+        /// sequence after the numbers already given with that prefix.
+        /// </summary>
+        private static string NextNumber(Store store, string prefix)
+        {
+            int max = 0;
+            foreach (DataRow r in store.Table("bsn_business").Rows)
+            {
+                string n = Value(r, "server_hawbcode");
+                int v;
+                if (n.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && int.TryParse(n.Substring(prefix.Length), out v) && v > max)
+                    max = v;
+            }
+            return prefix + (max + 1).ToString("D8");
+        }
+
+        private static string Value(DataRow row, string column)
+        {
+            return row != null && row.Table.Columns.Contains(column) ? Engine.Text(row[column]) : "";
+        }
+
+        private static DataRow Business(Store store, string bs_id)
+        {
+            return Engine.Find(store.Table("bsn_business"), "bs_id", bs_id) ?? throw new KeyNotFoundException("运单不存在: " + bs_id);
+        }
+
+        private static void Log(Store store, DataRow bs, string note, string user_id)
+        {
+            Engine.Insert(store.Table("bsn_operationlog"), new JObject
+            {
+                ["bs_id"] = Value(bs, "bs_id"), ["log_cnnote"] = note, ["st_id"] = user_id, ["log_createdate"] = Engine.Text(DateTime.Now)
+            }, "log_id");
+        }
+    }
+}
