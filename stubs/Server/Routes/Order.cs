@@ -55,12 +55,29 @@ namespace ZalsaFen.StubServer.Routes
                     .OrderByDescending(r => r["bs_id"], Comparer<object>.Create(Engine.Compare)).FirstOrDefault();
                 return Pieces(store, "bsn_cargovolume", latest == null ? "" : Value(latest, "bs_id"));
             });
-            router.Add(Service, "FindExpressShipperConsignee", args => Pieces(store, "bsn_shipperconsignee", Engine.Str(args, "bs_id")));
+            router.Add(Service, "FindExpressShipperConsignee", args =>
+            {
+                DataTable result = Pieces(store, "bsn_shipperconsignee", Engine.Str(args, "bs_id"));
+                Ensure(result, "shipper_company", "shipper_name", "shipper_street", "shipper_city", "shipper_province", "shipper_areacode", "shipper_postcode", "shipper_countrycode",
+                    "shipper_countryename", "shipper_telephone", "shipper_mobile", "consignee_company", "consignee_name", "consignee_countrycode", "consignee_countryename", "consignee_street",
+                    "consignee_street2", "consignee_street3", "consignee_doorplate", "consignee_city", "consignee_province", "consignee_areacode", "consignee_postcode", "consignee_telephone",
+                    "consignee_mobile", "consignee_standardcity", "city_enname");
+                foreach (DataRow row in result.Rows)
+                {
+                    row["shipper_countryename"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(row, "shipper_countrycode")), "country_enname");
+                    row["consignee_countryename"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(row, "consignee_countrycode")), "country_enname");
+                    row["city_enname"] = Value(Engine.Find(store.Table("idd_city"), "city_id", Value(row, "consignee_standardcity")), "city_enname");
+                }
+                return result;
+            });
             router.Add(Service, "FindExpressInvoice", args =>
             {
                 DataRow bs = Business(store, Engine.Str(args, "bs_id"));
                 DataSet ds = new DataSet();
-                ds.Tables.Add(Pieces(store, "bsn_invoice", Engine.Str(args, "bs_id")));
+                DataTable invoice = Pieces(store, "bsn_invoice", Engine.Str(args, "bs_id"));
+                Ensure(invoice, "invoice_enname", "invoice_cnname", "name_prefix", "invoice_quantity", "unit_code", "invoice_totalcharge", "invoice_totalWeight", "invoice_currencycode",
+                    "sku", "hs_code", "invoice_url");
+                ds.Tables.Add(invoice);
                 ds.Tables[0].TableName = "Invoice";
                 DataTable head = new DataTable("Head");
                 head.Columns.Add("tariffno", typeof(string));
@@ -96,7 +113,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataTable table = store.Table("bsn_shipperconsignee");
                 string bs_id = Engine.Str(tr, "bs_id");
                 DataRow bs = Business(store, bs_id);
-                JObject values = new JObject(tr.Properties().Where(p => !Engine.IsEmpty(p.Value)));
+                JObject values = (JObject)tr.DeepClone();
                 if (Engine.Str(args, "consignee_standardcity") != "")
                     values["consignee_standardcity"] = args["consignee_standardcity"];
                 if (Engine.Find(table, "bs_id", bs_id) == null)
@@ -195,10 +212,16 @@ namespace ZalsaFen.StubServer.Routes
         {
             DataTable business = store.Table("bsn_business");
             DataTable joined = business.Clone();
-            foreach (string name in new[] { "serve_hawbcode", "customer_code", "customer_name", "product_cnname", "server_channel_cnname", "server_channel_formal_code", "servicer_name", "server_id",
-                "country_cnname", "country_enname", "operationstatus_cnname", "transferstatus_cnname", "checkin_cargotype_cnname", "cargo_type_cnname", "checkin_og_name" })
-                if (!joined.Columns.Contains(name))
-                    joined.Columns.Add(name, typeof(string));
+            Ensure(joined, "serve_hawbcode", "customer_code", "customer_name", "customer_channelname", "product_cnname", "server_channel_cnname", "server_channel_formal_code", "servicer_name", "server_id",
+                "country_cnname", "country_enname", "operationstatus_cnname", "transferstatus_cnname", "checkin_cargotype_cnname", "checkout_cargotype_cnname", "cargo_type_cnname", "checkin_og_name",
+                "paymentmode_cnname", "checkin_st_name", "checkout_st_name", "entry_st_name", "city_enname");
+            // Stored columns that a business may lack; the detail screen reads every one of them.
+            Ensure(joined, "customer_channelcode", "shipper_pieces", "datasource_cnname", "lastoperate_og_name", "latestremark", "latestremarktime", "seller_name", "express_servicername",
+                "holding", "tariffno", "battery_cnname", "track_status_cnname", "last_track", "arrivalbatch_labelcode", "channel_hawbcode", "entry_date", "booking_sign", "booking_code",
+                "original_invoicesign", "invoice_referencesign", "label_printtimes", "balance_sign", "server_change", "manifest_sign", "return_sign", "oda_sign", "seekcargo_sign",
+                "document_change_sign", "manual_shipper_chargeweight", "manual_server_chargeweight", "departure_date", "checkout_date", "checkin_date", "arrival_date", "destination_postcode",
+                "departbatch_labelcode", "shipper_weight", "shipper_chargeweight", "checkin_grossweight", "checkin_volumeweight", "checkout_grossweight", "checkout_volumeweight",
+                "estimate_chargeweight", "server_chargeweight", "refer_hawbcode", "paymentmode_code", "checkin_og_id", "server_channelid", "destination_countrycode", "checkin_cargotype");
             foreach (DataRow bs in business.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
             {
                 DataRow row = joined.NewRow();
@@ -227,11 +250,31 @@ namespace ZalsaFen.StubServer.Routes
                 row["transferstatus_cnname"] = Value(transfer, "transferstatus_cnname");
                 DataRow cargo = Engine.Find(store.Table("atd_cargo_type"), "cargo_type", Value(bs, "checkin_cargotype"));
                 row["checkin_cargotype_cnname"] = row["cargo_type_cnname"] = Value(cargo, "cargo_type_cnname");
+                DataRow outCargo = Engine.Find(store.Table("atd_cargo_type"), "cargo_type", Value(bs, "checkout_cargotype"));
+                row["checkout_cargotype_cnname"] = Value(outCargo, "cargo_type_cnname");
+                DataRow paymode = Engine.Find(store.Table("atd_paymentmode"), "paymentmode_code", Value(bs, "paymentmode_code"));
+                row["paymentmode_cnname"] = Value(paymode, "paymentmode_cnname");
+                DataRow customerChannel = store.Table("csi_customer").Rows.Cast<DataRow>().FirstOrDefault(r => Value(r, "customer_channelcode") != "" && Engine.Same(Value(r, "customer_channelcode"), Value(bs, "customer_channelcode")));
+                row["customer_channelname"] = Value(customerChannel, "customer_shortname");
+                foreach (string who in new[] { "checkin", "checkout", "entry" })
+                    row[who + "_st_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(bs, who + "_st_id")), "st_name");
+                DataRow city = Engine.Find(store.Table("idd_city"), "city_id", Value(bs, "destination_cityid"));
+                row["city_enname"] = Value(city, "city_enname");
                 DataRow og = Engine.Find(store.Table("sys_organization"), "og_id", Value(bs, "checkin_og_id"));
                 row["checkin_og_name"] = Value(og, "og_name");
                 joined.Rows.Add(row);
             }
             return joined;
+        }
+
+        /// <summary>
+        /// Adds the named columns (text) that the table lacks.
+        /// </summary>
+        private static void Ensure(DataTable table, params string[] columns)
+        {
+            foreach (string name in columns)
+                if (!table.Columns.Contains(name))
+                    table.Columns.Add(name, typeof(string));
         }
 
         private static void Copy(DataRow target, DataTable table, string key, string value, params string[] columns)
