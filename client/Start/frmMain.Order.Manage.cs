@@ -19,6 +19,14 @@ namespace ZalsaFen.Client.Start
             AddWeightStatus();
             AddItem(menu, "mnuGeneralForecast", "Forecast to carriers", () => new ZalsaFen.Views.Tms.OrderPro.OrderForecast.frmGeneralForecast());
             AddItem(menu, "mnuBatchChangeWeight", "Batch change weight", () => new frmBatchChangeWeightTemplate());
+            AddItem(menu, "mnuBusinessVouchingTotal", "Business totals", () => new frmBusinessVouchingTotal(VouchingBusinesses()));
+            AddItem(menu, "mnuBulkQueryIncomefee", "Income fees", () => new frmBulkQueryIncomefee());
+            AddItem(menu, "mnuAddressValidation", "Address validation", () => new frmAddressValidation());
+            AddItem(menu, "mnuTransportOrdersQuery", "Transport orders", () => new frmTransportOrdersQuery());
+            AddItem(menu, "mnuTransportOrdersSign", "Sign transport orders", () => new frmTransportOrdersSign());
+            AddItem(menu, "mnuShippingMarkManager", "Shipping mark batches", () => new frmShippingMarkManager());
+            AddItem(menu, "mnuShippingMarkQueryManager", "Shipping marks", () => new frmShippingMarkQueryManager());
+            AddItem(menu, "mnuShipperInfomationMatch", "Match shippers", () => new frmShipperInfomationMatch());
             AddRecordItem(menu, "mnuOrderDetailInfo", "Order details", Businesses, row => new frmOrderDetailInfo(row));
             AddRecordItem(menu, "mnuModifyCargoType", "Change cargo type", Businesses, row => new frmModifyCargoType(row));
             AddRecordItem(menu, "mnuModifyCountryCode", "Change destination", Businesses, row => new frmModifyCountryCode(row));
@@ -26,6 +34,16 @@ namespace ZalsaFen.Client.Start
             AddRecordItem(menu, "mnuModifyServerChannel", "Change service channel", Businesses, row => new frmModifyServerChannel(row));
             AddRecordItem(menu, "mnuOrderSendingReceivingAddInfo", "Shipper and consignee", Businesses,
                 row => new frmOrderSendingReceivingAddInfo(row["bs_id"].ToString(), row["customer_id"].ToString()));
+        }
+
+        /// <summary>
+        /// The businesses of this TMS that are not voided with their income and payment, which
+        /// the totals screen groups.
+        /// </summary>
+        private static DataTable VouchingBusinesses()
+        {
+            string count = "";
+            return new ExpressExportDelegateService().FindExpressByVouching(new ExpressExportCondition { TMSID = SystemUser.Tms_id, Operation_status_unequals = "E" }, ref count);
         }
 
         /// <summary>

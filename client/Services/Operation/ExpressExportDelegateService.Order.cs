@@ -22,6 +22,17 @@ namespace ZalsaFen.Client.ServicesInterface.Operation
         }
 
         /// <summary>
+        /// One page of the businesses that match, each with its income and payment totals (in
+        /// RMB), for the single adjustment and the vouching totals.
+        /// </summary>
+        public DataTable FindExpressByVouching(ExpressExportCondition condition, ref string recordCount)
+        {
+            DataSet ds = m_Api.Post<DataSet>("FindExpressByVouching", new { condition });
+            recordCount = ds.Tables.Contains("Count") && ds.Tables["Count"].Rows.Count > 0 ? ds.Tables["Count"].Rows[0][0].ToString() : "0";
+            return ds.Tables.Contains("Result") ? ds.Tables["Result"] : new DataTable();
+        }
+
+        /// <summary>
         /// The business with this bs_id (no row when unknown).
         /// </summary>
         public DataTable FindExpressByID(string bs_id)

@@ -39,6 +39,21 @@ namespace ZalsaFen.StubServer.Routes
                 ds.Tables.Add(total);
                 return ds;
             });
+            router.Add(Service, "FindExpressByVouching", args =>
+            {
+                JToken cond = args["condition"];
+                DataTable rows = Vouching(store, Select(store, cond));
+                int count;
+                DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
+                page.TableName = "Result";
+                DataSet ds = new DataSet();
+                ds.Tables.Add(page);
+                DataTable total = new DataTable("Count");
+                total.Columns.Add("RecordCount", typeof(int));
+                total.Rows.Add(count);
+                ds.Tables.Add(total);
+                return ds;
+            });
             router.Add(Service, "FindExpressByID", args =>
                 Engine.ToTable(Joined(store), Joined(store).Rows.Cast<DataRow>().Where(r => Engine.Same(r["bs_id"], Engine.Str(args, "bs_id"))), "Business"));
             router.Add(Service, "FindExpressByHawbCode", args =>
@@ -189,6 +204,50 @@ namespace ZalsaFen.StubServer.Routes
                 .Where(r => Engine.Str(cond, "IsForecastQuery") != "Y" || (Value(r, "manifest_sign") != "Y" && Value(r, "operation_status") != Voided))
                 .Where(r => Engine.InRange(r, dateColumn, cond?["StratDateTime"], cond?["EndDateTime"]))
                 .OrderBy(r => r["bs_id"], Comparer<object>.Create(Engine.Compare));
+        }
+
+        /// <summary>
+        /// The businesses with their income and payment totals (RMB) and the names of server
+        /// and salesman, typed as the vouching screens sum and group them.
+        /// </summary>
+        private static DataTable Vouching(Store store, IEnumerable<DataRow> rows)
+        {
+            Dictionary<string, Type> typed = new Dictionary<string, Type>
+            {
+                ["shipper_pieces"] = typeof(int), ["checkin_st_id"] = typeof(int), ["checkout_st_id"] = typeof(int), ["checkin_date"] = typeof(DateTime),
+                ["shipper_chargeweight"] = typeof(decimal), ["income"] = typeof(decimal), ["getpayment"] = typeof(decimal)
+            };
+            List<DataRow> list = rows.ToList();
+            DataTable result = new DataTable("Result");
+            if (list.Count == 0)
+                return result;
+            foreach (DataColumn c in list[0].Table.Columns)
+                result.Columns.Add(c.ColumnName, typed.TryGetValue(c.ColumnName, out Type t) ? t : typeof(string));
+            foreach (string name in new[] { "income", "getpayment", "server_name", "express_sallername", "checkin_st_id", "checkout_st_id" })
+                if (!result.Columns.Contains(name))
+                    result.Columns.Add(name, typed.TryGetValue(name, out Type t) ? t : typeof(string));
+            foreach (DataRow bs in list)
+            {
+                DataRow row = result.NewRow();
+                foreach (DataColumn c in bs.Table.Columns)
+                {
+                    string text = Value(bs, c.ColumnName);
+                    if (text == "")
+                        row[c.ColumnName] = result.Columns[c.ColumnName].DataType == typeof(string) ? (object)"" : DBNull.Value;
+                    else
+                        row[c.ColumnName] = Convert.ChangeType(text, result.Columns[c.ColumnName].DataType, CultureInfo.InvariantCulture);
+                }
+                foreach (string name in new[] { "shipper_pieces", "shipper_chargeweight" })
+                    if (row[name] == DBNull.Value)
+                        row[name] = Convert.ChangeType(0, result.Columns[name].DataType);
+                string bs_id = Value(bs, "bs_id");
+                row["income"] = Engine.Sum(store.Table("bsn_income").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), bs_id)), "ic_amount_rmb");
+                row["getpayment"] = Engine.Sum(store.Table("bsn_payment").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), bs_id)), "pm_amount_rmb");
+                row["server_name"] = Value(Engine.Find(store.Table("csi_server"), "server_id", Value(bs, "server_id")), "server_shortname");
+                row["express_sallername"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(bs, "seller_id")), "st_name");
+                result.Rows.Add(row);
+            }
+            return result;
         }
 
         /// <summary>
