@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ZalsaFen.Client.ServicesQuote.TmsApiMamageService;
+using ZalsaFen.Client.Start;
+using ZalsaFen.Library.ControlLib.Button;
+using ZalsaFen.Library.ControlLib.ComboBox;
+using ZalsaFen.Library.ControlLib.ExportExcel;
+using ZalsaFen.Library.ControlLib.TextBox;
+using ZalsaFen.Server.Web.Entity.TMS.Data;
+using ZalsaFen.Tests.Support;
+using ZalsaFen.Views.Tms.CommonPro.PublicUserControl;
+using ZalsaFen.Views.Tms.OrderPro;
+
+namespace ZalsaFen.Tests
+{
+    /// <summary>
+    /// The query screens of the Order menu (part 003's top folder): transport orders, address
+    /// validation, income fees, shipping marks and the business totals.
+    /// </summary>
+    [Collection("server")]
+    public class OrderScreenTests
+    {
+        #region helpers
+        /// <summary>
+        /// Clicks the Order menu item and works on the screen it opened as a document.
+        /// </summary>
+        private static void Open<T>(string item, Action<T, Modal> drive) where T : DockContent
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmMain main = new frmMain())
+                {
+                    main.Show();
+                    Ui.Pump();
+                    ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuOrder"]).DropDownItems[item].PerformClick();
+                    Ui.Pump();
+                    drive(main.Controls.OfType<DockPanel>().Single().Documents.OfType<T>().Single(), modal);
+                    main.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The screen's own control of that field (search boxes hold controls of the same names).
+        /// </summary>
+        private static T Field<T>(Form frm, string name)
+        {
+            return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(frm);
+        }
+
+        private static void Click(Form frm, string button)
+        {
+            object c = Field<object>(frm, button);
+            if (c is UserButton ub) ub.PerformClick(); else ((Button)c).PerformClick();
+            Ui.Pump();
+        }
+
+        /// <summary>
+        /// Enter in a box whose KeyDown handler works on it.
+        /// </summary>
+        private static void Enter(Control box)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Ui.Pump();
+        }
+
+        private static object Prop(object item, string name)
+        {
+            return item.GetType().GetProperty(name).GetValue(item);
+        }
+
+        private static List<DataGridViewRow> Rows(Form frm, string grid)
+        {
+            return Ui.Find<DataGridView>(frm, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+        }
+        #endregion
+
+        [Fact]
+        public void TransportOrders_FindByNumberOrSayWhatIsMissing()
+        {
+            Open<frmTransportOrdersQuery>("mnuTransportOrdersQuery", (frm, modal) =>
+            {
+                Click(frm, "btnFind");
+                Assert.Equal(new[] { "请输入转运单号！" }, modal.Messages);
+                Ui.Find<UserTextBox>(frm, "txtTransportNumber").Text = "TR7003";
+                Click(frm, "btnFind");
+                GetAllTransportOrdersReponseDataItem order = (GetAllTransportOrdersReponseDataItem)Rows(frm, "dgvResult").Single().DataBoundItem;
+                Assert.Equal("FT901", order.FirstTrackingNumber);
+                Assert.Equal("C002", order.TcmsCustomerCode);
+                Assert.Equal("已关联", order.Status_CN);
+            });
+        }
+
+        [Fact]
+        public void SignTransportOrder_SignsItOnceAndCountsTheFirstLegsSignedOrders()
+        {
+            Open<frmTransportOrdersSign>("mnuTransportOrdersSign", (frm, modal) =>
+            {
+                UserTextBox number = Ui.Find<UserTextBox>(frm, "txtTransportNumber");
+                number.Text = "TR7001";
+                Enter(number);
+                Assert.Equal(new[] { "签收成功，拦截1票，已签收2票！" }, modal.Messages);
+                DataGridViewRow row = Rows(frm, "dgvResult").Single();
+                Assert.Equal("FT900", row.Cells["colFirstTrackingNumber"].Value);
+                Assert.Equal(ZalsaFen.Common.Constants.SystemUser.User_Code, row.Cells["colSigner"].Value);
+
+                modal.Messages.Clear();
+                Enter(number);
+                number.Text = "TR7002";
+                Enter(number);
+                Assert.Equal(new[] { "单号重复！", "转运单已签收: TR7002" }, modal.Messages);
+                Assert.Single(Rows(frm, "dgvResult"));
+            });
+        }
+
+        [Fact]
+        public void AddressValidation_PassesAKnownAddressAndSaysWhyAnotherFails()
+        {
+            Open<frmAddressValidation>("mnuAddressValidation", (frm, modal) =>
+            {
+                Ui.Find<UserComboBox>(frm, "cbxChannel").SelectedIndex = 1;
+                Ui.Find<UserTextBox>(frm, "txtCountry").Text = "US";
+                Ui.Find<UserTextBox>(frm, "txtState").Text = "CA";
+                Ui.Find<UserTextBox>(frm, "txtCity").Text = "Los Angeles";
+                Ui.Find<UserTextBox>(frm, "txtPostCode").Text = "90001";
+                Ui.Find<UserTextBox>(frm, "txtAddr").Text = "100 Main St";
+                Click(frm, "btnValidation");
+                Assert.Equal("通过", Ui.Find<Label>(frm, "lblValidationResult").Text);
+                Assert.Equal("Residential", Ui.Find<Label>(frm, "lblAddrType").Text);
+                Assert.Empty(modal.Messages);
+
+                Ui.Find<UserTextBox>(frm, "txtCity").Text = "San Diego";
+                Click(frm, "btnValidation");
+                Assert.Equal("不通过", Ui.Find<Label>(frm, "lblValidationResult").Text);
+                Assert.Equal(new[] { "地址校验不通过:城市或州与邮编不符" }, modal.Messages);
+            });
+        }
+
+        [Fact]
+        public void IncomeFees_ShowAColumnPerFeeOrQueueTheBulkQuery()
+        {
+            Open<frmBulkQueryIncomefee>("mnuBulkQueryIncomefee", (frm, modal) =>
+            {
+                Ui.Find<WayBillCodeUserControl>(frm, "txtHawbCode").Text = "OR3001,OR3003";
+                Click(frm, "btnFind");
+                DataTable fees = (DataTable)Ui.Find<DataGridView>(frm, "dgvResult").DataSource;
+                Assert.Equal(new[] { "OR3001", "OR3003" }, fees.Rows.Cast<DataRow>().Select(r => r["运单号"].ToString()));
+                Assert.Equal(9.5m, Convert.ToDecimal(fees.Rows[0]["燃油附加费"]));
+                Assert.Equal(69.5m, Convert.ToDecimal(fees.Rows[0]["合计"]));
+                Assert.Equal(20m, Convert.ToDecimal(fees.Rows[1]["偏远附加费"]));
+
+                Ui.Find<WayBillCodeUserControl>(frm, "txtHawbCode").Text = "";
+                modal.On<frmSetName>(dialog =>
+                {
+                    Ui.Find<TextBox>(dialog, "txtName").Text = "收入批量查询";
+                    Ui.Find<Button>(dialog, "btnOK").PerformClick();
+                });
+                Click(frm, "btnFind");
+                Assert.Equal(new[] { "已加入任务队列管理！" }, modal.Messages);
+            });
+        }
+
+        [Fact]
+        public void ShippingMarkBatches_FindTheBatchAndConfirmItsArrivalWithARemark()
+        {
+            Open<frmShippingMarkManager>("mnuShippingMarkManager", (frm, modal) =>
+            {
+                Ui.Find<TextBox>(frm, "tb_BatchNumber").Text = "BT8001";
+                Click(frm, "btnFind");
+                MasterShippingMark batch = (MasterShippingMark)Rows(frm, "udgv_Result1").Single().DataBoundItem;
+                Assert.Equal(2, batch.BoxNum);
+                Assert.Equal(1, batch.SignInBoxNum);
+                Assert.Equal("C001", batch.CustomerCode);
+                Assert.Equal(ArrivalConfirmedStatus.NotConfirmStatus, batch.ArrivalEnterSatatus);
+
+                Ui.Find<DataGridView>(frm, "udgv_Result1").CurrentCell = Rows(frm, "udgv_Result1")[0].Cells[1];
+                int boxes = 0;
+                modal.On<frmShippingMarkInfo>(info =>
+                {
+                    boxes = Rows(info, "udgv_Result").Count;
+                    Ui.Find<UserTextBox>(info, "utxtArrivalEnterRemark").Text = "箱数已核对";
+                    Click(info, "ubtnsave");
+                });
+                ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["btsigndetail"].PerformClick();
+                Ui.Pump();
+                Assert.Equal(2, boxes);
+                Assert.Equal(new[] { "执行成功" }, modal.Messages);
+                batch = (MasterShippingMark)Rows(frm, "udgv_Result1").Single().DataBoundItem;
+                Assert.Equal(ArrivalConfirmedStatus.ConfirmedStatus, batch.ArrivalEnterSatatus);
+                Assert.Equal("箱数已核对", batch.ArrivalEnterRemark);
+            });
+        }
+
+        [Fact]
+        public void ShippingMarks_FindTheBoxesByNumber()
+        {
+            Open<frmShippingMarkQueryManager>("mnuShippingMarkQueryManager", (frm, modal) =>
+            {
+                Ui.Find<WayBillCodeUserControl>(frm, "utb_Number").Text = "SM8001-1,SM8001-2";
+                Click(frm, "btnFind");
+                List<GetBranchShippingMarkListResponseData> boxes = Rows(frm, "udgv_Result").Select(r => (GetBranchShippingMarkListResponseData)r.DataBoundItem).ToList();
+                Assert.Equal(new[] { "SM8001-1", "SM8001-2" }, boxes.Select(b => b.ShippingMarkNumber));
+                Assert.Equal(new[] { "已签收", "已预报" }, boxes.Select(b => b.StatusDesc));
+                Assert.Equal(new[] { "是", "否" }, boxes.Select(b => b.IsHasPackageDesc));
+            });
+        }
+
+        [Fact]
+        public void BusinessTotals_GroupTheBusinessesWithIncomeAndProfit()
+        {
+            Open<frmBusinessVouchingTotal>("mnuBusinessVouchingTotal", (frm, modal) =>
+            {
+                Ui.Find<ComboBox>(frm, "cbbName").SelectedItem = "客户";
+                Ui.Pump();
+                // Mono shows the group in a column of its own; the bound item holds every sum.
+                object acme = Rows(frm, "dgvResult").Select(r => r.DataBoundItem).Single(g => Convert.ToString(Prop(g, "name")) == "Acme Trading Co");
+                Assert.Equal(219.5m, Prop(acme, "getincome"));
+                Assert.Equal(40m, Prop(acme, "getpayment"));
+                Assert.Equal(179.5m, Prop(acme, "getGrossProfit"));
+                Assert.Empty(modal.Messages);
+            });
+        }
+    }
+}
