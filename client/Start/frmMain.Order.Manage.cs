@@ -27,6 +27,7 @@ namespace ZalsaFen.Client.Start
             AddItem(menu, "mnuShippingMarkManager", "Shipping mark batches", () => new frmShippingMarkManager());
             AddItem(menu, "mnuShippingMarkQueryManager", "Shipping marks", () => new frmShippingMarkQueryManager());
             AddItem(menu, "mnuShipperInfomationMatch", "Match shippers", () => new frmShipperInfomationMatch());
+            AddRecordItem(menu, "mnuSingleVoteAdjust", "Adjust one business", VouchingBusinesses, row => new frmSingleVoteAdjust(row));
             AddRecordItem(menu, "mnuOrderDetailInfo", "Order details", Businesses, row => new frmOrderDetailInfo(row));
             AddRecordItem(menu, "mnuModifyCargoType", "Change cargo type", Businesses, row => new frmModifyCargoType(row));
             AddRecordItem(menu, "mnuModifyCountryCode", "Change destination", Businesses, row => new frmModifyCountryCode(row));

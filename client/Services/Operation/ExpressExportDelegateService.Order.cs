@@ -130,6 +130,31 @@ namespace ZalsaFen.Client.ServicesInterface.Operation
         }
 
         /// <summary>
+        /// Writes the shipper and consignee of a business without touching its customer or
+        /// standard city.
+        /// </summary>
+        public void ModifyExpressShipperConsigneeA(string bs_id, Bsn_shipperconsigneeTR tr)
+        {
+            m_Api.Post("ModifyExpressShipperConsigneeA", new { bs_id, tr });
+        }
+
+        /// <summary>
+        /// The weights the income of a business is charged on (checkin_grossweight, ...).
+        /// </summary>
+        public DataTable GetIncomeAll(string bs_id)
+        {
+            return m_Api.Post<DataTable>("GetIncomeAll", new { bs_id });
+        }
+
+        /// <summary>
+        /// The weights the payment of a business is charged on (checkout_grossweight, ...).
+        /// </summary>
+        public DataTable GetPayment(string bs_id)
+        {
+            return m_Api.Post<DataTable>("GetPayment", new { bs_id });
+        }
+
+        /// <summary>
         /// Sets the check-in weight and the shipper (and, where given, server) charge weight of
         /// each waybill; the answer has a row per waybill with its outcome.
         /// </summary>

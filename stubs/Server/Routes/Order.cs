@@ -165,6 +165,64 @@ namespace ZalsaFen.StubServer.Routes
                 Void(store, Engine.Str(args, "bs_id"), Engine.Str(args, "user_id"), Engine.Str(args, "note"));
                 return null;
             });
+            router.Add(Service, "ModifyExpressShipperConsigneeA", args =>
+            {
+                JObject tr = (JObject)args["tr"];
+                string bs_id = Engine.Str(args, "bs_id");
+                DataRow bs = Business(store, bs_id);
+                tr["bs_id"] = bs_id;
+                DataTable table = store.Table("bsn_shipperconsignee");
+                if (Engine.Find(table, "bs_id", bs_id) == null)
+                    Engine.Insert(table, tr, null);
+                else
+                    Engine.Update(table, "bs_id", bs_id, tr);
+                Log(store, bs, "单票调整修改收发件人信息", "");
+                return null;
+            });
+            router.Add(Service, "GetIncomeAll", args => Weights(store, Engine.Str(args, "bs_id"), "checkin_grossweight", "shipper_chargeweight"));
+            router.Add(Service, "GetPayment", args => Weights(store, Engine.Str(args, "bs_id"), "checkout_grossweight", "server_chargeweight"));
+            router.Add("ChargeDelegateService", "FindBusinessIncome", args => Pieces(store, "bsn_income", Engine.Str(args, "bs_id")));
+            router.Add("ChargeDelegateService", "FindBusinessPayment", args => Pieces(store, "bsn_payment", Engine.Str(args, "bs_id")));
+            router.Add("ChargeDelegateService", "AddPayment", args =>
+            {
+                JToken tr = args["tr"];
+                DataRow bs = Business(store, Engine.Str(tr, "bs_id"));
+                decimal amount = Amount(Engine.Str(tr, "pm_amount")), rate = Amount(Engine.Str(tr, "pm_currencyrate"));
+                if (Engine.Str(tr, "fk_code") == "" || amount <= 0)
+                    throw new ArgumentException("费用种类或金额无效");
+                Engine.Insert(store.Table("bsn_payment"), new JObject
+                {
+                    ["bs_id"] = Value(bs, "bs_id"), ["server_id"] = tr["server_id"], ["fk_code"] = tr["fk_code"], ["unit_code"] = tr["unit_code"],
+                    ["pm_amount"] = amount, ["currency_code"] = tr["currency_code"], ["pm_currencyrate"] = rate, ["pm_amount_rmb"] = amount * rate,
+                    ["st_id_creator"] = tr["st_id_creator"], ["pd_note"] = tr["pd_note"], ["pm_audit"] = (bool?)args["isAudit"] == true ? "Y" : "N",
+                    ["pm_createdate"] = Engine.Text(DateTime.Now)
+                }, "pm_id");
+                return null;
+            });
+            router.Add("ServerCurrentDelegateService", "BusinessQuoteAddIncome", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                decimal amount = Amount(Engine.Str(args, "amount")), rate = Amount(Engine.Str(args, "currencyrate"));
+                if (Engine.Str(args, "fk_code") == "" || amount <= 0)
+                    throw new ArgumentException("费用种类或金额无效");
+                Engine.Insert(store.Table("bsn_income"), new JObject
+                {
+                    ["bs_id"] = Value(bs, "bs_id"), ["customer_id"] = args["customer_id"], ["fk_code"] = args["fk_code"], ["unit_code"] = args["unit_code"],
+                    ["ic_amount"] = amount, ["currency_code"] = args["currency_code"], ["ic_currencyrate"] = rate, ["ic_amount_rmb"] = amount * rate,
+                    ["st_id_creator"] = args["st_id_creator"], ["ic_note"] = args["ic_note"], ["ic_billingdate"] = args["billingdate"], ["ic_createdate"] = Engine.Text(DateTime.Now)
+                }, "ic_id");
+                return null;
+            });
+            router.Add("OrderDelegateService", "UpdateBusinessA", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                Engine.Insert(store.Table("bsn_business_change"), new JObject
+                {
+                    ["bs_id"] = Value(bs, "bs_id"), ["product_code"] = args["product_code"], ["countrycode"] = args["countrycode"], ["st_id"] = args["user_id"],
+                    ["change_date"] = Engine.Text(DateTime.Now)
+                }, "change_id");
+                return null;
+            });
             router.Add("BasicDataDelegateService", "FindCityID", args =>
             {
                 string name = Engine.Str(args, "city_name");
@@ -439,6 +497,25 @@ namespace ZalsaFen.StubServer.Routes
                     max = v;
             }
             return prefix + (max + 1).ToString("D8");
+        }
+
+        /// <summary>
+        /// The named weights of a business in a one-row table.
+        /// </summary>
+        private static DataTable Weights(Store store, string bs_id, params string[] columns)
+        {
+            DataRow bs = Business(store, bs_id);
+            DataTable t = new DataTable("Weights");
+            foreach (string c in columns)
+                t.Columns.Add(c, typeof(string));
+            t.Rows.Add(columns.Select(c => (object)Value(bs, c)).ToArray());
+            return t;
+        }
+
+        private static decimal Amount(string text)
+        {
+            decimal d;
+            return decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0m;
         }
 
         private static string Value(DataRow row, string column)

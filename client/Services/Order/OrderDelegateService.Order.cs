@@ -1,0 +1,13 @@
+namespace ZalsaFen.Client.ServicesInterface.Order
+{
+    public partial class OrderDelegateService
+    {
+        /// <summary>
+        /// Notes a change of product and destination of a business; each value is "old,new".
+        /// </summary>
+        public void UpdateBusinessA(string bs_id, string product_code, string countrycode, string user_id)
+        {
+            m_Api.Post("UpdateBusinessA", new { bs_id, product_code, countrycode, user_id });
+        }
+    }
+}
