@@ -19,6 +19,7 @@ using ZalsaFen.Client.ServicesInterface.Public;
 using ZalsaFen.Common.SystemSetting.Public;
 using ZalsaFen.Common.BusinessControl;
 using ZalsaFen.Library.DevLabel;
+using ZalsaFen.Views.Tms.Settlement.InternalSettlement;
 namespace ZalsaFen.Views.Tms.OrderPro
 {
     /// <summary>

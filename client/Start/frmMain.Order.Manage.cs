@@ -17,6 +17,9 @@ namespace ZalsaFen.Client.Start
         partial void AddOrderManageItems(ToolStripMenuItem menu)
         {
             AddWeightStatus();
+            AddItem(menu, "mnuOrderManagent", "Orders", () => new frmOrderManagent());
+            AddItem(menu, "mnuOrderOperateManagent", "Order operations", () => new frmOrderOperateManagent());
+            AddItem(menu, "mnuReturn", "Returns", () => new frmReturn());
             AddItem(menu, "mnuGeneralForecast", "Forecast to carriers", () => new ZalsaFen.Views.Tms.OrderPro.OrderForecast.frmGeneralForecast());
             AddItem(menu, "mnuBatchChangeWeight", "Batch change weight", () => new frmBatchChangeWeightTemplate());
             AddItem(menu, "mnuBusinessVouchingTotal", "Business totals", () => new frmBusinessVouchingTotal(VouchingBusinesses()));

@@ -172,6 +172,128 @@ namespace ZalsaFen.Client.ServicesInterface.Operation
         }
 
         /// <summary>
+        /// The pieces of the businesses that match, each with its business's shipper number.
+        /// </summary>
+        public DataTable FindExpressCargoVolume(ExpressExportCondition condition)
+        {
+            return m_Api.Post<DataTable>("FindExpressCargoVolume", new { condition });
+        }
+
+        /// <summary>
+        /// One page of the returned businesses (transfer status other than S) that match.
+        /// </summary>
+        public DataTable FindExpressReturn(ExpressExportCondition condition, ref string recordCount)
+        {
+            DataSet ds = m_Api.Post<DataSet>("FindExpressReturn", new { condition });
+            recordCount = ds.Tables.Contains("Count") && ds.Tables["Count"].Rows.Count > 0 ? ds.Tables["Count"].Rows[0][0].ToString() : "0";
+            return ds.Tables.Contains("Result") ? ds.Tables["Result"] : new DataTable();
+        }
+
+        /// <summary>
+        /// The declared goods (bsn_invoice) of a business.
+        /// </summary>
+        public DataTable FindInvoice(string bs_id)
+        {
+            return m_Api.Post<DataTable>("FindInvoice", new { bs_id });
+        }
+
+        /// <summary>
+        /// Takes a business back from check-out to checked in.
+        /// </summary>
+        public void CancelCheckOutExpress(string bs_id, string user_id, string note)
+        {
+            m_Api.Post("CancelCheckOutExpresss", new { bs_ids = new List<string> { bs_id }, user_id, note });
+        }
+
+        /// <summary>
+        /// Takes the businesses back from check-out to checked in.
+        /// </summary>
+        public void CancelCheckOutExpresss(List<string> bs_ids, string user_id, string note)
+        {
+            m_Api.Post("CancelCheckOutExpresss", new { bs_ids, user_id, note });
+        }
+
+        /// <summary>
+        /// Voids the business with the given bs_id, noting the user and the reason.
+        /// </summary>
+        public void InvalidExpress(string bs_id, string user_id, string note)
+        {
+            m_Api.Post("InvalidExpress", new { bs_id, user_id, note });
+        }
+
+        /// <summary>
+        /// As changeNO, for one business of a batch of the customer.
+        /// </summary>
+        public void changeNOByBatch(string server_channelid, string shipper_hawbcode, string bs_id, string order_id, string rule, string customer_id)
+        {
+            m_Api.Post("changeNO", new { server_channelid, shipper_hawbcode, bs_id, order_id, rule, customer_id });
+        }
+
+        /// <summary>
+        /// Marks the return fee of the returned businesses as refunded by hand.
+        /// </summary>
+        public void ManualRefund(List<string> bs_ids, string user_id, string note)
+        {
+            m_Api.Post("ManualRefund", new { bs_ids, user_id, note });
+        }
+
+        /// <summary>
+        /// Marks the return fee of the returned businesses as accrued by hand.
+        /// </summary>
+        public void ManualAccrued(List<string> bs_ids, string user_id, string note)
+        {
+            m_Api.Post("ManualAccrued", new { bs_ids, user_id, note });
+        }
+
+        /// <summary>
+        /// Audits the returns of the businesses (Y) or takes the audit back (N).
+        /// </summary>
+        public void ReturnStatusVerify(List<string> bs_ids, string state)
+        {
+            m_Api.Post("ReturnStatusVerify", new { bs_ids, state });
+        }
+
+        /// <summary>
+        /// Checks the businesses out (operation status O).
+        /// </summary>
+        public void CheckOutExpresss(List<string> bs_ids, string user_id)
+        {
+            m_Api.Post("CheckOutExpresss", new { bs_ids, user_id });
+        }
+
+        /// <summary>
+        /// Gives a business the server number typed by hand.
+        /// </summary>
+        public void ManualChangeNO(string bs_id, string server_hawbcode, string user_id, string note)
+        {
+            m_Api.Post("ManualChangeNO", new { bs_id, server_hawbcode, user_id, note });
+        }
+
+        /// <summary>
+        /// The tracking events of a business, latest first.
+        /// </summary>
+        public DataTable FindExpressTracks(string bs_id)
+        {
+            return m_Api.Post<DataTable>("FindExpressTracks", new { bs_id });
+        }
+
+        /// <summary>
+        /// Sets the documentary (follow-up) status of a business with a note.
+        /// </summary>
+        public void UpdateDocumentary(string bs_id, string documentarystatus_code, string note, string user_id)
+        {
+            m_Api.Post("UpdateDocumentary", new { bs_id, documentarystatus_code, note, user_id });
+        }
+
+        /// <summary>
+        /// The documentary (follow-up) records of a business.
+        /// </summary>
+        public DataTable FindDocumentary(string bs_id)
+        {
+            return m_Api.Post<DataTable>("FindDocumentary", new { bs_id });
+        }
+
+        /// <summary>
         /// Forecasts the businesses to their service providers.
         /// </summary>
         public void CreateOrderToServer(List<string> bs_ids)

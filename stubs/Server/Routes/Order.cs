@@ -223,6 +223,153 @@ namespace ZalsaFen.StubServer.Routes
                 }, "change_id");
                 return null;
             });
+            router.Add(Service, "FindExpressCargoVolume", args =>
+            {
+                List<DataRow> businesses = Select(store, args["condition"]).ToList();
+                DataTable pieces = store.Table("bsn_cargovolume");
+                DataTable result = pieces.Clone();
+                result.TableName = "CargoVolume";
+                if (!result.Columns.Contains("shipper_hawbcode"))
+                    result.Columns.Add("shipper_hawbcode", typeof(string)).SetOrdinal(0);
+                foreach (DataRow bs in businesses)
+                    foreach (DataRow p in pieces.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), Value(bs, "bs_id"))))
+                    {
+                        DataRow row = result.NewRow();
+                        foreach (DataColumn c in pieces.Columns)
+                            row[c.ColumnName] = p[c];
+                        row["shipper_hawbcode"] = Value(bs, "shipper_hawbcode");
+                        result.Rows.Add(row);
+                    }
+                return result;
+            });
+            router.Add(Service, "FindExpressReturn", args =>
+            {
+                JToken cond = args["condition"];
+                DataTable rows = Engine.ToTable(Joined(store), Select(store, cond).Where(r => Value(r, "transferstatus_code") != "" && Value(r, "transferstatus_code") != "S")
+                    .Where(r => Engine.Str(cond, "Manual_return_fee_sign") == "" || (Value(r, "manual_return_fee_sign") == "Y") == (Engine.Str(cond, "Manual_return_fee_sign") == "Y"))
+                    .Where(r => Engine.Str(cond, "manual_return_fee_Accrued_sign") == "" || (Value(r, "manual_return_fee_accrued_sign") == "Y") == (Engine.Str(cond, "manual_return_fee_Accrued_sign") == "Y")), "Result");
+                int count;
+                DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
+                page.TableName = "Result";
+                DataSet ds = new DataSet();
+                ds.Tables.Add(page);
+                DataTable total = new DataTable("Count");
+                total.Columns.Add("RecordCount", typeof(int));
+                total.Rows.Add(count);
+                ds.Tables.Add(total);
+                return ds;
+            });
+            router.Add(Service, "FindInvoice", args => Pieces(store, "bsn_invoice", Engine.Str(args, "bs_id")));
+            router.Add(Service, "CancelCheckOutExpresss", args =>
+            {
+                List<DataRow> rows = (args["bs_ids"] as JArray ?? new JArray()).Select(id => Business(store, Engine.Text(id))).ToList();
+                DataRow notOut = rows.FirstOrDefault(r => Value(r, "operation_status") != "O");
+                if (notOut != null)
+                    throw new InvalidOperationException("运单未签出: " + Value(notOut, "shipper_hawbcode"));
+                foreach (DataRow bs in rows)
+                {
+                    Engine.Set(bs, "operation_status", "C");
+                    Engine.Set(bs, "checkout_date", null);
+                    Log(store, bs, "取消签出: " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
+                }
+                return null;
+            });
+            router.Add(Service, "CheckOutExpresss", args =>
+            {
+                List<DataRow> rows = (args["bs_ids"] as JArray ?? new JArray()).Select(id => Business(store, Engine.Text(id))).ToList();
+                DataRow notIn = rows.FirstOrDefault(r => Value(r, "operation_status") != "C");
+                if (notIn != null)
+                    throw new InvalidOperationException("运单不是已签入状态: " + Value(notIn, "shipper_hawbcode"));
+                foreach (DataRow bs in rows)
+                {
+                    Engine.Set(bs, "operation_status", "O");
+                    Engine.Set(bs, "checkout_date", Engine.Text(DateTime.Now));
+                    Engine.Set(bs, "checkout_st_id", Engine.Str(args, "user_id"));
+                    Log(store, bs, "签出", Engine.Str(args, "user_id"));
+                }
+                return null;
+            });
+            router.Add(Service, "ManualRefund", args => ReturnSign(store, args, "manual_return_fee_sign", "手工退费"));
+            router.Add(Service, "ManualAccrued", args => ReturnSign(store, args, "manual_return_fee_accrued_sign", "手工计提"));
+            router.Add(Service, "ReturnStatusVerify", args =>
+            {
+                string state = Engine.Str(args, "state");
+                foreach (JToken id in args["bs_ids"] as JArray ?? new JArray())
+                {
+                    DataRow bs = Business(store, Engine.Text(id));
+                    if (Value(bs, "transferstatus_code") == "" || Value(bs, "transferstatus_code") == "S")
+                        throw new InvalidOperationException("运单未退件: " + Value(bs, "shipper_hawbcode"));
+                    Engine.Set(bs, "return_status_audit_state", state);
+                    Log(store, bs, state == "Y" ? "退件审核" : "退件反审核", "");
+                }
+                return null;
+            });
+            router.Add(Service, "ManualChangeNO", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                string number = Engine.Str(args, "server_hawbcode");
+                if (number == "")
+                    throw new ArgumentException("新服务商单号不能为空");
+                DataRow other = store.Table("bsn_business").Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r != bs && Engine.Same(Value(r, "server_hawbcode"), number));
+                if (other != null)
+                    throw new InvalidOperationException("服务商单号已被使用: " + number);
+                string old = Value(bs, "server_hawbcode");
+                Engine.Set(bs, "server_hawbcode", number);
+                Engine.Set(bs, "document_change_sign", "Y");
+                Log(store, bs, "手工换单: " + old + " -> " + number + " " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
+                return null;
+            });
+            router.Add(Service, "FindExpressTracks", args =>
+            {
+                DataTable tracks = store.Table("bsn_track");
+                return Engine.ToTable(tracks, tracks.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), Engine.Str(args, "bs_id")))
+                    .OrderByDescending(r => Value(r, "track_time")), "Tracks");
+            });
+            router.Add(Service, "FindDocumentary", args =>
+            {
+                DataTable result = Pieces(store, "bsn_documentary", Engine.Str(args, "bs_id"));
+                Ensure(result, "documentarystatus_code", "documentarystatus_cnname", "note", "st_id", "st_name", "create_date");
+                foreach (DataRow row in result.Rows)
+                {
+                    row["documentarystatus_cnname"] = Value(Engine.Find(store.Table("atd_documentarystatus"), "documentarystatus_code", Value(row, "documentarystatus_code")), "documentarystatus_cnname");
+                    row["st_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(row, "st_id")), "st_name");
+                }
+                return result;
+            });
+            router.Add(Service, "UpdateDocumentary", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                string code = Engine.Str(args, "documentarystatus_code");
+                if (Engine.Find(store.Table("atd_documentarystatus"), "documentarystatus_code", code) == null)
+                    throw new ArgumentException("跟单状态无效: " + code);
+                Engine.Set(bs, "documentarystatus_code", code);
+                Engine.Insert(store.Table("bsn_documentary"), new JObject
+                {
+                    ["bs_id"] = Value(bs, "bs_id"), ["documentarystatus_code"] = code, ["note"] = args["note"], ["st_id"] = args["user_id"], ["create_date"] = Engine.Text(DateTime.Now)
+                }, "documentary_id");
+                return null;
+            });
+            router.Add("ServerDelegateService", "FindServeChannel", args =>
+            {
+                JToken cond = args["condition"];
+                DataTable channels = store.Table("csi_servechannel");
+                return Engine.ToTable(channels, channels.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                    && (Engine.Str(cond, "Formal_Code") == "" || Engine.Same(Value(r, "formal_code"), Engine.Str(cond, "Formal_Code")))
+                    && (Engine.Str(cond, "Status") == "" || !channels.Columns.Contains("channel_status") || Value(r, "channel_status") == Engine.Str(cond, "Status"))), "ServeChannel");
+            });
+            router.Add("CustomerServiceDelegateService", "AddCustomerIssue", args =>
+            {
+                DataRow bs = Business(store, Engine.Str(args, "bs_id"));
+                if (Engine.Find(store.Table("cts_customer_issuekind"), "issue_kind_code", Engine.Str(args, "issue_kind_code")) == null)
+                    throw new ArgumentException("问题类型无效: " + Engine.Str(args, "issue_kind_code"));
+                Engine.Insert(store.Table("cts_customerissues"), new JObject
+                {
+                    ["tms_id"] = Value(bs, "tms_id"), ["bs_id"] = Value(bs, "bs_id"), ["issue_kind_code"] = args["issue_kind_code"], ["issue_status"] = "N",
+                    ["isu_note"] = args["note"], ["isu_createdate"] = Engine.Text(DateTime.Now), ["st_id_create"] = args["user_id"]
+                }, "issue_id");
+                Log(store, bs, "登记问题件: " + Engine.Str(args, "issue_kind_code"), Engine.Str(args, "user_id"));
+                return null;
+            });
             router.Add("BasicDataDelegateService", "FindCityID", args =>
             {
                 string name = Engine.Str(args, "city_name");
@@ -497,6 +644,24 @@ namespace ZalsaFen.StubServer.Routes
                     max = v;
             }
             return prefix + (max + 1).ToString("D8");
+        }
+
+        /// <summary>
+        /// Marks the return fee of returned businesses by hand (a sign column Y).
+        /// </summary>
+        private static object ReturnSign(Store store, JToken args, string column, string what)
+        {
+            foreach (JToken id in args["bs_ids"] as JArray ?? new JArray())
+            {
+                DataRow bs = Business(store, Engine.Text(id));
+                if (Value(bs, "transferstatus_code") == "" || Value(bs, "transferstatus_code") == "S")
+                    throw new InvalidOperationException("运单未退件: " + Value(bs, "shipper_hawbcode"));
+                if (Value(bs, column) == "Y")
+                    throw new InvalidOperationException("已" + what + ": " + Value(bs, "shipper_hawbcode"));
+                Engine.Set(bs, column, "Y");
+                Log(store, bs, what + " " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
+            }
+            return null;
         }
 
         /// <summary>
