@@ -227,5 +227,26 @@ namespace ZalsaFen.Tests
                 Assert.Empty(modal.Messages);
             });
         }
+    
+        [Fact]
+        public void Forecast_SendsTheTickedBusinessesToTheCarrierAndDropsThemFromTheList()
+        {
+            Open<ZalsaFen.Views.Tms.OrderPro.OrderForecast.frmGeneralForecast>("mnuGeneralForecast", (frm, modal) =>
+            {
+                Click(frm, "btnFind");
+                Assert.Equal(new[] { "请输入服务渠道、单号或出货批次！" }, modal.Messages);
+                modal.Messages.Clear();
+                Field<UserTextBox>(frm, "txtHawbCode").Text = "OR3004";
+                Click(frm, "btnFind");
+                DataGridViewRow row = Rows(frm, "dgvResult").Single();
+                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                row.Cells[grid.Columns.OfType<DataGridViewCheckBoxColumn>().First().Index].Value = true;
+                ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["toolStripButton6"].PerformClick();
+                Ui.Pump();
+                Assert.Empty(Rows(frm, "dgvResult"));
+                Assert.Equal(new[] { "没有找到符合条件的数据！" }, modal.Messages);
+                Assert.Equal("Y", new ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService().FindExpressByID("3004").Rows[0]["manifest_sign"]);
+            });
+        }
     }
 }

@@ -9,6 +9,7 @@ using ZalsaFen.Client.Start;
 using ZalsaFen.Common.BusinessControl.CargoType;
 using ZalsaFen.Common.BusinessControl.Country;
 using ZalsaFen.Common.BusinessControl.Product;
+using ZalsaFen.Common.BusinessControl.Server;
 using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Tests.Support;
@@ -186,6 +187,50 @@ namespace ZalsaFen.Tests
                 Assert.Equal("Ann Lee-Park", stored["consignee_name"]);
                 Assert.Equal("New York", stored["city_enname"]);
                 Assert.Equal("Han Meimei", stored["shipper_name"]);
+            });
+        }
+    
+        [Fact]
+        public void ChangeServiceChannel_ReweighsTheCheckoutByTheNewChannel()
+        {
+            OpenWith<frmModifyServerChannel>("mnuModifyServerChannel", "3005", (frm, modal) =>
+            {
+                uctrlServerChannel channel = Ui.Find<uctrlServerChannel>(frm, "txtNewServerChannel");
+                channel.SelectedValue = "11";
+                Save(frm);
+                Assert.Equal(new[] { "原服务渠道与新服务渠道相同！" }, modal.Messages);
+
+                channel.SelectedValue = "21";
+                Save(frm);
+                DataRow bs = Stored("3005");
+                Assert.Equal("21", Convert.ToString(bs["server_channelid"]));
+                // 40x30x20 cm of 3 kg weighs 4.8 kg by volume.
+                Assert.Equal(4.8m, Convert.ToDecimal(bs["server_chargeweight"]));
+                Assert.Equal("SF3005US", bs["server_hawbcode"]);
+            });
+        }
+
+        [Fact]
+        public void SingleAdjustment_AddsTheIncomeEnteredAndCloses()
+        {
+            OpenWith<frmSingleVoteAdjust>("mnuSingleVoteAdjust", "3006", (frm, modal) =>
+            {
+                Assert.Equal("OR3006", Ui.Find<UserTextBox>(frm, "txtHawbCode").Text);
+                ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["btnAddIn"].PerformClick();
+                DataGridView income = Ui.Find<DataGridView>(frm, "dgvIncome");
+                income.CurrentCell = income.Rows[0].Cells["colic_amount_rmb"];
+                income.BeginEdit(true);
+                income.EditingControl.Text = "35";
+                income.EndEdit();
+                // The fee kind is chosen after the amount (Mono's combo cell drops its value when
+                // another cell is edited).
+                income.Rows[0].Cells["colfk_name"].Value = "F1";
+                Save(frm);
+                Assert.Equal(new[] { "修改成功！" }, modal.Messages);
+                DataRow fee = new ZalsaFen.Client.ServicesInterface.Charge.ChargeDelegateService().FindBusinessIncome("3006").Rows.Cast<DataRow>().Single();
+                Assert.Equal("F1", fee["fk_code"]);
+                Assert.Equal(35m, Convert.ToDecimal(fee["ic_amount_rmb"]));
+                Assert.True(frm.IsDisposed);
             });
         }
     }

@@ -601,11 +601,10 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 ExceptionMsg sss = new ExceptionMsg(ex);
                 sss.ShowDialog();
             }
-            // This runs after an error as well. UpdateBusinessDate is called without a null check
-            // here, while btnQuit_Click checks it first.
+            // This runs after an error as well.
             if (this.isClose)
             {
-                UpdateBusinessDate(true);
+                UpdateBusinessDate?.Invoke(true);
                 this.Close();
             }
         }
