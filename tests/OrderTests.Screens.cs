@@ -248,5 +248,26 @@ namespace ZalsaFen.Tests
                 Assert.Equal("Y", new ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService().FindExpressByID("3004").Rows[0]["manifest_sign"]);
             });
         }
+    
+        [Fact]
+        public void RegisterReturn_ReturnsTheScannedBusinessWithTheChosenType()
+        {
+            Open<frmIssuesReturn>("mnuIssuesReturn", (frm, modal) =>
+            {
+                UserTextBox number = Field<UserTextBox>(frm, "txtHawbCode");
+                number.Text = "OR3005";
+                Enter(number);
+                Assert.Equal(new[] { "请选择退件类型！" }, modal.Messages);
+
+                Field<ZalsaFen.Library.ControlLib.RadioButton.UserRadioButtonList>(frm, "rblRetrunType").SelectedValue = "D";
+                Field<UserTextBox>(frm, "txtreturn_note").Text = "客户要求退回仓库";
+                Enter(number);
+                Assert.Equal("保存成功！", Field<Label>(frm, "labMessage").Text);
+                Assert.Equal("", number.Text);
+                DataRow bs = new ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService().FindExpressByID("3005").Rows[0];
+                Assert.Equal("D", bs["transferstatus_code"]);
+                Assert.Equal("客户要求退回仓库", bs["return_note"]);
+            });
+        }
     }
 }

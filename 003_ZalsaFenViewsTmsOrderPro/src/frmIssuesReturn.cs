@@ -18,6 +18,7 @@ using ZalsaFen.Client.ServicesInterface.Operation;
 using ZalsaFen.Server.Web.Entity;
 using ZalsaFen.Common.BusinessControl;
 using ZalsaFen.Client.ServicesQuote;
+using ExpressExportService = ZalsaFen.Client.ServicesQuote.ExpressExportService;
 using ZalsaFen.Client.ServicesInterface;
 
 namespace ZalsaFen.Views.Tms.OrderPro

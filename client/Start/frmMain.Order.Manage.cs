@@ -20,6 +20,7 @@ namespace ZalsaFen.Client.Start
             AddItem(menu, "mnuOrderManagent", "Orders", () => new frmOrderManagent());
             AddItem(menu, "mnuOrderOperateManagent", "Order operations", () => new frmOrderOperateManagent());
             AddItem(menu, "mnuReturn", "Returns", () => new frmReturn());
+            AddItem(menu, "mnuIssuesReturn", "Register returns", () => new frmIssuesReturn());
             AddItem(menu, "mnuGeneralForecast", "Forecast to carriers", () => new ZalsaFen.Views.Tms.OrderPro.OrderForecast.frmGeneralForecast());
             AddItem(menu, "mnuBatchChangeWeight", "Batch change weight", () => new frmBatchChangeWeightTemplate());
             AddItem(menu, "mnuBusinessVouchingTotal", "Business totals", () => new frmBusinessVouchingTotal(VouchingBusinesses()));
