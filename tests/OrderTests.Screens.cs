@@ -269,5 +269,36 @@ namespace ZalsaFen.Tests
                 Assert.Equal("客户要求退回仓库", bs["return_note"]);
             });
         }
+    
+        [Fact]
+        public void MatchShippers_ImportsTheSheetAndWritesEachOrdersCustomer()
+        {
+            string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "order-shippers-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            DataTable rows = new DataTable();
+            foreach (string c in new[] { "日期", "渠道", "件数", "服务商前缀", "服务商单号", "重量", "参考号" })
+                rows.Columns.Add(c, typeof(string));
+            rows.Rows.Add("2024-06-03", "SF", "1", "SF30", "01US", "2", "RF3001");
+            rows.Rows.Add("2024-06-03", "SF", "1", "XX00", "0000", "1", "NOPE");
+            ZalsaFen.Library.FileLib.EPPlusHelper.ExportExcel(sheet, rows);
+            Open<frmShipperInfomationMatch>("mnuShipperInfomationMatch", (frm, modal) =>
+            {
+                modal.On<Form>(box => box.Close());
+                // As the browse button leaves it once a file is chosen.
+                Field<UserTextBox>(frm, "txtFileName").Text = sheet;
+                Field<UserButton>(frm, "ubt_match").Enabled = true;
+                Click(frm, "ubt_match");
+                Label tip = Field<Label>(frm, "ulb_tip");
+                for (int i = 0; i < 300 && (tip.Text.Contains("XXXX") || !tip.Visible); i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+                Assert.Equal("匹配进度：成功导入2条数据，已匹配1条数据，无法匹配1条数据。", tip.Text);
+                string[] csv = System.IO.File.ReadAllLines(System.IO.Path.Combine(Environment.CurrentDirectory, "BufferFile", "shipperinfomatch.csv"), System.Text.Encoding.Default);
+                Assert.StartsWith("货主,日期", csv[0]);
+                Assert.StartsWith("C001,", csv.Single(l => l.Contains("RF3001")));
+                Assert.StartsWith(",", csv.Single(l => l.Contains("NOPE")));
+            });
+        }
     }
 }
