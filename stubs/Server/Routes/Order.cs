@@ -398,12 +398,16 @@ namespace ZalsaFen.StubServer.Routes
                 ["documentarystatus_code"] = "documentarystatus_code", ["return_status_audit_state"] = "return_status_audit_state",
                 ["OG_ID"] = "checkin_og_id"
             };
+            List<string> childForecast = List(cond, "child_forecast_number_list").ToList(), childTrack = List(cond, "child_track_number_list").ToList();
+            DataTable pieces = store.Table("bsn_cargovolume");
             string dateColumn = Engine.Str(cond, "DateTimeType") == "DD" ? "departure_date" : Engine.Str(cond, "DateTimeType") == "AA" ? "checkin_date" : "arrival_date";
             return joined.Rows.Cast<DataRow>()
                 .Where(r => fields.All(f => Engine.Str(cond, f.Key) == "" || OneOf(Value(r, f.Value), Engine.Str(cond, f.Key))))
                 .Where(r => hawbcode == "" || Numbers.Any(n => Engine.Same(Value(r, n), hawbcode)))
                 .Where(r => history == "" || Numbers.Any(n => Engine.Same(Value(r, n), history)))
                 .Where(r => hawbcodes.Count == 0 || Numbers.Any(n => hawbcodes.Any(h => Engine.Same(Value(r, n), h))))
+                .Where(r => childForecast.Count + childTrack.Count == 0 || pieces.Rows.Cast<DataRow>().Any(p => p.RowState != DataRowState.Deleted && Engine.Same(Value(p, "bs_id"), Value(r, "bs_id"))
+                    && (childForecast.Any(c => Engine.Same(Value(p, "child_forecast_number"), c)) || childTrack.Any(c => Engine.Same(Value(p, "child_track_number"), c)))))
                 .Where(r => Engine.Str(cond, "Operation_status_unequals") == "" || Value(r, "operation_status") != Engine.Str(cond, "Operation_status_unequals"))
                 .Where(r => Engine.Str(cond, "ChannleIsNull") == "" || (Value(r, "server_channelid") == "") == (Engine.Str(cond, "ChannleIsNull") == "1"))
                 .Where(r => Engine.Str(cond, "IsForecastQuery") != "Y" || (Value(r, "manifest_sign") != "Y" && Value(r, "operation_status") != Voided))
