@@ -199,7 +199,7 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void ShippingMarks_FindTheBoxesByNumber()
+        public void ShippingMarks_FindAndExportTheBoxesByNumber()
         {
             Open<frmShippingMarkQueryManager>("mnuShippingMarkQueryManager", (frm, modal) =>
             {
@@ -209,6 +209,18 @@ namespace ZalsaFen.Tests
                 Assert.Equal(new[] { "SM8001-1", "SM8001-2" }, boxes.Select(b => b.ShippingMarkNumber));
                 Assert.Equal(new[] { "已签收", "已预报" }, boxes.Select(b => b.StatusDesc));
                 Assert.Equal(new[] { "是", "否" }, boxes.Select(b => b.IsHasPackageDesc));
+
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "order-marks-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                modal.On<frmExportExcel>(export =>
+                {
+                    Ui.Find<TextBox>(export, "txtFilePath").Text = file;
+                    Ui.Find<Button>(export, "btnExport").PerformClick();
+                });
+                ((ToolStrip)Ui.Find<Control>(frm, "toolStrip2")).Items["tsbExport"].PerformClick();
+                Ui.Pump();
+                Assert.Equal(new[] { "导出成功，共 2 行！" }, modal.Messages);
+                Assert.True(System.IO.File.Exists(file));
+                System.IO.File.Delete(file);
             });
         }
 
