@@ -55,7 +55,7 @@ namespace ZalsaFen.Tests
                     Ui.Pump();
                     ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuSettlement"]).DropDownItems["mnuBankAccountManage"].PerformClick();
                     Ui.Pump();
-                    DockPanel dockPanel = main.Controls.OfType<DockPanel>().Single();
+                    DockPanel dockPanel = Ui.Find<DockPanel>(main, "dockPanel");
                     frmBankAccountManage screen = Assert.IsType<frmBankAccountManage>(dockPanel.Documents.Single());
                     Assert.Equal(DockState.Document, screen.DockState);
                     Assert.True(screen.Visible);

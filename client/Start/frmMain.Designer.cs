@@ -22,6 +22,9 @@ namespace ZalsaFen.Client.Start
             this.mnuCustomerService = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
             this.dockPanel = new WeifenLuo.WinFormsUI.Docking.DockPanel();
+            this.pnlMain = new System.Windows.Forms.Panel();
+            this.pnlBody = new System.Windows.Forms.Panel();
+            this.pnlDocuments = new System.Windows.Forms.Panel();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -72,10 +75,23 @@ namespace ZalsaFen.Client.Start
             this.dockPanel.ContentRemoved += new System.EventHandler<WeifenLuo.WinFormsUI.Docking.DockContentEventArgs>(this.dockPanel_DocumentsChanged);
             this.dockPanel.ActiveDocumentChanged += new System.EventHandler(this.dockPanel_DocumentsChanged);
             // 
+            // pnlMain, pnlBody, pnlDocuments: the screens that weigh find statusStrip1 seven
+            // parents up (DockPane, DockWindow, DockPanel, these three panels, the main window).
+            // 
+            this.pnlDocuments.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlDocuments.Name = "pnlDocuments";
+            this.pnlDocuments.Controls.Add(this.dockPanel);
+            this.pnlBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBody.Name = "pnlBody";
+            this.pnlBody.Controls.Add(this.pnlDocuments);
+            this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.Controls.Add(this.pnlBody);
+            // 
             // frmMain
             // 
             this.ClientSize = new System.Drawing.Size(1024, 700);
-            this.Controls.Add(this.dockPanel);
+            this.Controls.Add(this.pnlMain);
             this.Controls.Add(this.mnuMain);
             this.MainMenuStrip = this.mnuMain;
             this.Name = "frmMain";
@@ -95,5 +111,8 @@ namespace ZalsaFen.Client.Start
         private System.Windows.Forms.ToolStripMenuItem mnuCustomerService;
         private System.Windows.Forms.ToolStripMenuItem mnuWindow;
         private WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel;
+        private System.Windows.Forms.Panel pnlMain;
+        private System.Windows.Forms.Panel pnlBody;
+        private System.Windows.Forms.Panel pnlDocuments;
     }
 }

@@ -19,8 +19,22 @@ namespace ZalsaFen.StubServer.Routes
                 string name = Engine.Str(args, "tableName");
                 if (name == "")
                     throw new ArgumentException("tableName is empty");
-                return store.Table(name);
+                return AsText(store.Table(name));
             });
+        }
+
+        /// <summary>
+        /// A copy of a cached table with every column as text: the search boxes look rows up with
+        /// text conditions (id = '...'), also with an empty value.
+        /// </summary>
+        private static DataTable AsText(DataTable table)
+        {
+            DataTable copy = new DataTable(table.TableName);
+            foreach (DataColumn column in table.Columns)
+                copy.Columns.Add(column.ColumnName, typeof(string));
+            foreach (DataRow row in table.Rows)
+                copy.Rows.Add(row.ItemArray.Select(v => v == DBNull.Value ? (object)DBNull.Value : Engine.Text(v)).ToArray());
+            return copy;
         }
 
         /// <summary>
