@@ -11,7 +11,6 @@ using ZalsaFen.Library.ControlLib.DateTimerPicker;
 using ZalsaFen.Library.ControlLib.Label;
 using ZalsaFen.Library.ControlLib.Panel;
 using ZalsaFen.Library.ControlLib.TextBox;
-using ZalsaFen.Server.Web.Common;
 using ZalsaFen.Server.Web.Common.Enum;
 using ZalsaFen.Server.Web.Common.Extensions;
 using ZalsaFen.Server.Web.Common.Public;

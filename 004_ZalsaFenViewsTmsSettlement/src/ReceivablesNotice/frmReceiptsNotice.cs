@@ -58,7 +58,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
         /// <summary>
         /// 构造函数
         /// </summary>
-        public frmReceiptsNotice(ReceiptsType receiptsType, string strTitle, string state, DataRow row)
+        public frmReceiptsNotice(ReceiptsType receiptsType, string strTitle, string state, DataRow row = null)
         {
             InitializeComponent();
             this.Text = strTitle;

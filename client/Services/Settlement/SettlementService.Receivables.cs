@@ -49,4 +49,56 @@ namespace ZalsaFen.Client.ServicesQuote.SettlementService
         public string starttime { get; set; }
         public string endtime { get; set; }
     }
+
+    /// <summary>
+    /// The condition of a staff quota query.
+    /// </summary>
+    public class Cdt_creditquotaCondition
+    {
+        public string tms_id { get; set; }
+        public string st_id { get; set; }
+        public string status_code { get; set; }
+    }
+
+    /// <summary>
+    /// The condition of a customer credit query.
+    /// </summary>
+    public class CustomerCreditCondition
+    {
+        public string tms_id { get; set; }
+        public string customer_id { get; set; }
+    }
+
+    /// <summary>
+    /// The condition of a query of change applications; starttime and endtime bound the column
+    /// that datetime_type names.
+    /// </summary>
+    public class ExtraActionApplicationCondition
+    {
+        public string tms_id { get; set; }
+        public string eaa_id { get; set; }
+        public string eaa_code { get; set; }
+        public string eas_code { get; set; }
+        public string sc_transactionno { get; set; }
+        public string st_name_create { get; set; }
+        public string datetime_type { get; set; }
+        public string starttime { get; set; }
+        public string endtime { get; set; }
+    }
+
+    /// <summary>
+    /// An application to change a receipt: eaa_code is the kind of change (atd_extraactionapplytype),
+    /// eaa_value the new value.
+    /// </summary>
+    public class Stm_extraactionapplicationTR
+    {
+        public string tms_id { get; set; }
+        public string sc_id { get; set; }
+        public string eaa_code { get; set; }
+        public string eaa_value { get; set; }
+        public string eaa_content { get; set; }
+        public string eaa_instructions { get; set; }
+        public string st_id_create { get; set; }
+        public string eaa_approvedate { get; set; }
+    }
 }
