@@ -25,8 +25,6 @@ namespace ZalsaFen.Client.Start
             AddItem(menu, "mnuReceivableNoticeManagent", "Receipt notices", () => new frmReceivableNoticeManagent());
             AddItem(menu, "mnuReceiptsYTCash", "New cash receipt", () => new frmReceiptsYT(ReceiptsType.CA, "新建现金收款", "1", null));
             AddItem(menu, "mnuReceiptsYTNotCash", "New non-cash receipt", () => new frmReceiptsYT(ReceiptsType.PS, "新建非现金收款", "1", null));
-            AddRecordItem(menu, "mnuReceiptsYTModify", "Modify a receipt notice", QueryNotices,
-                row => new frmReceiptsYT(row["fm_code"].ToString() == "CA" ? ReceiptsType.CA : ReceiptsType.PS, "修改收款", "2", row));
             AddItem(menu, "mnuReceivableAuditManagentYT", "Audited receipts", () => new frmReceivableAuditManagentYT());
             AddItem(menu, "mnuExtraActionApplicatioManager", "Receipt change applications", () => new frmExtraActionApplicatioManager());
             AddRecordItem(menu, "mnuModifyBank", "Apply: change a receipt's bank", QueryReceivables, row => new frmModifyBank(row));
@@ -52,11 +50,6 @@ namespace ZalsaFen.Client.Start
         private static DataTable QueryReceivables()
         {
             return new ReceivablesDelegateService().QueryReceivables(new ReceivablesQueryParam { tms_id = SystemUser.Tms_id });
-        }
-
-        private static DataTable QueryNotices()
-        {
-            return new ReceivablesDelegateService().QueryReceivablesYT(new ReceivablesQueryParam { tms_id = SystemUser.Tms_id, status = "0" });
         }
 
         private static DataTable QueryChargeRecords()
