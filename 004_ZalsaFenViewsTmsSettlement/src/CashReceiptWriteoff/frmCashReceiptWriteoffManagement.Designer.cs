@@ -426,7 +426,7 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             this.dgvResult2.RowsDefaultCellStyle = dataGridViewCellStyle8;
             this.dgvResult2.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dgvResult2.RowTemplate.Height = 23;
-            this.dgvResult2.SelectColumnName = "colSelectColumnName";
+            this.dgvResult2.SelectColumnName = "colselect";
             this.dgvResult2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResult2.Size = new System.Drawing.Size(852, 489);
             this.dgvResult2.TabIndex = 38;

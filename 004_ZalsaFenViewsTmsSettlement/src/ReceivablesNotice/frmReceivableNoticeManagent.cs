@@ -1140,7 +1140,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
             this.dgvResult.RowsDefaultCellStyle = dataGridViewCellStyle4;
             this.dgvResult.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dgvResult.RowTemplate.Height = 23;
-            this.dgvResult.SelectColumnName = "colSelectColumnName";
+            this.dgvResult.SelectColumnName = "colCheck";
             this.dgvResult.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResult.Size = new System.Drawing.Size(1076, 529);
             this.dgvResult.TabIndex = 23;

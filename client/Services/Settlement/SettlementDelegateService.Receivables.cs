@@ -50,11 +50,11 @@ namespace ZalsaFen.Client.ServicesInterface.Settlement
         }
 
         /// <summary>
-        /// Links a receipt notice to the receivable saved from it.
+        /// Links a receipt notice (id) to the receivable saved from it (sc_id).
         /// </summary>
-        public void ModifyShippercurrent(string id, string sc_id, string yt_id)
+        public void ModifyShippercurrent(string sc_id, string remark, string id)
         {
-            s_ReceivablesApi.Post("ModifyShippercurrent", new { id, sc_id, yt_id });
+            s_ReceivablesApi.Post("ModifyShippercurrent", new { sc_id, remark, id });
         }
 
         /// <summary>

@@ -309,7 +309,7 @@ namespace ZalsaFen.StubServer.Routes
             });
             router.Add(Settlement, "ModifyShippercurrent", args =>
             {
-                Engine.Set(Notice(s, Engine.Str(args, "yt_id")), "sc_id", Engine.Str(args, "sc_id"));
+                Engine.Set(Notice(s, Engine.Str(args, "id")), "sc_id", Engine.Str(args, "sc_id"));
                 return null;
             });
         }
@@ -331,12 +331,8 @@ namespace ZalsaFen.StubServer.Routes
                 .Where(r => StaffMatches(s, r, Engine.Str(p, "st_id_create")));
             DataTable result = Decorate(s, Engine.ToTable(yt, rows.OrderByDescending(r => Engine.Text(r["sc_createdate"]))));
             result.Columns.Add("status", typeof(string));
-            result.Columns.Add("ID", typeof(string));
             foreach (DataRow r in result.Rows)
-            {
                 r["status"] = Engine.Text(r["status_code"]) == "1" ? Audited : Pending;
-                r["ID"] = Engine.Text(r["id"]);
-            }
             return result;
         }
         #endregion
