@@ -69,8 +69,18 @@ namespace ZalsaFen.Tests
 
         private static void Tool(Form frm, string name)
         {
-            frm.Controls.Find("toolStrip1", true).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Name == name).PerformClick();
+            Descendants(frm).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Name == name).PerformClick();
             Ui.Pump();
+        }
+
+        private static IEnumerable<Control> Descendants(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c))
+                    yield return d;
+            }
         }
 
         /// <summary>

@@ -187,7 +187,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                             if (row["eaa_name"] != null && !string.IsNullOrEmpty(row["eaa_name"].ToString()))
                             {
                                 //获取申请操作类型字典
-                                DataTable sd = CacheService.GetCacheTable("atd_extraactionapplytype", "eaa_code='B'");
+                                DataTable sd = CacheService.GetCacheTable("atd_extraactionapplytype", "eaa_code='B' and eaa_name='" + row["eaa_name"] + "'");
                                 if (sd != null && sd.Rows.Count > 0)
                                 {
                                     // The debit runs before the credit. If either call throws, the

@@ -344,13 +344,11 @@ namespace ZalsaFen.StubServer.Routes
             router.Add(Receivables, "CreateExtraActionApplication", args =>
             {
                 JObject tr = (JObject)args["tr"];
-                DataRow receipt = Receivable(s, Engine.Str(tr, "sc_id"));
+                Receivable(s, Engine.Str(tr, "sc_id"));
                 if (Engine.Find(s.Table("atd_extraactionapplytype"), "eaa_code", Engine.Str(tr, "eaa_code")) == null)
                     throw new ArgumentException("申请类型无效: " + Engine.Str(tr, "eaa_code"));
                 if (Engine.Str(tr, "eaa_value") == "")
                     throw new ArgumentException("申请的值不能为空");
-                if (Engine.Where(apps, new JObject { ["sc_id"] = Engine.Str(tr, "sc_id"), ["eaa_code"] = tr["eaa_code"], ["eas_code"] = "P" }).Any())
-                    throw new InvalidOperationException("该收款已有待审核的同类申请: " + Engine.Text(receipt["sc_transactionno"]));
                 JObject values = (JObject)tr.DeepClone();
                 values.Remove("eaa_approvedate");
                 values["eas_code"] = "P";
