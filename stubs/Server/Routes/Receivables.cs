@@ -496,7 +496,7 @@ namespace ZalsaFen.StubServer.Routes
                 JToken c = args["condition"];
                 DataTable arrears = s.Table("bsn_arrearage");
                 DataTable result = new DataTable("customer");
-                foreach (string col in new[] { "customer_id", "customer_code", "customer_shortname", "express_sallername", "express_dunnername", "currency" })
+                foreach (string col in new[] { "customer_id", "customer_code", "customer_shortname", "express_sallerid", "express_sallername", "express_dunnername", "currency" })
                     result.Columns.Add(col, typeof(string));
                 result.Columns.Add("owe_votes", typeof(int));
                 result.Columns.Add("no_release_votes", typeof(int));
@@ -507,8 +507,8 @@ namespace ZalsaFen.StubServer.Routes
                     .GroupBy(r => Engine.Text(r["customer_id"])).OrderBy(g => g.Key))
                 {
                     DataRow customer = Customer(s, g.Key);
-                    result.Rows.Add(g.Key, Engine.Text(customer?["customer_code"]), Engine.Text(customer?["customer_shortname"]), Engine.Text(customer?["express_sallername"]),
-                        Engine.Text(customer?["express_dunnername"]), "RMB", g.Count(), g.Count(r => Engine.Text(r["hold_amount"]) != "" && Dec(r["hold_amount"]) != 0),
+                    result.Rows.Add(g.Key, Col(customer, "customer_code"), Col(customer, "customer_shortname"), Col(customer, "express_sallerid"), Col(customer, "express_sallername"),
+                        Col(customer, "express_dunnername"), "RMB", g.Count(), g.Count(r => Engine.Text(r["hold_amount"]) != "" && Dec(r["hold_amount"]) != 0),
                         Balance(s, g.Key, "RMB"));
                 }
                 return result;
@@ -741,10 +741,10 @@ namespace ZalsaFen.StubServer.Routes
                 List<DataRow> temporary = live.Where(r => Engine.Text(r["cca_type"]) == "2").ToList();
                 DataRow row = result.NewRow();
                 row["customer_id"] = g.Key.customer_id;
-                row["customer_code"] = Engine.Text(c?["customer_code"]);
-                row["customer_shortname"] = Engine.Text(c?["customer_shortname"]);
-                row["express_sallername"] = Engine.Text(c?["express_sallername"]);
-                row["express_dunnername"] = Engine.Text(c?["express_dunnername"]);
+                row["customer_code"] = Col(c, "customer_code");
+                row["customer_shortname"] = Col(c, "customer_shortname");
+                row["express_sallername"] = Col(c, "express_sallername");
+                row["express_dunnername"] = Col(c, "express_dunnername");
                 row["currency_code"] = g.Key.currency;
                 row["currency_cnname"] = Engine.Text(Engine.Find(s.Table("atd_currency"), "currency_code", g.Key.currency)?["currency_cnname"]);
                 row["cca_fixed"] = Engine.Sum(live.Except(temporary), "cca_total");
@@ -958,8 +958,8 @@ namespace ZalsaFen.StubServer.Routes
             {
                 DataRow c = Customer(s, Text(r, "customer_id"));
                 DataRow ba = Engine.Find(s.Table("xtd_bankaccount"), "ba_id", Text(r, "ba_id"));
-                r["customer_code"] = Engine.Text(c?["customer_code"]);
-                r["customer_shortname"] = Engine.Text(c?["customer_shortname"]);
+                r["customer_code"] = Col(c, "customer_code");
+                r["customer_shortname"] = Col(c, "customer_shortname");
                 r["ogcus_name"] = Engine.Text(c == null ? null : Engine.Find(s.Table("sys_organization"), "og_id", c["og_id"])?["og_name"]);
                 r["currency_cnname"] = Engine.Text(Engine.Find(s.Table("atd_currency"), "currency_code", Text(r, "ck_code"))?["currency_cnname"]);
                 r["ba_code"] = Engine.Text(ba?["ba_code"]);
@@ -973,6 +973,14 @@ namespace ZalsaFen.StubServer.Routes
                 r["st_name_create"] = StaffName(s, Text(r, "st_id_create"));
             }
             return t;
+        }
+
+        /// <summary>
+        /// The text of a column of a row; empty when there is no row or no such column.
+        /// </summary>
+        private static string Col(DataRow r, string column)
+        {
+            return r == null ? "" : Text(r, column);
         }
 
         private static string Text(DataRow r, string column)

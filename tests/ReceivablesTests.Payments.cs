@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using ZalsaFen.Client.Services.WebAPI.Cache;
+using ZalsaFen.Client.ServicesQuote.SettlementService;
+using ZalsaFen.Common.BusinessControl.Customer;
+using ZalsaFen.Library.ControlLib.ComboBox;
+using ZalsaFen.Library.ControlLib.DataGridView;
+using ZalsaFen.Library.ControlLib.TextBox;
+using ZalsaFen.Tests.Support;
+using ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff;
+using ZalsaFen.Views.Tms.Settlement.Receivables;
+
+namespace ZalsaFen.Tests
+{
+    /// <summary>
+    /// Money out and files: balance refunds, the write-off of arrears by a cash receipt, and
+    /// receipt files put on the FTP server.
+    /// </summary>
+    public partial class ReceivablesTests
+    {
+        [Fact]
+        public void BalanceRefund_SavesARefundOfTheBalanceAndRefusesMoreThanTheBalance()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmBalanceRefund frm = Open(new frmBalanceRefund(ReceiptsType.PS, "余额退款")))
+                {
+                    modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
+                    Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = "RF202405200001";
+                    FillReceipt(frm, "C003", 500m, "2");
+
+                    Assert.Equal("收支记录已添加！", modal.Messages.Last());
+                    DataRow refund = m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = "RF202405200001" }).Rows.Cast<DataRow>().Single();
+                    Assert.Equal(-500m, Convert.ToDecimal(refund["sc_currentamount"]));
+
+                    modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
+                    Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = "RF202405200002";
+                    FillReceipt(frm, "C003", 999999m, "2");
+                    Assert.StartsWith("退款金额超过客户余额", modal.Messages.Last());
+                    Assert.Empty(m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = "RF202405200002" }).Rows);
+                }
+            });
+        }
+
+        [Fact]
+        public void CashWriteoff_ReceiptForTheTickedBusinesses_ClearsTheirArrears()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmCashReceiptWriteoffManagement frm = Open(new frmCashReceiptWriteoffManagement()))
+                {
+                    Click(frm, "btnFind");
+                    UserDataGridView customers = Ui.Find<UserDataGridView>(frm, "dgvResult");
+                    Assert.Equal(new[] { "C001", "C002" }, Column(customers, "customer_code"));
+                    Select(customers, "customer_code", "C001");
+                    Click(frm, "btnFind2");
+                    UserDataGridView businesses = Ui.Find<UserDataGridView>(frm, "dgvResult2");
+                    Assert.Equal(new[] { "SH910101", "SH910102" }, Column(businesses, "shipper_hawbcode"));
+
+                    foreach (DataGridViewRow row in businesses.Rows)
+                        row.Cells["colselect"].Value = true;
+                    modal.On<frmReceipts>(r =>
+                    {
+                        Assert.Equal(200.5m, Ui.Find<NumericUpDown>(r, "txtsc_currentamount").Value);
+                        Pick(Ui.Find<UserComboBox>(r, "cobba_id"), "ba_id", "1");
+                        Click(r, "btnSave");
+                    });
+                    modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
+                    Tool(frm, "btnNewCashReceipts");
+
+                    Assert.Empty(Column(businesses, "shipper_hawbcode"));
+                    DataRow receipt = m_Service.QueryReceivables(new ReceivablesQueryParam { customer_id = "1", sc_writeoffsign = "Y" }).Rows.Cast<DataRow>().Single();
+                    Assert.Equal(200.5m, Convert.ToDecimal(receipt["sc_currentamount"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void ReceiptFileUpload_PutsTheFileOnTheFtpServerAndRecordsIt()
+        {
+            string root = Path.GetDirectoryName(Path.GetDirectoryName(ServerFixture.DataDir()));
+            string folder = Path.Combine(Path.GetTempPath(), "zf-ftp-test-" + Guid.NewGuid().ToString("N"));
+            int port;
+            TcpListener probe = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using (Process ftp = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "scripts", "ftp.sh") + "\" " + port + " \"" + folder + "\"") { UseShellExecute = false }))
+            {
+                try
+                {
+                    for (int i = 0; i < 50; i++)
+                    {
+                        try { using (new TcpClient("localhost", port)) break; }
+                        catch (SocketException) { Thread.Sleep(100); }
+                    }
+                    DataRow config = m_Fixture.Host.Store.Table("sys_ftp_config").Rows[0];
+                    config["ftp_ip"] = "localhost:" + port;
+                    CacheService.ReGetCacheTable("sys_ftp_config");
+                    string file = Path.Combine(Path.GetTempPath(), "scan" + port + ".pdf");
+                    File.WriteAllText(file, "%PDF-1.4 receipt scan");
+
+                    Ui.Run(() =>
+                    {
+                        using (Modal modal = new Modal())
+                        using (frmReceiptsFileUpload frm = new frmReceiptsFileUpload("CA202403010001"))
+                        {
+                            Open(frm);
+                            frm.GetType().GetField("filePath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(frm, file);
+                            Ui.Find<UserTextBox>(frm, "txtUrl").Text = file;
+                            Click(frm, "btnUpLaod");
+                            Assert.Equal(new[] { "上传成功！" }, modal.Messages);
+                        }
+                    });
+
+                    DataRow record = m_Fixture.Host.Store.Table("sys_ftp_operation").Rows.Cast<DataRow>().Single(r => r["hawb_code"].ToString() == "CA202403010001");
+                    Assert.Equal("scan" + port, record["field_name"]);
+                    string stored = Path.Combine(folder, "invoice", record["field_alias"].ToString());
+                    Assert.Equal("%PDF-1.4 receipt scan", File.ReadAllText(stored));
+                }
+                finally
+                {
+                    ftp.Kill();
+                    ftp.WaitForExit();
+                }
+            }
+        }
+    }
+}
