@@ -8,7 +8,7 @@ namespace ZalsaFen.Library.ControlLib.DateTimerPicker
     /// Date picker of the program's screens. The user picks in this machine's time; the server
     /// keeps Beijing time, so screens send GetBeiJingTime.
     /// </summary>
-    public class UserDateTimerPicker : System.Windows.Forms.DateTimePicker
+    public partial class UserDateTimerPicker : System.Windows.Forms.DateTimePicker
     {
         private string m_strConditionName;
         private string m_strFieldName;
