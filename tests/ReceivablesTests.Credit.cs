@@ -240,5 +240,26 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        [Fact]
+        public void CreditReviewDetail_FromTheMenu_ShowsTheReviewedRecharge()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmMain main = new frmMain())
+                {
+                    main.Show();
+                    Ui.Pump();
+                    Form frm = FromMenu(main, modal, "mnuCreditReviewExamineDetail", "id", "2");
+                    Assert.Equal("审核不通过", Field<Control>(frm, "ulblstatusname_val").Text);
+                    Assert.Equal("TF20240401001", Field<Control>(frm, "ulblaccount_flow_val").Text);
+                    Assert.Equal("wrong account", Field<Control>(frm, "ulblhandel_note_val").Text);
+                    Assert.Equal("ZHANG WEI", Field<Control>(frm, "ulblba_name_val").Text);
+                    Assert.Empty(modal.Messages);
+                    main.Close();
+                }
+            });
+        }
     }
 }
