@@ -90,10 +90,12 @@ namespace ZalsaFen.Tests
             string root = Path.GetDirectoryName(Path.GetDirectoryName(ServerFixture.DataDir()));
             string folder = Path.Combine(Path.GetTempPath(), "zf-ftp-test-" + Guid.NewGuid().ToString("N"));
             int port;
+            string file;
             TcpListener probe = new TcpListener(System.Net.IPAddress.Loopback, 0);
             probe.Start();
             port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
+            file = Path.Combine(Path.GetTempPath(), "scan" + port + ".pdf");
             using (Process ftp = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "scripts", "ftp.sh") + "\" " + port + " \"" + folder + "\"") { UseShellExecute = false }))
             {
                 try
@@ -106,7 +108,6 @@ namespace ZalsaFen.Tests
                     DataRow config = m_Fixture.Host.Store.Table("sys_ftp_config").Rows[0];
                     config["ftp_ip"] = "localhost:" + port;
                     CacheService.ReGetCacheTable("sys_ftp_config");
-                    string file = Path.Combine(Path.GetTempPath(), "scan" + port + ".pdf");
                     File.WriteAllText(file, "%PDF-1.4 receipt scan");
 
                     Ui.Run(() =>
@@ -131,6 +132,10 @@ namespace ZalsaFen.Tests
                 {
                     ftp.Kill();
                     ftp.WaitForExit();
+                    File.Delete(file);
+                    foreach (string dir in new[] { folder, folder + ".auth" })
+                        if (Directory.Exists(dir))
+                            Directory.Delete(dir, true);
                 }
             }
         }
