@@ -13,6 +13,7 @@ using ZalsaFen.Client.Services.WebAPI.Cache;
 using ZalsaFen.Views.Tms.DeclarePro;
 using System.Threading;
 using ZalsaFen.Common.BusinessControl;
+using ZalsaFen.Views.Tms.OrderPro.OnlineOrder;
 
 
 namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
@@ -275,7 +276,7 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
             if (this.dgvResult.CurrentRow != null)
             {
                 DataRow csires_id = (this.dgvResult.CurrentRow.DataBoundItem as DataRowView).Row;
-                frmOnlineOrderLog q1 = new frmOnlineOrderLog(csires_id["order_id"].ToString());
+                frmOnlineOrderLog q1 = new frmOnlineOrderLog(csires_id["order_id"].ToString(), csires_id["server_hawbcode"].ToString());
                 q1.ShowDialog();
             }
 

@@ -4,7 +4,7 @@ namespace ZalsaFen.Common.BusinessControl.Public
     /// The keys of one customer issue (a row of the issue list) that the release and reply
     /// screens send back.
     /// </summary>
-    public class CustomerIssuesRecordParam
+    public partial class CustomerIssuesRecordParam
     {
         public string issue_id { get; set; }
         public string bs_id { get; set; }
