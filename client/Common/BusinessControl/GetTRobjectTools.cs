@@ -9,7 +9,7 @@ namespace ZalsaFen.Common.BusinessControl
     public static class GetTRobjectTools
     {
         /// <summary>
-        /// The keys of an issue row: issue_id, bs_id and issue_kind_code.
+        /// The keys of an issue row: issue_id, bs_id, issue_kind_code and its status.
         /// </summary>
         public static CustomerIssuesRecordParam GetTR_FromCustomerIssuesRecord(DataRow dr)
         {
@@ -17,7 +17,8 @@ namespace ZalsaFen.Common.BusinessControl
             {
                 issue_id = dr["issue_id"].ToString(),
                 bs_id = dr["bs_id"].ToString(),
-                issue_kind_code = dr["issue_kind_code"].ToString()
+                issue_kind_code = dr["issue_kind_code"].ToString(),
+                issue_status = dr["issue_status"].ToString()
             };
         }
     }
