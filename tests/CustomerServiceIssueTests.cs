@@ -101,7 +101,7 @@ namespace ZalsaFen.Tests
                     Assert.Empty(modal.Messages);
 
                     Find(frm, "NOSUCH");
-                    Assert.Equal(new[] { "没有查询到数据！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10001") }, modal.Messages);
                     Assert.Equal(0, Grid(frm).Rows.Count);
                 }
             });
@@ -147,7 +147,7 @@ namespace ZalsaFen.Tests
                     Tool(frm, "btnFeedback").PerformClick();
                     Ui.Pump();
 
-                    Assert.Equal(new[] { "保存成功！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10002") }, modal.Messages);
                     Assert.Equal(0, Grid(frm).Rows.Count);
                 }
             });
@@ -200,7 +200,7 @@ namespace ZalsaFen.Tests
                     });
                     Tool(frm, "btnUnclose").PerformClick();
                     Ui.Pump();
-                    Assert.Equal(new[] { "保存成功！", "保存成功！", "保存成功！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10002"), CsUi.Msg("10002"), CsUi.Msg("10002") }, modal.Messages);
                     Assert.Equal(new[] { "已放货" }, Column(frm, "issue_status_cnname"));
                 }
             });
@@ -240,7 +240,7 @@ namespace ZalsaFen.Tests
                     });
                     Tool(frm, "btnReturn").PerformClick();
                     Ui.Pump();
-                    Assert.Equal(new[] { "保存成功！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10002") }, modal.Messages);
                     Assert.Equal(new[] { "D" }, Column(frm, "transferstatus_code"));
                 }
             });

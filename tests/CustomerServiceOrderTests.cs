@@ -101,7 +101,7 @@ namespace ZalsaFen.Tests
                 using (frmOrderProcessingManagent frm = Open<frmOrderProcessingManagent>())
                 {
                     Find(frm, "");
-                    Assert.Equal(new[] { "请输入运单号！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10303") }, modal.Messages);
 
                     Find(frm, "SH7001,SH7003");
                     Assert.Equal(new[] { "SH7001", "SH7003" }, Column(frm, "shipper_hawbcode"));
@@ -131,7 +131,7 @@ namespace ZalsaFen.Tests
 
                     Tick(frm, "shipper_hawbcode", "SH7001");
                     Tool(frm, "btnRealse");
-                    Assert.Equal(new[] { "确定修改吗？", "修改成功！", "必须选择同一服务渠道下的记录！", "保存成功！" }, modal.Messages);
+                    Assert.Equal(new[] { "确定修改吗？", "修改成功！", "必须选择同一服务渠道下的记录！", CsUi.Msg("10002") }, modal.Messages);
                     Assert.Equal("放行完成", Row(frm, "shipper_hawbcode", "SH7001").Cells["release_status_name"].Value);
                 }
             });
@@ -248,7 +248,7 @@ namespace ZalsaFen.Tests
                     Assert.Equal("7.25RMB", Ui.Find<UserTextBox>(frm, "txtFeed").Text);
                     CsUi.Press(CsUi.Button(frm, "btnSave"));
                     Ui.Pump();
-                    Assert.Equal(new[] { "保存成功！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10002") }, modal.Messages);
                 }
             });
             DataRow row = new ExpressExportDelegateService().QueryInsuranceBusiness("7001", "").Rows[0];
@@ -273,7 +273,7 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserTextBox>(frm, "txtValue").Text = "0";
                     CsUi.Press(CsUi.Button(frm, "btnSave"));
                     Ui.Pump();
-                    Assert.Equal(new[] { "投保信息没有变化！", "投保金额必须大于0！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10410"), CsUi.Msg("10408") }, modal.Messages);
 
                 }
                 using (Modal modal = new Modal())

@@ -106,7 +106,7 @@ namespace ZalsaFen.Tests
                     Assert.Empty(modal.Messages);
 
                     Find(frm, "NOSUCH");
-                    Assert.Equal(new[] { "没有查询到数据！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10001") }, modal.Messages);
                     Assert.Empty(Column(frm, "shipper_hawbcode"));
                 }
             });
@@ -122,7 +122,7 @@ namespace ZalsaFen.Tests
                 {
                     Ui.Find<UserDateTimerPicker>(frm, "dtStartTime").Value = new DateTime(2024, 7, 1);
                     Find(frm, "SH7001");
-                    Assert.Equal(new[] { "开始时间不能大于结束时间！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10015") }, modal.Messages);
                     Assert.Empty(Column(frm, "shipper_hawbcode"));
                 }
             });
@@ -170,7 +170,7 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserTextBox>(dlg, "txttrack_area_description").Text = "Seattle";
                     CsUi.Press(CsUi.Button(dlg, "btnSave"));
                     Ui.Pump();
-                    Assert.Equal(new[] { "请选择轨迹业务类型或输入轨迹内容！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10628") }, modal.Messages);
                 }
             });
             Assert.Equal("到达目的地", Track("SH7006")["new_track_comment"]);
@@ -258,7 +258,7 @@ namespace ZalsaFen.Tests
                     Find(frm, "SH7001");
                     Tick(frm);
                     Click(frm, "btnBatchSetTrackServer");
-                    Assert.Equal(new[] { "请选择一条数据！" }, modal.Messages);
+                    Assert.Equal(new[] { CsUi.Msg("10010") }, modal.Messages);
                 }
             });
         }

@@ -31,6 +31,14 @@ namespace ZalsaFen.Tests
         }
 
         /// <summary>
+        /// The text that a message box shows for a message code.
+        /// </summary>
+        public static string Msg(string code)
+        {
+            return ZalsaFen.Library.ComLib.Tools.MessageTool.getMessageContent(code);
+        }
+
+        /// <summary>
         /// Closes a dialog that its save left open, so that a failed step does not hang the run.
         /// </summary>
         public static void CloseIfOpen(Form dlg)
