@@ -210,6 +210,43 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void ResponseAndUnhold_KeepTheAnswersAndLetTheGoodsGo()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmIssueManagent frm = Open())
+                {
+                    Find(frm, "SH7003");
+                    Tick(frm, "7006");
+                    modal.On<frmIssueResponse>(dlg =>
+                    {
+                        Ui.Find<UserTextBox>(dlg, "txtmessage_content").Text = "客户同意补税";
+                        CsUi.Press(CsUi.Button(dlg, "btnSave"));
+                        CsUi.CloseIfOpen(dlg);
+                    });
+                    Tool(frm, "btnResponse").PerformClick();
+                    Ui.Pump();
+
+                    Find(frm, "SH7003");
+                    Tick(frm, "7006");
+                    modal.On<frmIssueUnlock>(dlg =>
+                    {
+                        Ui.Find<UserTextBox>(dlg, "txtmessage_content").Text = "放行并放货";
+                        Ui.Find<UserCheckBox>(dlg, "ckbrelease_flag").Checked = true;
+                        CsUi.Press(CsUi.Button(dlg, "btnSave"));
+                        CsUi.CloseIfOpen(dlg);
+                    });
+                    Tool(frm, "btnUnhold").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new[] { CsUi.Msg("10002"), CsUi.Msg("10002") }, modal.Messages);
+                }
+            });
+            Assert.Equal("O", Issue("SH7003", "7006")["issue_status"]);
+            Assert.Equal(new[] { "RS", "UL" }, m_Service.FindIssueResponse("7006").Rows.Cast<DataRow>().Select(r => r["issue_response_code"].ToString()));
+        }
+
+        [Fact]
         public void Answers_RefusedInTheWrongStatusOrWithoutText()
         {
             Exception release = Assert.ThrowsAny<Exception>(() => m_Service.ReleaseCustomerIssue(new IssueResponseParam { issue_id = "7003", message_content = "x", st_id_create = "1" }));
