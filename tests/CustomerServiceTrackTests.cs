@@ -113,6 +113,28 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Query_PagesTheTracks()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmTrackManagent frm = Open())
+                {
+                    PageControl pager = Ui.Find<PageControl>(frm, "pageControl1");
+                    pager.PageSize = 3;
+                    Find(frm, "SH7001 LX7002CN REF7005");
+                    Assert.Equal(new[] { "SH7001", "SH7002", "SH7005" }, Column(frm, "shipper_hawbcode"));
+                    Assert.Equal(4, pager.Count);
+
+                    CsUi.Press(CsUi.Button(pager, "btnNext"));
+                    Ui.Pump();
+                    Assert.Equal(new[] { "SH7006" }, Column(frm, "shipper_hawbcode"));
+                    Assert.Equal(2, pager.PageCurrent);
+                }
+            });
+        }
+
+        [Fact]
         public void Query_StartAfterEnd_ShowsTheMessageAndQueriesNothing()
         {
             Ui.Run(() =>
