@@ -8,7 +8,7 @@ using ZalsaFen.Client.Services.WebAPI;
 using ZalsaFen.Client.Services.WebAPI.Cache;
 using ZalsaFen.Common.BusinessControl.Public;
 using ZalsaFen.Common.Constants;
-using ZalsaFen.Common.Constants.SystemEnum;
+using static ZalsaFen.Common.Constants.SystemEnum;
 using ZalsaFen.Client.Services.ServicesInterface.Internal.Service;
 using ZalsaFen.Common.BusinessControl.Organization;
 using ZalsaFen.Library.ComLib.Forms;
