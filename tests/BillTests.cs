@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZalsaFen.Library.ControlLib.Button;
+using ZalsaFen.Library.ControlLib.TextBox;
+using ZalsaFen.Tests.Support;
+using ZalsaFen.Views.Tms.Settlement.LmsServeBill;
+
+namespace ZalsaFen.Tests
+{
+    /// <summary>
+    /// The LMS provider bills: query by name, provider and channel, and a bill's waybills.
+    /// </summary>
+    [Collection("server")]
+    public class BillTests
+    {
+        internal static List<string> Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        internal static T Open<T>(T frm) where T : Form
+        {
+            frm.Show();
+            Ui.Pump();
+            return frm;
+        }
+
+        internal static void Click(Form frm, string button)
+        {
+            Ui.Find<UserButton>(frm, button).PerformClick();
+            Ui.Pump();
+        }
+
+        [Fact]
+        public void LmsBills_QueryByProvider_ShowsItsBillsAndOpensTheWaybillsOfOne()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmLmsServeBillManagement frm = Open(new frmLmsServeBillManagement()))
+                {
+                    Ui.Find<UserTextBox>(frm, "txtServerName").Text = "dhl";
+                    Click(frm, "btnFind");
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    Assert.Equal(new[] { "LMS-2026-11 DHL", "LMS-2026-12 DHL" }, Column(grid, "bill_name"));
+
+                    List<string> waybills = null;
+                    modal.On<frmLmsServeBillView>(view => { waybills = Column(Ui.Find<DataGridView>(view, "dgvResult"), "serve_hawbcode"); view.Close(); });
+                    grid.CurrentCell = grid.Rows[0].Cells["bill_name"];
+                    Ui.Find<ToolStrip>(frm, "toolStrip1").Items["btnDetails"].PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new[] { "DH9001", "DH9002" }, waybills);
+                    Assert.Empty(modal.Messages);
+                }
+            });
+        }
+
+        [Fact]
+        public void LmsBills_NothingMatches_SaysSoAndShowsNoRows()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmLmsServeBillManagement frm = Open(new frmLmsServeBillManagement()))
+                {
+                    Ui.Find<UserTextBox>(frm, "txtBillName").Text = "NO SUCH BILL";
+                    Click(frm, "btnFind");
+                    Assert.Empty(Column(Ui.Find<DataGridView>(frm, "dgvResult"), "bill_name"));
+                    Assert.Single(modal.Messages);
+                }
+            });
+        }
+    }
+}
