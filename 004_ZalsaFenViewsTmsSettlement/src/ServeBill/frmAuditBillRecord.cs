@@ -14,6 +14,7 @@ using ZalsaFen.Client.Services.WebAPI;
 using ZalsaFen.Client.Services.WebAPI.Cache;
 using ZalsaFen.Client.Services.WebAPI.SystemSetting;
 using ZalsaFen.Common.Constants;
+using ZalsaFen.Library.ComLib.DESecurity;
 using ZalsaFen.Library.ComLib.Forms;
 using ZalsaFen.Library.ComLib.Tools;
 using ZalsaFen.Library.FileLib;

@@ -23,6 +23,7 @@ using CsvHelper;
 using System.Linq;
 using System.Data;
 using ZalsaFen.Library.FileLib.Csv;
+using ZalsaFen.Library.FileLib;
 
 namespace ZalsaFen.Views.Tms.Settlement.ServeBill
 {

@@ -160,3 +160,17 @@ namespace ZalsaFen.Server.Web.Entity.Service.Business.Data
         public int no_ascan_trackdays { get; set; }
     }
 }
+
+namespace ZalsaFen.Server.Web.Entity.Service.Business.Data
+{
+    /// <summary>
+    /// The kinds of batch that the server works through (BatchDataInfo.business_type).
+    /// </summary>
+    public enum BusinessType_Enum
+    {
+        /// <summary>
+        /// Processes bill differences in one go (accept or keep ours).
+        /// </summary>
+        BatchConfirmDifference = 1
+    }
+}
