@@ -180,11 +180,11 @@ namespace ZalsaFen.Server.Web.Common.Enum
     {
         [Description("全部")]
         All = 0,
-        [Description("已保存")]
+        [Description("待审核")]
         Save = 1,
         [Description("待确认")]
         Receive_Not_Sure = 2,
-        [Description("已对账")]
+        [Description("已确认")]
         Verification = 3,
         [Description("初审通过")]
         FirstAuditPass = 4,
