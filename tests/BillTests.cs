@@ -29,9 +29,37 @@ namespace ZalsaFen.Tests
             return frm;
         }
 
-        internal static void Click(Form frm, string button)
+        /// <summary>
+        /// Clicks the button; one that cannot take the focus under test (PerformClick ignores it)
+        /// gets its click raised as a user's click does.
+        /// </summary>
+        internal static void Click(Control root, string button)
         {
-            Ui.Find<UserButton>(frm, button).PerformClick();
+            Button btn = Buttons(root).First(b => b.Name == button && !(b.Parent is ZalsaFen.Library.ControlLib.TextSearch.TextSearchBoxModel));
+            if (btn.CanSelect)
+                btn.PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(btn, new object[] { EventArgs.Empty });
+            Ui.Pump();
+        }
+
+        private static IEnumerable<Button> Buttons(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is Button b)
+                    yield return b;
+                foreach (Button inner in Buttons(c))
+                    yield return inner;
+            }
+        }
+
+        /// <summary>
+        /// Clicks an item of a tool strip of the form.
+        /// </summary>
+        internal static void Tool(Control root, string strip, string item)
+        {
+            Ui.Find<ToolStrip>(root, strip).Items[item].PerformClick();
             Ui.Pump();
         }
 

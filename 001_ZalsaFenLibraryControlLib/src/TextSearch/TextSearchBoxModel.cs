@@ -672,6 +672,7 @@ namespace ZalsaFen.Library.ControlLib.TextSearch
             // returned. A null value formats as empty, so it matches rows whose column equals ''.
             // Case sensitivity follows the table's CaseSensitive setting.
             string strEscapedValue = strValue == null ? null : strValue.Replace("'", "''");
+            if (string.IsNullOrEmpty(strValue) && DataSource.Columns[strColumnName].DataType != typeof(string)) return null;
             DataRow[] drsResult = DataSource.Select(string.Format("{0}='{1}'", strColumnName, strEscapedValue));
             if (drsResult.Length > 0) return drsResult[0];
             return null;

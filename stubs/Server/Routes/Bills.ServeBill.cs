@@ -59,7 +59,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataTable result = Engine.ToTable(bills, rows.OrderByDescending(r => Engine.Text(r["servebill_createdate"])));
                 foreach (string c in new[] { "servebill_status_name", "servebill_hawbquantity", "servebill_chargeweighttotal", "servebill_paymenttotal", "difference_vote", "difference_amount" })
                     if (!result.Columns.Contains(c))
-                        result.Columns.Add(c, c == "servebill_status_name" ? typeof(string) : typeof(decimal));
+                        result.Columns.Add(c, c == "servebill_status_name" ? typeof(string) : c == "servebill_hawbquantity" || c == "difference_vote" ? typeof(int) : typeof(decimal));
                 foreach (DataRow r in result.Rows)
                 {
                     List<DataRow> hawbs = BillHawbs(store, r["servebill_id"]).ToList();

@@ -164,7 +164,9 @@ namespace ZalsaFen.StubServer.Routes
             {
                 string server_id = Engine.Str(args, "server_id");
                 List<string> ids = Ids(args["listBs_id"]);
-                decimal amount = ids.Sum(id => Engine.Sum(store.Table("bsn_business").Rows.Cast<DataRow>().Where(r => Engine.Same(r["bs_id"], id)), "server_amount"));
+                decimal amount = ids.Sum(id => Engine.Sum(store.Table("bil_payment").Rows.Cast<DataRow>().Where(r => Engine.Same(r["bs_id"], id)), "pm_amount"));
+                if (ids.Count == 0)
+                    throw new ArgumentException("请选择要付款的业务！");
                 if (amount > Balance(store, server_id))
                     throw new InvalidOperationException("服务商余额不足！");
                 PayBusinesses(store, server_id, ids, "");
