@@ -54,5 +54,156 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        private static frmServeBillManagement OpenManagement(string name)
+        {
+            frmServeBillManagement frm = BillTests.Open(new frmServeBillManagement());
+            Ui.Find<tvwOrganization>(frm, "tvwOrganization").SelectedValue = "1";
+            Ui.Find<UserTextBox>(frm, "txtservebill_name").Text = name;
+            Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "dtpStartDateTime").Value = new DateTime(2026, 11, 1);
+            BillTests.Click(frm, "btnFind");
+            DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+            grid.CurrentCell = grid.Rows[0].Cells["colservebill_name"];
+            Ui.Pump();
+            return frm;
+        }
+
+        [Fact]
+        public void Audit_PassOnASavedBill_SetsFirstAuditPassAndTheListShowsIt()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillManagement frm = OpenManagement("DHL-2026-11"))
+                {
+                    string same = null;
+                    modal.On<frmServeBillAudit>(audit =>
+                    {
+                        same = Ui.Find<Control>(audit, "ulb_sameCount").Text;
+                        BillTests.Click(audit, "btnPass");
+                    });
+                    BillTests.Tool(frm, "toolStrip1", "btnAudit");
+                    Assert.Equal("2", same);
+                    Assert.Equal(new[] { "初审通过" }, BillTests.Column(Ui.Find<DataGridView>(frm, "dgvResult"), "colservebill_status_name"));
+                }
+            });
+            Assert.Equal(ServeBillStatus.FirstAuditPass, Bill("DHL-2026-11").servebill_status);
+        }
+
+        [Fact]
+        public void Status_VoidOrAuditInTheWrongState_IsRefusedAndNothingChanges()
+        {
+            UpdateServerBillStatusRequest Request(int id, ServeBillStatus status) => new UpdateServerBillStatusRequest { Data = new UpdateServerBillStatusRequestData { servebill_id = id, ServeBillStatus = status } };
+            int ups = Bill("UPS-2026-12").servebill_id;
+            BasicResponse audit = m_Service.UpdateServerBillStatus(Request(ups, ServeBillStatus.FirstAuditPass));
+            Assert.Equal(BasicResult.Fail, audit.Result);
+            Assert.Contains("待确认", audit.ErrorCode.ErrorDetails);
+            Assert.Equal(ServeBillStatus.Receive_Not_Sure, Bill("UPS-2026-12").servebill_status);
+        }
+
+        [Fact]
+        public void Reconciliation_PassesTheMatchingWaybillsAndFixesTheBill()
+        {
+            GetServeBillByPagingResponseData bill = Bill("DHL-2026-12");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillReconciliation frm = BillTests.Open(new frmServeBillReconciliation(bill.servebill_id.ToString(), "1", "0.5")))
+                {
+                    BillTests.Click(frm, "btnStart");
+                    Control message = Ui.Find<Control>(frm, "labMessage");
+                    for (int i = 0; i < 300 && message.Text != "对账完成"; i++)
+                    {
+                        System.Threading.Thread.Sleep(20);
+                        Ui.Pump();
+                    }
+                    Assert.Equal("对账完成", message.Text);
+                    Assert.Empty(modal.Messages);
+                }
+            });
+            List<GetInvoiceReconciliationByPagingResponseData> hawbs = m_Service.GetInvoiceReconciliationByPaging(new GetInvoiceReconciliationByPagingRequest
+            {
+                Data = new BasicPaging<GetInvoiceReconciliationByPagingRequestData> { Data = new GetInvoiceReconciliationByPagingRequestData { servebill_id = bill.servebill_id }, CurrentPage = 1 }
+            }).Data.Data;
+            Assert.Equal("已对账", hawbs.Single(h => h.sbh_servehawbcode == "DHL7003").sbh_comparesign_cname);
+            Assert.Equal("未对账", hawbs.Single(h => h.sbh_servehawbcode == "DHL7004").sbh_comparesign_cname);
+            Assert.Equal("系统", hawbs.Single(h => h.sbh_servehawbcode == "DHL7004").ascription);
+            Assert.Equal("系统中不存在", hawbs.Single(h => h.sbh_servehawbcode == "DHL7999").ascription);
+            Assert.Equal(ServeBillStatus.Verification, Bill("DHL-2026-12").servebill_status);
+        }
+
+        [Fact]
+        public void Differences_ListTheDraftsAndProcessingOneResolvesIt()
+        {
+            GetServeBillByPagingResponseData bill = Bill("UPS-2026-12");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillDifferenceManagement frm = BillTests.Open(new frmServeBillDifferenceManagement(bill.servebill_id)))
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    Assert.Equal(new[] { "1Z8001", "1Z8002" }, BillTests.Column(grid, "colsbh_servehawbcode"));
+                    string paid = null;
+                    modal.On<frmServeBillDifferenceProcess>(process =>
+                    {
+                        paid = Ui.Find<Control>(process, "txtpm_amount").Text;
+                        Ui.Find<RadioButton>(process, "rbAcceptDifference").Checked = true;
+                        BillTests.Click(process, "btnSave");
+                        BillTests.Click(process, "btnQuit");
+                    });
+                    BillTests.Tick(grid, 0);
+                    BillTests.Tool(frm, "toolStrip1", "btnProcessing");
+                    Assert.Equal("25 USD", paid);
+                    Assert.Equal(new[] { "1Z8002" }, BillTests.Column(grid, "colsbh_servehawbcode"));
+                    Assert.Single(modal.Messages);
+                }
+            });
+        }
+
+        [Fact]
+        public void Differences_AcceptingOneWithoutABusiness_IsRefused()
+        {
+            int id = Bill("UPS-2026-12").servebill_id;
+            BasicResponse response = m_Service.DifferenceProcessing(new DifferenceProcessingRequest { Data = new DifferenceProcessingRequestData { servebill_id = id, servebilldifference_id = 2, ProcessingType = DifferenceProcessingType.accept } });
+            Assert.Equal(BasicResult.Fail, response.Result);
+            Assert.Contains("关联业务", response.ErrorCode.ErrorDetails);
+        }
+
+        [Fact]
+        public void Invoices_QueryByNumber_SumsTheWaybillsAndThePaymentsOfTheInvoice()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillInvoiceManagement frm = BillTests.Open(new frmServeBillInvoiceManagement()))
+                {
+                    Ui.Find<tvwOrganization>(frm, "tvwOrganization").SelectedValue = "1";
+                    Ui.Find<ZalsaFen.Views.Tms.CommonPro.PublicUserControl.WayBillCodeUserControl>(frm, "txtinvoicenumber").Text = "INV-DHL-11";
+                    BillTests.Click(frm, "btnFind");
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    Assert.Equal(new[] { "INV-DHL-11" }, BillTests.Column(grid, "colinvoicenumber"));
+                    Assert.Equal(new[] { "2" }, BillTests.Column(grid, "colservice_totalvotes"));
+                    Assert.Equal(250m, Convert.ToDecimal(grid.Rows[0].Cells["col_service_totalpayment"].Value));
+                    Assert.Equal(250m, Convert.ToDecimal(grid.Rows[0].Cells["colsystem_totalpayment"].Value));
+                }
+            });
+        }
+
+        [Fact]
+        public void Repeats_ListTheWaybillBilledInTwoBills()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillRepeatManagement frm = BillTests.Open(new frmServeBillRepeatManagement()))
+                {
+                    Ui.Find<ZalsaFen.Views.Tms.CommonPro.PublicUserControl.WayBillCodeUserControl>(frm, "utb_Number").Text = "DHL7001";
+                    BillTests.Click(frm, "btnFind");
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    Assert.Equal(new[] { "DHL-2026-11", "DHL-2026-12" }, BillTests.Column(grid, "colservebill_name"));
+                    Assert.Empty(modal.Messages);
+                }
+            });
+        }
     }
 }

@@ -22,6 +22,17 @@ namespace ZalsaFen.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
 
+        /// <summary>
+        /// Ticks the check box of the row (the grid's first check box column).
+        /// </summary>
+        internal static void Tick(DataGridView grid, int row)
+        {
+            DataGridViewColumn check = grid.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewCheckBoxColumn);
+            grid.Rows[row].Cells[check.Index].Value = true;
+            grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && !(c is DataGridViewCheckBoxColumn)).Index];
+            Ui.Pump();
+        }
+
         internal static T Open<T>(T frm) where T : Form
         {
             frm.Show();

@@ -746,7 +746,8 @@ namespace ZalsaFen.StubServer.Routes
         {
             JObject o = new JObject();
             foreach (DataColumn c in row.Table.Columns)
-                o[c.ColumnName] = row[c] == DBNull.Value ? null : JToken.FromObject(row[c]);
+                if (row[c] != DBNull.Value)
+                    o[c.ColumnName] = JToken.FromObject(row[c]);
             return o;
         }
 
@@ -755,7 +756,7 @@ namespace ZalsaFen.StubServer.Routes
             JToken paging = args["Data"];
             int count;
             DataTable page = Engine.Page(rows, Engine.Int(paging, "CurrentPage", 1), Engine.Int(paging, "PageNumber"), out count);
-            return Engine.Success(new { RecordCount = count, Data = page });
+            return Engine.Success(new { RecordCount = count, Data = new JArray(page.Rows.Cast<DataRow>().Select(Row)) });
         }
     }
 }
