@@ -292,6 +292,9 @@ namespace ZalsaFen.StubServer.Routes
         private static DataTable FindSettlement(Store store, JToken cond)
         {
             DataTable table = store.Table("stm_settlement");
+            foreach (string c in new[] { "st_id_accept", "st_name_accept", "sm_acceptdate", "st_name_verify", "sm_verifydate" })
+                if (!table.Columns.Contains(c))
+                    table.Columns.Add(c);
             return Engine.ToTable(table, Engine.Where(table, cond, "sm_transactionno").Where(r =>
                 Engine.InRange(r, "sm_createdate", cond?["sm_createdate_start"], cond?["sm_createdate_end"])
                 && (Engine.IsEmpty(cond?["sm_transactionno"]) || (Engine.Compare(r["sm_transactionnostart"], cond["sm_transactionno"]) <= 0
@@ -312,6 +315,12 @@ namespace ZalsaFen.StubServer.Routes
             Engine.Set(sm, "sms_code", to);
             Engine.Set(sm, "sms_name", s_SettlementStatus[to]);
             Engine.Set(sm, userColumn, Engine.Str(args, "user_id"));
+            if (userColumn == "st_id_accept" || userColumn == "st_id_verify")
+            {
+                string step = userColumn.Substring("st_id_".Length);
+                Engine.Set(sm, "st_name_" + step, UserName(store, Engine.Str(args, "user_id")));
+                Engine.Set(sm, "sm_" + step + "date", Engine.Text(DateTime.Now));
+            }
             return sm;
         }
 
@@ -336,8 +345,22 @@ namespace ZalsaFen.StubServer.Routes
         {
             DataTable table = store.Table("stl_servercurrent");
             string column = Engine.Str(param, "datetime_type");
-            return Engine.ToTable(table, Engine.Where(table, param).Where(r => column == "" || Engine.InRange(r, column, param?["starttime"], param?["endtime"]))
+            DataTable result = Engine.ToTable(table, Engine.Where(table, param).Where(r => column == "" || Engine.InRange(r, column, param?["starttime"], param?["endtime"]))
                 .OrderByDescending(r => Engine.Text(r["create_time"])));
+            foreach (string c in new[] { "server_id", "server_code", "server_shortname", "currency_cnname", "ft_name", "sm_name" })
+                if (!result.Columns.Contains(c))
+                    result.Columns.Add(c);
+            foreach (DataRow r in result.Rows)
+            {
+                string server = Engine.Text(r["customer_id"]);
+                r["server_id"] = server;
+                r["server_code"] = Lookup(store, "csi_server", "server_id", server, "server_code");
+                r["server_shortname"] = Lookup(store, "csi_server", "server_id", server, "server_shortname");
+                r["currency_cnname"] = Lookup(store, "atd_currency", "currency_code", Engine.Text(r["ck_code"]), "currency_cnname");
+                r["ft_name"] = Lookup(store, "xtd_fundsummarytype", "ft_code", Engine.Text(r["ft_code"]), "ft_name");
+                r["sm_name"] = Engine.Text(r["sm_code"]);
+            }
+            return result;
         }
 
         private static DataRow SaveServerCurrent(Store store, JObject param, int sign)

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZalsaFen.Client.ServicesInterface.Settlement;
+using ZalsaFen.Client.ServicesQuote.SettlementService;
+using ZalsaFen.Common.Constants;
+using ZalsaFen.Library.ControlLib.TextBox;
+using ZalsaFen.Tests.Support;
+using ZalsaFen.Views.Tms.Settlement.Receivables;
+using ZalsaFen.Views.Tms.Settlement.ServerCurrent;
+using ZalsaFen.Views.Tms.Settlement.SpecifyBusinessPayment;
+
+namespace ZalsaFen.Tests
+{
+    /// <summary>
+    /// Payments to providers: balances, invalidation and its review, edits, paying businesses
+    /// out of the balance.
+    /// </summary>
+    [Collection("server")]
+    public class BillPaymentTests
+    {
+        private readonly ServerCurrentDelegateService m_Service = new ServerCurrentDelegateService();
+
+        private DataRow Payment(string number)
+        {
+            return m_Service.QueryServerCurrent(new ReceivablesQueryParam { tms_id = SystemUser.Tms_id, sc_transactionno = number }).Rows.Cast<DataRow>().SingleOrDefault();
+        }
+
+        [Fact]
+        public void Balances_ShowEachProviderWithTheSumOfItsPaymentsAndRefunds()
+        {
+            decimal ups = m_Service.SelectServerBalance("3");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServerAccountBalanceManagement frm = BillTests.Open(new frmServerAccountBalanceManagement()))
+                {
+                    BillTests.Click(frm, "btnFind");
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    int row = BillTests.Column(grid, "colserver_code").IndexOf("UPS");
+                    Assert.Equal(ups, Convert.ToDecimal(grid.Rows[row].Cells["colssp_amount"].Value));
+                    Assert.Equal(0m, Convert.ToDecimal(grid.Rows[BillTests.Column(grid, "colserver_code").IndexOf("SF")].Cells["colssp_amount"].Value));
+                }
+            });
+        }
+
+        [Fact]
+        public void Invalidate_ThenReviewPass_DeletesThePaymentAndLowersTheBalance()
+        {
+            DataRow payment = Payment("FK20261201001");
+            decimal before = m_Service.SelectServerBalance("2");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                {
+                    using (frmServerPaymentInvalid frm = BillTests.Open(new frmServerPaymentInvalid(payment)))
+                    {
+                        Ui.Find<UserTextBox>(frm, "txtnote").Text = "paid twice";
+                        BillTests.Click(frm, "btnSave");
+                    }
+                    using (frmServicePaymentReviewManager review = BillTests.Open(new frmServicePaymentReviewManager()))
+                    {
+                        Ui.Find<UserTextBox>(review, "txtsc_transactionno").Text = "FK20261201001";
+                        BillTests.Click(review, "btnFind");
+                        DataGridView grid = Ui.Find<DataGridView>(review, "dgvResult");
+                        Assert.Equal(new[] { "E" }, BillTests.Column(grid, "colspr_reviewState"));
+                        modal.On<frmExtraActionApplicatioNote>(note => { note.txtnote.Text = "ok"; note.btnOK.PerformClick(); });
+                        grid.CurrentCell = grid.Rows[0].Cells["colsc_transactionno"];
+                        Ui.Pump();
+                        BillTests.Tool(review, "toolStrip1", "btnPass");
+                        Assert.Equal(new[] { "Y" }, BillTests.Column(grid, "colspr_reviewState"));
+                    }
+                }
+            });
+            Assert.Null(Payment("FK20261201001"));
+            Assert.Equal(before - 1000m, m_Service.SelectServerBalance("2"));
+        }
+
+        [Fact]
+        public void Review_OfAnAlreadyReviewedRequest_IsRefused()
+        {
+            Exception ex = Assert.ThrowsAny<Exception>(() => m_Service.UpdateServicePaymentReview(new Stm_servicepaymentreviewTR { spr_id = "2", spr_reviewState = "Y", spr_reviewer = "1" }));
+            Assert.Contains("已审核", ex.Message);
+        }
+
+        [Fact]
+        public void ModifyNote_SavesTheNoteOfThePayment()
+        {
+            DataRow payment = Payment("TK20261205001");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmModifyServerPaymentNote frm = BillTests.Open(new frmModifyServerPaymentNote(payment)))
+                {
+                    Ui.Find<UserTextBox>(frm, "txtsc_note").Text = "refund of the November prepay";
+                    BillTests.Click(frm, "btnSave");
+                }
+            });
+            Assert.Equal("refund of the November prepay", Payment("TK20261205001")["sc_note"]);
+        }
+
+        [Fact]
+        public void BalancePayment_PaysTheBusinessesOutOfTheBalance_AndRefusesWhenTheBalanceIsShort()
+        {
+            m_Service.SaveServerPayment(new ReceivablesParam { tms_id = SystemUser.Tms_id, customer_id = "3", sc_currentamount = "50", ck_code = "USD", sc_transactionno = "FKTEST-BP1", st_id_create = SystemUser.User_ID });
+            decimal before = m_Service.SelectServerBalance("3");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServerBalancePayment frm = BillTests.Open(new frmServerBalancePayment("3", 11m, new List<string> { "9006" })))
+                {
+                    BillTests.Click(frm, "btnSave");
+                    messages = modal.Messages;
+                }
+            });
+            Assert.Single(messages);
+            Assert.Equal(before - 11m, m_Service.SelectServerBalance("3"));
+            Exception ex = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9005" }.Concat(Enumerable.Repeat("9005", 100)).ToList()));
+            Assert.Contains("余额不足", ex.Message);
+            Exception paid = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9006" }));
+            Assert.Contains("已付款", paid.Message);
+        }
+    }
+}
