@@ -28,20 +28,34 @@ namespace ZalsaFen.StubServer.Routes
                 if (BitConverter.ToUInt32(zip, at) != 0x02014b50)
                     throw new InvalidDataException("zip目录损坏");
                 int flags = BitConverter.ToUInt16(zip, at + 8), method = BitConverter.ToUInt16(zip, at + 10);
-                int size = (int)BitConverter.ToUInt32(zip, at + 20), nameLength = BitConverter.ToUInt16(zip, at + 28);
+                long size = BitConverter.ToUInt32(zip, at + 20), plain = BitConverter.ToUInt32(zip, at + 24);
+                int nameLength = BitConverter.ToUInt16(zip, at + 28);
                 int extraLength = BitConverter.ToUInt16(zip, at + 30), commentLength = BitConverter.ToUInt16(zip, at + 32);
-                int local = (int)BitConverter.ToUInt32(zip, at + 42);
+                long local = BitConverter.ToUInt32(zip, at + 42);
+                // Zip64: the sizes and offset that do not fit 32 bits are in the extra field 0x0001.
+                for (int x = at + 46 + nameLength; x + 4 <= at + 46 + nameLength + extraLength;)
+                {
+                    int id = BitConverter.ToUInt16(zip, x), length = BitConverter.ToUInt16(zip, x + 2);
+                    if (id == 1)
+                    {
+                        int v = x + 4;
+                        if (plain == 0xFFFFFFFF) { plain = BitConverter.ToInt64(zip, v); v += 8; }
+                        if (size == 0xFFFFFFFF) { size = BitConverter.ToInt64(zip, v); v += 8; }
+                        if (local == 0xFFFFFFFF) local = BitConverter.ToInt64(zip, v);
+                    }
+                    x += 4 + length;
+                }
                 Encoding encoding = (flags & 0x800) != 0 ? Encoding.UTF8 : Encoding.Default;
                 string name = encoding.GetString(zip, at + 46, nameLength);
-                int data = local + 30 + BitConverter.ToUInt16(zip, local + 26) + BitConverter.ToUInt16(zip, local + 28);
+                int data = (int)local + 30 + BitConverter.ToUInt16(zip, (int)local + 26) + BitConverter.ToUInt16(zip, (int)local + 28);
                 byte[] bytes;
                 if (method == 0)
                 {
                     bytes = new byte[size];
-                    Array.Copy(zip, data, bytes, 0, size);
+                    Array.Copy(zip, data, bytes, 0, (int)size);
                 }
                 else if (method == 8)
-                    using (DeflateStream inflate = new DeflateStream(new MemoryStream(zip, data, size), CompressionMode.Decompress))
+                    using (DeflateStream inflate = new DeflateStream(new MemoryStream(zip, data, (int)size), CompressionMode.Decompress))
                     using (MemoryStream output = new MemoryStream())
                     {
                         inflate.CopyTo(output);
