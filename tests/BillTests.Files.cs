@@ -118,5 +118,50 @@ namespace ZalsaFen.Tests
             string result = Directory.GetFiles(Path.Combine(m_Sftp.Root, "download"), "*_result.zip").Single();
             Assert.True(new FileInfo(result).Length > 0);
         }
+
+        [Fact]
+        public void NewBill_FromTheExcelFile_StoresItsWaybillsInKgAndCm()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zf-bill-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            DataTable sheet = new DataTable();
+            foreach (string column in new[] { "Invoice Date", "Invoice Number", "Tracking ID", "Shippers Reference" })
+                sheet.Columns.Add(column);
+            foreach (string column in new[] { "weight", "length", "width", "height", "Total charge", "Transportation Charge", "Fuel Surcharge" })
+                sheet.Columns.Add(column, typeof(decimal));
+            sheet.Rows.Add("2026-12-11", "INV-UPS-NEW", "1Z9901", "ZFB9007", 10m, 10m, 5m, 2m, 21m, 20m, 1m);
+            sheet.Rows.Add("2026-12-11", "INV-UPS-NEW", "1Z9902", "", 3.3333m, 1m, 1m, 1m, 9m, 9m, 0m);
+            ZalsaFen.Library.FileLib.EPPlusHelper.ExportExcel(file, sheet);
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillInfo frm = BillTests.Open(new frmServeBillInfo()))
+                {
+                    Ui.Find<ZalsaFen.Common.BusinessControl.Server.uctrlServerChannel>(frm, "txtserver_channelid").SelectedValue = "31";
+                    Ui.Pump();
+                    Ui.Find<UserTextBox>(frm, "txtservebill_name").Text = "UPS-NEW-BILL";
+                    Ui.Find<UserTextBox>(frm, "txtFileName").Text = file;
+                    Ui.Find<CheckBox>(frm, "cobamount").Checked = true;
+                    BillTests.Click(frm, "btnSave");
+                    messages = modal.Messages.ToList();
+                }
+            });
+            Assert.Equal(new[] { "收支记录已添加！" }, messages);
+            FinancialAffairsService service = new FinancialAffairsService();
+            GetServeBillByPagingResponseData bill = service.GetServeBillByPaging(new GetServeBillByPagingRequest
+            {
+                Data = new BasicPaging<GetServeBillByPagingRequestData> { Data = new GetServeBillByPagingRequestData { og_id = new List<int> { 1 }, servebill_name = "UPS-NEW-BILL" }, CurrentPage = 1 }
+            }).Data.Data.Single();
+            Assert.Equal("总金额", bill.servebill_type);
+            Assert.Equal(30m, bill.servebill_paymenttotal);
+            List<GetInvoiceReconciliationByPagingResponseData> hawbs = service.GetInvoiceReconciliationByPaging(new GetInvoiceReconciliationByPagingRequest
+            {
+                Data = new BasicPaging<GetInvoiceReconciliationByPagingRequestData> { Data = new GetInvoiceReconciliationByPagingRequestData { servebill_id = bill.servebill_id }, CurrentPage = 1 }
+            }).Data.Data.OrderBy(h => h.sbh_servehawbcode).ToList();
+            Assert.Equal(new[] { "1Z9901", "1Z9902" }, hawbs.Select(h => h.sbh_servehawbcode));
+            Assert.Equal(4.536m, hawbs[0].sbh_chargeweight);
+            Assert.Equal(25.4m, hawbs[0].length);
+            Assert.Equal(1.511m, hawbs[1].sbh_chargeweight);
+        }
     }
 }

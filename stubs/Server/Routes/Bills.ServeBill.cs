@@ -609,11 +609,12 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
-        /// The rows of the bill file uploaded (a zip holding one CSV with a header line).
+        /// The rows of the bill file uploaded to the ServerBill folder (a zip holding one CSV
+        /// with a header line).
         /// </summary>
         private static List<Dictionary<string, string>> ReadUploadedCsv(string relative)
         {
-            string file = Path.Combine(UploadRoot(), relative ?? "");
+            string file = Path.Combine(UploadRoot(), "ServerBill", relative ?? "");
             if (relative == "" || !File.Exists(file))
                 throw new FileNotFoundException("账单文件不存在: " + relative);
             List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
