@@ -124,5 +124,43 @@ namespace ZalsaFen.Tests
             Exception paid = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9006" }));
             Assert.Contains("已付款", paid.Message);
         }
+
+        [Fact]
+        public void NewPayment_FromTheBalanceScreen_RaisesTheBalance_AndADuplicateReceiptNumberIsRefused()
+        {
+            decimal before = m_Service.SelectServerBalance("1");
+            List<string> messages = new List<string>();
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServerAccountBalanceManagement frm = BillTests.Open(new frmServerAccountBalanceManagement()))
+                {
+                    BillTests.Click(frm, "btnFind");
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                    int row = BillTests.Column(grid, "colserver_code").IndexOf("SF");
+                    grid.CurrentCell = grid.Rows[row].Cells["colserver_code"];
+                    Ui.Pump();
+                    foreach (string number in new[] { "FKTEST-SF1", "FKTEST-SF1" })
+                    {
+                        modal.On<frmServerPayment>(pay =>
+                        {
+                            Ui.Find<NumericUpDown>(pay, "txtsc_currentamount").Value = 320m;
+                            Ui.Find<ZalsaFen.Library.ControlLib.ComboBox.UserComboBox>(pay, "cobck_code").SelectedValue = "RMB";
+                            Ui.Find<ZalsaFen.Library.ControlLib.ComboBox.UserComboBox>(pay, "cobba_id").SelectedIndex = 0;
+                            Ui.Find<UserTextBox>(pay, "txtsc_transactionno").Text = number;
+                            modal.On<frmServerPaymentConfrim>(confirm => BillTests.Click(confirm, "btnSave"));
+                            BillTests.Click(pay, "btnSave");
+                            if (pay.Visible)
+                                pay.Close();
+                        });
+                        BillTests.Tool(frm, "toolStrip1", "btnServerPayment");
+                    }
+                    Assert.Equal(before + 320m, Convert.ToDecimal(grid.Rows[BillTests.Column(grid, "colserver_code").IndexOf("SF")].Cells["colssp_amount"].Value));
+                    messages = modal.Messages;
+                }
+            });
+            Assert.Equal(before + 320m, m_Service.SelectServerBalance("1"));
+            Assert.Equal("收据号已存在请重新输入！", messages.Last());
+        }
     }
 }
