@@ -205,5 +205,29 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Differences_Export_WritesEveryDifferenceOfTheBillToTheFile()
+        {
+            GetServeBillByPagingResponseData bill = Bill("UPS-2026-12");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zf-diff-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            List<string> messages = null;
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillDifferenceManagement frm = BillTests.Open(new frmServeBillDifferenceManagement(bill.servebill_id)))
+                {
+                    modal.On<ZalsaFen.Library.ControlLib.ExportExcel.frmExportExcel>(export =>
+                    {
+                        Ui.Find<TextBox>(export, "txtFilePath").Text = file;
+                        Ui.Find<Button>(export, "btnExport").PerformClick();
+                    });
+                    BillTests.Tool(frm, "toolStrip2", "tsbExport");
+                    messages = modal.Messages;
+                }
+            });
+            Assert.Equal(new[] { "导出成功，共 3 行！" }, messages);
+            Assert.True(System.IO.File.Exists(file));
+        }
     }
 }
