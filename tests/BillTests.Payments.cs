@@ -42,7 +42,7 @@ namespace ZalsaFen.Tests
                     DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
                     int row = BillTests.Column(grid, "colserver_code").IndexOf("UPS");
                     Assert.Equal(ups, Convert.ToDecimal(grid.Rows[row].Cells["colssp_amount"].Value));
-                    Assert.Equal(0m, Convert.ToDecimal(grid.Rows[BillTests.Column(grid, "colserver_code").IndexOf("SF")].Cells["colssp_amount"].Value));
+                    Assert.Equal(0m, Convert.ToDecimal(grid.Rows[BillTests.Column(grid, "colserver_code").IndexOf("EMS")].Cells["colssp_amount"].Value));
                 }
             });
         }
