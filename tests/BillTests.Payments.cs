@@ -67,7 +67,7 @@ namespace ZalsaFen.Tests
                         BillTests.Click(review, "btnFind");
                         DataGridView grid = Ui.Find<DataGridView>(review, "dgvResult");
                         Assert.Equal(new[] { "E" }, BillTests.Column(grid, "colspr_reviewState"));
-                        modal.On<frmExtraActionApplicatioNote>(note => { note.txtnote.Text = "ok"; note.btnOK.PerformClick(); });
+                        modal.On<frmExtraActionApplicatioNote>(note => { Ui.Find<UserTextBox>(note, "txtnote").Text = "ok"; BillTests.Click(note, "btnSave"); });
                         grid.CurrentCell = grid.Rows[0].Cells["colsc_transactionno"];
                         Ui.Pump();
                         BillTests.Tool(review, "toolStrip1", "btnPass");
