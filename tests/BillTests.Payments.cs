@@ -42,7 +42,7 @@ namespace ZalsaFen.Tests
                     DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
                     int row = BillTests.Column(grid, "colserver_code").IndexOf("UPS");
                     Assert.Equal(ups, Convert.ToDecimal(grid.Rows[row].Cells["colssp_amount"].Value));
-                    Assert.Equal(0m, Convert.ToDecimal(grid.Rows[BillTests.Column(grid, "colserver_code").IndexOf("EMS")].Cells["colssp_amount"].Value));
+                    Assert.Equal(m_Service.SelectServerBalance("4"), Convert.ToDecimal(grid.Rows[BillTests.Column(grid, "colserver_code").IndexOf("EMS")].Cells["colssp_amount"].Value));
                 }
             });
         }
@@ -161,6 +161,31 @@ namespace ZalsaFen.Tests
             });
             Assert.Equal(before + 320m, m_Service.SelectServerBalance("1"));
             Assert.Equal("收据号已存在请重新输入！", messages.Last());
+        }
+
+        [Fact]
+        public void Refund_FromTheRefundScreen_IsStoredNegativeAndLowersTheBalance()
+        {
+            decimal before = m_Service.SelectServerBalance("4");
+            m_Service.SaveServerPayment(new ReceivablesParam { tms_id = SystemUser.Tms_id, customer_id = "4", sc_currentamount = "200", ck_code = "RMB", sc_transactionno = "FKTEST-EMS1", st_id_create = SystemUser.User_ID });
+            string balance = null;
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServerPaymentRefund frm = BillTests.Open(new frmServerPaymentRefund("服务商退款")))
+                {
+                    Ui.Find<ZalsaFen.Common.BusinessControl.Server.uctrlServer>(frm, "txtserver_id").SelectedValue = "4";
+                    Ui.Pump();
+                    balance = Ui.Find<Control>(frm, "labCustomerBalance").Text;
+                    Ui.Find<NumericUpDown>(frm, "txtsc_currentamount").Value = 80m;
+                    Ui.Find<ZalsaFen.Library.ControlLib.ComboBox.UserComboBox>(frm, "cobba_id").SelectedIndex = 0;
+                    Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = "TKTEST-EMS1";
+                    BillTests.Click(frm, "btnSave");
+                }
+            });
+            Assert.Equal(string.Format("服务商余额：{0:f2}", before + 200m), balance);
+            Assert.Equal(-80m, Convert.ToDecimal(Payment("TKTEST-EMS1")["sc_currentamount"]));
+            Assert.Equal(before + 120m, m_Service.SelectServerBalance("4"));
         }
     }
 }
