@@ -185,6 +185,12 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "2" }, BillTests.Column(grid, "colservice_totalvotes"));
                     Assert.Equal(250m, Convert.ToDecimal(grid.Rows[0].Cells["col_service_totalpayment"].Value));
                     Assert.Equal(250m, Convert.ToDecimal(grid.Rows[0].Cells["colsystem_totalpayment"].Value));
+                    List<string> waybills = null;
+                    modal.On<frmServeBillView>(view => { waybills = BillTests.Column(Ui.Find<DataGridView>(view, "dgvResult"), "colsbh_servehawbcode"); view.Close(); });
+                    grid.CurrentCell = grid.Rows[0].Cells["colinvoicenumber"];
+                    Ui.Pump();
+                    BillTests.Tool(frm, "toolStrip1", "btnDetails");
+                    Assert.Equal(new[] { "DHL7001", "DHL7002" }, waybills);
                 }
             });
         }
