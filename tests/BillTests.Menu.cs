@@ -31,7 +31,7 @@ namespace ZalsaFen.Tests
                     main.Show();
                     Ui.Pump();
                     ToolStripMenuItem menu = (ToolStripMenuItem)main.MainMenuStrip.Items["mnuSettlement"];
-                    DockPanel dockPanel = main.Controls.OfType<DockPanel>().Single();
+                    DockPanel dockPanel = Ui.Find<DockPanel>(main, "dockPanel");
                     foreach (string item in items)
                     {
                         menu.DropDownItems[item].PerformClick();

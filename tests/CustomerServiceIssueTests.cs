@@ -307,6 +307,11 @@ namespace ZalsaFen.Tests
             });
         }
 
+        private static string Texts(Control control)
+        {
+            return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(Texts));
+        }
+
         [Fact]
         public void InfoAndContacts_OpenForTheCurrentIssue()
         {
@@ -318,7 +323,7 @@ namespace ZalsaFen.Tests
                     Find(frm, "SH7001");
                     string detail = null;
                     List<string> contacts = null;
-                    modal.On<Form>(dlg => { detail = dlg.Text; dlg.Close(); });
+                    modal.On<ZalsaFen.Views.Tms.OrderPro.frmOrderDetailInfo>(dlg => { detail = Texts(dlg); dlg.Close(); });
                     Tool(frm, "btnInfo").PerformClick();
                     Ui.Pump();
                     modal.On<frmCustomerContact>(dlg =>
@@ -328,7 +333,7 @@ namespace ZalsaFen.Tests
                     });
                     Tool(frm, "toolStripButton1").PerformClick();
                     Ui.Pump();
-                    Assert.Contains("7001", detail);
+                    Assert.Contains("SH7001", detail);
                     Assert.Equal(new[] { "Tom Lee", "Amy Chen" }, contacts);
                 }
             });

@@ -239,7 +239,7 @@ namespace ZalsaFen.Tests
                         menu.DropDownItems[item].PerformClick();
                         Ui.Pump();
                     }
-                    WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel = main.Controls.OfType<WeifenLuo.WinFormsUI.Docking.DockPanel>().Single();
+                    WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel = Ui.Find<WeifenLuo.WinFormsUI.Docking.DockPanel>(main, "dockPanel");
                     Assert.Equal(new[] { "frmOnlineOrder", "frmOnlineOrderReport", "frmExamineCanCel", "frmCancelOrderManagent", "frmCancelOrderRefundManagent", "frmInterceptOrderManagent", "frmRepeatOrdersManagent", "frmGetApiCallRecordInfo", "frmGetSmallLabelRecord", "frmLabelRequestRecord" },
                         dockPanel.Documents.Select(d => d.GetType().Name));
                     Assert.Empty(modal.Messages);

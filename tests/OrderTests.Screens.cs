@@ -41,7 +41,7 @@ namespace ZalsaFen.Tests
                     Ui.Pump();
                     ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuOrder"]).DropDownItems[item].PerformClick();
                     Ui.Pump();
-                    drive(main.Controls.OfType<DockPanel>().Single().Documents.OfType<T>().Single(), modal);
+                    drive(Ui.Find<DockPanel>(main, "dockPanel").Documents.OfType<T>().Single(), modal);
                     main.Close();
                 }
             });
@@ -256,7 +256,7 @@ namespace ZalsaFen.Tests
                 ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["toolStripButton6"].PerformClick();
                 Ui.Pump();
                 Assert.Empty(Rows(frm, "dgvResult"));
-                Assert.Equal(new[] { "没有找到符合条件的数据！" }, modal.Messages);
+                Assert.Equal(new[] { "您所查询的条件暂时没有符合要求的记录！" }, modal.Messages);
                 Assert.Equal("Y", new ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService().FindExpressByID("3004").Rows[0]["manifest_sign"]);
             });
         }

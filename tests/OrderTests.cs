@@ -48,7 +48,7 @@ namespace ZalsaFen.Tests
                     });
                     ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuOrder"]).DropDownItems[item].PerformClick();
                     Ui.Pump();
-                    T screen = main.Controls.OfType<DockPanel>().Single().Documents.OfType<T>().Single();
+                    T screen = Ui.Find<DockPanel>(main, "dockPanel").Documents.OfType<T>().Single();
                     drive(screen, modal);
                     main.Close();
                 }

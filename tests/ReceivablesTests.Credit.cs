@@ -53,7 +53,7 @@ namespace ZalsaFen.Tests
                 });
             ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuSettlement"]).DropDownItems[item].PerformClick();
             Ui.Pump();
-            return (Form)main.Controls.OfType<DockPanel>().Single().Documents.Last();
+            return (Form)Ui.Find<DockPanel>(main, "dockPanel").Documents.Last();
         }
 
         [Fact]

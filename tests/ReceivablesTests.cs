@@ -159,7 +159,7 @@ namespace ZalsaFen.Tests
 
                     FindNotices(frm, customer: "C002", status: "已审核");
                     Assert.Empty(Column(grid, "sc_transactionno"));
-                    Assert.Equal(new[] { "没有找到符合条件的记录！" }, modal.Messages);
+                    Assert.Equal(new[] { "您所查询的条件暂时没有符合要求的记录！" }, modal.Messages);
                 }
             });
         }

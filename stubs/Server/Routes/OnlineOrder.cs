@@ -92,6 +92,7 @@ namespace ZalsaFen.StubServer.Routes
                 JToken cond = args["condition"];
                 return Engine.ToTable(orders, Rows(orders).Where(r => MatchCondition(r, cond)));
             });
+            router.Add("OrderDelegateService", "QueryOrder", args => Engine.ToTable(orders, Rows(orders).Where(r => MatchCondition(r, args["condition"]))));
             router.Add("OrderDelegateService", "QueryOrders", args => Engine.ToTable(orders, Rows(orders).Where(r => Engine.Same(r["order_id"], Engine.Str(args["condition"], "order_id")))));
             router.Add("OrderDelegateService", "ModifyOrder", args =>
             {
