@@ -9,6 +9,8 @@ using System.Security.Cryptography;
 using System.Text;
 using Newtonsoft.Json.Linq;
 
+using static ZalsaFen.StubServer.Routes.SharedRoutes;
+
 namespace ZalsaFen.StubServer.Routes
 {
     /// <summary>
@@ -718,11 +720,6 @@ namespace ZalsaFen.StubServer.Routes
         private static DataRow Bill(Store store, string servebill_id)
         {
             return Engine.Find(store.Table("bil_servebill"), "servebill_id", servebill_id) ?? throw new ArgumentException("账单不存在: " + servebill_id);
-        }
-
-        private static string Value(DataRow row, string column)
-        {
-            return row.Table.Columns.Contains(column) ? Engine.Text(row[column]) : "";
         }
 
         private static decimal Dec(object value)

@@ -5,6 +5,8 @@ using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 
+using static ZalsaFen.StubServer.Routes.SharedRoutes;
+
 namespace ZalsaFen.StubServer.Routes
 {
     /// <summary>
@@ -328,12 +330,6 @@ namespace ZalsaFen.StubServer.Routes
         {
             DataRow row = Engine.Find(store.Table(table), key, value);
             return row == null || !row.Table.Columns.Contains(column) ? "" : Engine.Text(row[column]);
-        }
-
-        private static string UserName(Store store, string user_id)
-        {
-            string name = Lookup(store, "sys_user", "user_id", user_id, "user_name");
-            return name == "" ? user_id : name;
         }
 
         private static decimal Balance(Store store, string server_id)

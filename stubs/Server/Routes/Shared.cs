@@ -150,23 +150,23 @@ namespace ZalsaFen.StubServer.Routes
         /// <summary>
         /// The column's text, or empty when the row or the column is missing.
         /// </summary>
-        private static string Value(DataRow row, string column)
+        internal static string Value(DataRow row, string column)
         {
             return row != null && row.Table.Columns.Contains(column) ? Engine.Text(row[column]) : "";
         }
 
-        private static string UserName(Store store, string user_id)
+        internal static string UserName(Store store, string user_id)
         {
             DataRow user = Engine.Find(store.Table("sys_user"), "user_id", user_id);
             return user == null ? user_id : Value(user, "user_name");
         }
 
-        private static DataRow Business(Store store, string bs_id)
+        internal static DataRow Business(Store store, string bs_id)
         {
             return Engine.Find(store.Table("bsn_business"), "bs_id", bs_id) ?? throw new KeyNotFoundException("运单不存在: " + bs_id);
         }
 
-        private static void Log(Store store, DataRow bs, string note, string user_id)
+        internal static void Log(Store store, DataRow bs, string note, string user_id)
         {
             Engine.Insert(store.Table("bsn_operationlog"), new JObject
             {
