@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ZalsaFen.Client.ServicesInterface.Operation;
+using ZalsaFen.Client.Start;
+using ZalsaFen.Library.ControlLib.ExportExcel;
+using ZalsaFen.Views.Tms.CommonPro;
+using ZalsaFen.Library.ControlLib.Button;
+using ZalsaFen.Tests.Support;
+using ZalsaFen.Views.Tms.OrderPro;
+
+namespace ZalsaFen.Tests
+{
+    /// <summary>
+    /// The business screens of the Order menu: orders, order operations and returns.
+    /// </summary>
+    [Collection("server")]
+    public class OrderManageTests
+    {
+        #region helpers
+        private static void Open<T>(string item, Action<T, Modal> drive) where T : DockContent
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmMain main = new frmMain())
+                {
+                    main.Show();
+                    Ui.Pump();
+                    ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuOrder"]).DropDownItems[item].PerformClick();
+                    Ui.Pump();
+                    drive(Ui.Find<DockPanel>(main, "dockPanel").Documents.OfType<T>().Single(), modal);
+                    main.Close();
+                }
+            });
+        }
+
+        private static T Field<T>(Form frm, string name)
+        {
+            return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(frm);
+        }
+
+        private static void Click(Form frm, string button)
+        {
+            object c = Field<object>(frm, button);
+            if (c is UserButton ub) ub.PerformClick(); else if (c is ToolStripItem ti) ti.PerformClick(); else ((Button)c).PerformClick();
+            Ui.Pump();
+        }
+
+        private static List<DataGridViewRow> Rows(Form frm)
+        {
+            return Field<DataGridView>(frm, "dgvResult").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+        }
+        #endregion
+
+        private static void Find(Form frm, string numbers)
+        {
+            Field<Control>(frm, "txtHawbCode").Text = numbers;
+            Click(frm, "btnFind");
+        }
+
+        private static void Tick(Form frm, params string[] numbers)
+        {
+            DataGridView grid = Field<DataGridView>(frm, "dgvResult");
+            DataGridViewCheckBoxColumn check = grid.Columns.OfType<DataGridViewCheckBoxColumn>().First();
+            foreach (DataGridViewRow row in grid.Rows)
+                if (numbers.Contains(Number(row)))
+                {
+                    row.Cells[check.Index].Value = true;
+                    grid.CurrentCell = row.Cells[check.Index];
+                }
+            Ui.Pump();
+        }
+
+        private static void Note(Modal modal, string note)
+        {
+            modal.On<frmOperateNote>(f =>
+            {
+                Ui.Find<TextBox>(f, "txtNote").Text = note;
+                Ui.Find<Button>(f, "btnOK").PerformClick();
+            });
+        }
+
+        private static string Stored(string bs_id, string column)
+        {
+            return new ExpressExportDelegateService().FindExpressByID(bs_id).Rows[0][column].ToString();
+        }
+
+        private static List<string> Numbers(Form frm)
+        {
+            return Rows(frm).Select(Number).ToList();
+        }
+
+        private static string Number(DataGridViewRow row)
+        {
+            return ((DataRowView)row.DataBoundItem)["shipper_hawbcode"].ToString();
+        }
+
+        [Fact]
+        public void Orders_FindByNumberOrAskForOne()
+        {
+            Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
+            {
+                Find(frm, "");
+                Assert.Single(modal.Messages);
+                Find(frm, "OR3001,SF3002US");
+                Assert.Equal(new[] { "OR3001", "OR3002" }, Numbers(frm).OrderBy(n => n));
+                Find(frm, "NOSUCH1");
+                Assert.Empty(Numbers(frm));
+                Assert.Equal(2, modal.Messages.Count);
+            });
+        }
+
+        [Fact]
+        public void Orders_VoidAndCancelCheckOutChangeTheStoredBusiness()
+        {
+            Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
+            {
+                Find(frm, "OR3008");
+                Note(modal, "客户取消");
+                Click(frm, "btnInvalidExpress");
+                Assert.Equal("E", Stored("3008", "operation_status"));
+                Find(frm, "OR3007");
+                Note(modal, "重新称重");
+                Click(frm, "btnCancelCheckOutExpress");
+                Assert.Equal("C", Stored("3007", "operation_status"));
+                Assert.Equal("C", ((DataRowView)Rows(frm)[0].DataBoundItem)["operation_status"].ToString());
+            });
+        }
+
+        [Fact]
+        public void Orders_ExportTheFoundBusinesses()
+        {
+            Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
+            {
+                Field<Control>(frm, "txtHawbCode").Text = "OR3001,OR3002";
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "order-manage-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                modal.On<frmExportExcel>(export =>
+                {
+                    Ui.Find<TextBox>(export, "txtFilePath").Text = file;
+                    Ui.Find<Button>(export, "btnExport").PerformClick();
+                });
+                Click(frm, "tsbExport");
+                Assert.Equal(new[] { "导出成功，共 2 行！" }, modal.Messages);
+                Assert.True(System.IO.File.Exists(file));
+                System.IO.File.Delete(file);
+            });
+        }
+
+        [Fact]
+        public void OrderOperations_VoidTheTickedBusinessesAndChangeTheirNumbers()
+        {
+            Open<frmOrderOperateManagent>("mnuOrderOperateManagent", (frm, modal) =>
+            {
+                Find(frm, "OR3005,OR3006");
+                Tick(frm, "OR3005");
+                modal.Reply = DialogResult.Yes;
+                Click(frm, "btnBatchChangeNo");
+                Assert.StartsWith("SFX", Stored("3005", "server_hawbcode"));
+                Assert.Contains("换号成功：1条   失败：0条！", modal.Messages);
+                Assert.Equal("SF3006GB", Stored("3006", "server_hawbcode"));
+                Find(frm, "OR3006");
+                Tick(frm, "OR3006");
+                Note(modal, "重复下单");
+                Click(frm, "btnInvalidExpress");
+                Assert.Equal("E", Stored("3006", "operation_status"));
+            });
+        }
+
+        [Fact]
+        public void Returns_ShowOnlyReturnedBusinessesAndAuditThem()
+        {
+            Open<frmReturn>("mnuReturn", (frm, modal) =>
+            {
+                Find(frm, "OR3001,OR3009");
+                Assert.Equal(new[] { "OR3009" }, Numbers(frm));
+                Tick(frm, "OR3009");
+                modal.Reply = DialogResult.Yes;
+                Click(frm, "btnVerify");
+                Assert.Equal("Y", Stored("3009", "return_status_audit_state"));
+            });
+        }
+
+        [Fact]
+        public void Returns_TakeBackAReturnOrRefundItsFee()
+        {
+            Open<frmReturn>("mnuReturn", (frm, modal) =>
+            {
+                Find(frm, "OR3011");
+                Note(modal, "误退");
+                Click(frm, "tsbRevocationReturn");
+                Assert.Equal("S", Stored("3011", "transferstatus_code"));
+                Find(frm, "OR3010");
+                Tick(frm, "OR3010");
+                modal.Reply = DialogResult.Yes;
+                Click(frm, "tsbManualRefund");
+                Assert.Equal("Y", Stored("3010", "manual_return_fee_sign"));
+            });
+        }
+    }
+}
