@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,6 +9,7 @@ using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ZalsaFen.Client.ServicesInterface.Operation;
 using ZalsaFen.Client.Start;
+using ZalsaFen.Common.Constants;
 using ZalsaFen.Library.ControlLib.ExportExcel;
 using ZalsaFen.Views.Tms.CommonPro;
 using ZalsaFen.Library.ControlLib.Button;
@@ -49,6 +51,15 @@ namespace ZalsaFen.Tests
         {
             object c = Field<object>(frm, button);
             if (c is UserButton ub) ub.PerformClick(); else if (c is ToolStripItem ti) ti.PerformClick(); else ((Button)c).PerformClick();
+            Ui.Pump();
+        }
+
+        /// <summary>
+        /// A mouse click on a button that takes no focus (Selectable false), which PerformClick skips.
+        /// </summary>
+        private static void Press(Form frm, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(frm, button), new object[] { EventArgs.Empty });
             Ui.Pump();
         }
 
@@ -157,11 +168,11 @@ namespace ZalsaFen.Tests
         {
             Open<frmOrderOperateManagent>("mnuOrderOperateManagent", (frm, modal) =>
             {
-                Find(frm, "OR3005,OR3006");
-                Tick(frm, "OR3005");
+                Find(frm, "OR3012,OR3006");
+                Tick(frm, "OR3012");
                 modal.Reply = DialogResult.Yes;
                 Click(frm, "btnBatchChangeNo");
-                Assert.StartsWith("SFX", Stored("3005", "server_hawbcode"));
+                Assert.StartsWith("SFX", Stored("3012", "server_hawbcode"));
                 Assert.Contains("换号成功：1条   失败：0条！", modal.Messages);
                 Assert.Equal("SF3006GB", Stored("3006", "server_hawbcode"));
                 Find(frm, "OR3006");
@@ -201,6 +212,63 @@ namespace ZalsaFen.Tests
                 Click(frm, "tsbManualRefund");
                 Assert.Equal("Y", Stored("3010", "manual_return_fee_sign"));
             });
+        }
+
+        [Fact]
+        public void BatchWeight_TakesTheScalesWeightAndStoresIt()
+        {
+            string link = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zf-scale-" + Guid.NewGuid().ToString("N"));
+            System.IO.File.WriteAllText(BasicConstant.CONFIG_COM_PATH, "[COM]\nBalanceCom=" + link + "\nBalanceBaud=9600\n");
+            string weight = link + ".kg";
+            System.IO.File.WriteAllText(weight, "0\n");
+            string script = System.IO.Path.Combine(ServerFixture.DataDir(), "..", "Scale", "scale.py");
+            using (Process scale = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + link + "\" --weight-file \"" + weight + "\"") { UseShellExecute = false }))
+            {
+                try
+                {
+                    Assert.True(Wait(() => System.IO.File.Exists(link)));
+                    Open<frmBatchChangeWeightTemplate>("mnuBatchChangeWeight", (frm, modal) =>
+                    {
+                        Click(frm, "btnModifyWeight");
+                        Press(frm, "btnBalance");
+                        try
+                        {
+                            System.IO.File.WriteAllText(weight, "2.35\n");
+                            Assert.True(Wait(() => Field<Control>(frm, "txtcheckin_grossweight").Text == "2.35"));
+                            Control number = Field<Control>(frm, "txtshipper_hawbcode");
+                            number.Text = "OR3007";
+                            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(number, new object[] { new KeyEventArgs(Keys.Enter) });
+                            Press(frm, "btnOk");
+                            Wait(() => "重量修改成功".Equals(Field<DataGridView>(frm, "dgvResult").Rows[0].Cells["status_code"].Value));
+                            Assert.Equal("重量修改成功", Field<DataGridView>(frm, "dgvResult").Rows[0].Cells["status_code"].Value);
+                            Assert.Equal("2.35", Stored("3007", "checkin_grossweight"));
+                        }
+                        finally
+                        {
+                            Press(frm, "btnBalance");
+                        }
+                    });
+                }
+                finally
+                {
+                    scale.Kill();
+                    System.IO.File.Delete(BasicConstant.CONFIG_COM_PATH);
+                    System.IO.File.Delete(weight);
+                }
+            }
+        }
+
+        private static bool Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Ui.Pump();
+                System.Threading.Thread.Sleep(50);
+            }
+            return true;
         }
     }
 }
