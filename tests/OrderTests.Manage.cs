@@ -12,6 +12,7 @@ using ZalsaFen.Client.Start;
 using ZalsaFen.Common.Constants;
 using ZalsaFen.Library.ControlLib.ExportExcel;
 using ZalsaFen.Views.Tms.CommonPro;
+using ZalsaFen.Common.BusinessControl.Country;
 using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Tests.Support;
 using ZalsaFen.Views.Tms.OrderPro;
@@ -211,6 +212,40 @@ namespace ZalsaFen.Tests
                 modal.Reply = DialogResult.Yes;
                 Click(frm, "tsbManualRefund");
                 Assert.Equal("Y", Stored("3010", "manual_return_fee_sign"));
+            });
+        }
+
+        [Fact]
+        public void Orders_ChangeTheDestinationAndShowTheChangedRow()
+        {
+            Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
+            {
+                Find(frm, "OR3007");
+                modal.On<frmModifyCountryCode>(dlg =>
+                {
+                    Ui.Find<CountryTextSearchBox>(dlg, "txtnew_countrycode").CountryCode = "US";
+                    Ui.Find<UserButton>(dlg, "btnSave").PerformClick();
+                });
+                Click(frm, "btnModifyCountryCode");
+                Assert.Equal("US", Stored("3007", "destination_countrycode"));
+                Assert.Equal("US", ((DataRowView)Rows(frm)[0].DataBoundItem)["destination_countrycode"].ToString());
+            });
+        }
+
+        [Fact]
+        public void Returns_ChangeTheReturnType()
+        {
+            Open<frmReturn>("mnuReturn", (frm, modal) =>
+            {
+                Find(frm, "OR3013");
+                modal.On<frmModifyDocumentCode>(dlg =>
+                {
+                    Ui.Find<ComboBox>(dlg, "cobReturnType").SelectedValue = "D";
+                    Ui.Find<Button>(dlg, "btnOK").PerformClick();
+                });
+                Click(frm, "btnModifytransferstatus_cnname");
+                Assert.Equal("D", Stored("3013", "transferstatus_code"));
+                Assert.Equal("D", ((DataRowView)Rows(frm)[0].DataBoundItem)["transferstatus_code"].ToString());
             });
         }
 
