@@ -182,15 +182,27 @@ namespace ZalsaFen.Tests
 
                 Ui.Find<DataGridView>(frm, "udgv_Result1").CurrentCell = Rows(frm, "udgv_Result1")[0].Cells[1];
                 int boxes = 0;
+                List<string> packages = null;
                 modal.On<frmShippingMarkInfo>(info =>
                 {
                     boxes = Rows(info, "udgv_Result").Count;
+                    modal.On<frmPackageShippingMarkInfo>(package =>
+                    {
+                        packages = Rows(package, "udgvResult").Select(r => ((PackageShippingMark)r.DataBoundItem).Number).ToList();
+                        package.Close();
+                    });
+                    DataGridView grid = Ui.Find<DataGridView>(info, "udgv_Result");
+                    int first = Rows(info, "udgv_Result").FindIndex(r => ((ZalsaFen.Client.ServicesQuote.TmsApiMamageService.BranchShippingMark)r.DataBoundItem).ShippingMarkNumber == "SM8001-1");
+                    grid.CurrentCell = grid.Rows[first].Cells[0];
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, first) });
+                    Ui.Pump();
                     Ui.Find<UserTextBox>(info, "utxtArrivalEnterRemark").Text = "箱数已核对";
                     Click(info, "ubtnsave");
                 });
                 ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["btsigndetail"].PerformClick();
                 Ui.Pump();
                 Assert.Equal(2, boxes);
+                Assert.Equal(new[] { "OR3001", "OR3002" }, packages);
                 Assert.Equal(new[] { "执行成功" }, modal.Messages);
                 batch = (MasterShippingMark)Rows(frm, "udgv_Result1").Single().DataBoundItem;
                 Assert.Equal(ArrivalConfirmedStatus.ConfirmedStatus, batch.ArrivalEnterSatatus);
