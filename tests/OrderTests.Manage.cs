@@ -146,22 +146,42 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void Orders_ExportTheFoundBusinesses()
+        public void Orders_ExportTheFoundBusinessesAndTheirPieces()
         {
             Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
             {
                 Field<Control>(frm, "txtHawbCode").Text = "OR3001,OR3002";
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "order-manage-" + Guid.NewGuid().ToString("N") + ".xlsx");
-                modal.On<frmExportExcel>(export =>
-                {
-                    Ui.Find<TextBox>(export, "txtFilePath").Text = file;
-                    Ui.Find<Button>(export, "btnExport").PerformClick();
-                });
-                Click(frm, "tsbExport");
-                Assert.Equal(new[] { "导出成功，共 2 行！" }, modal.Messages);
-                Assert.True(System.IO.File.Exists(file));
-                System.IO.File.Delete(file);
+                Assert.Equal(new[] { "OR3001", "OR3002" }, Export(frm, modal, "tsbExport", "运单号").OrderBy(n => n));
+                Assert.Equal(new[] { "OR3001-1", "OR3002-1", "OR3002-2" }, Export(frm, modal, "btnExportCargoVolume", "子运单号").OrderBy(n => n));
+                Assert.Equal(new[] { "导出成功，共 2 行！", "导出成功，共 3 行！" }, modal.Messages);
             });
+        }
+
+        /// <summary>
+        /// Clicks the export button, saves the sheet and returns the values of its column.
+        /// </summary>
+        private static List<string> Export(Form frm, Modal modal, string button, string header)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "order-manage-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            modal.On<frmExportExcel>(export =>
+            {
+                Ui.Find<TextBox>(export, "txtFilePath").Text = file;
+                Ui.Find<Button>(export, "btnExport").PerformClick();
+            });
+            Click(frm, button);
+            try
+            {
+                using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(file)))
+                {
+                    OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                    int column = Enumerable.Range(1, sheet.Dimension.End.Column).Single(c => Convert.ToString(sheet.Cells[1, c].Value) == header);
+                    return Enumerable.Range(2, sheet.Dimension.End.Row - 1).Select(r => Convert.ToString(sheet.Cells[r, column].Value)).ToList();
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
         }
 
         [Fact]
