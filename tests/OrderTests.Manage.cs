@@ -205,6 +205,31 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void OrderOperations_ExportTheCustomsInvoiceOfTheTickedBusinesses()
+        {
+            Open<frmOrderOperateManagent>("mnuOrderOperateManagent", (frm, modal) =>
+            {
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "order-cis-" + Guid.NewGuid().ToString("N") + ".xls");
+                Find(frm, "OR3001,OR3002");
+                Tick(frm, "OR3001", "OR3002");
+                modal.On<Form>(save =>
+                {
+                    save.Controls.OfType<ComboBox>().Single(c => c.Text.EndsWith(".xls")).Text = file;
+                    save.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                });
+                Click(frm, "btnExpCisInvoice");
+                Assert.Equal(new[] { "导出清关发票成功!" }, modal.Messages);
+                NPOI.SS.UserModel.ISheet sheet;
+                using (System.IO.FileStream fs = System.IO.File.OpenRead(file))
+                    sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+                List<string> goods = Enumerable.Range(0, sheet.LastRowNum + 1).Select(i => sheet.GetRow(i)?.GetCell(0)?.ToString()).ToList();
+                Assert.Contains("T-shirt", goods);
+                Assert.Contains("Shoes", goods);
+                System.IO.File.Delete(file);
+            });
+        }
+
+        [Fact]
         public void Returns_ShowOnlyReturnedBusinessesAndAuditThem()
         {
             Open<frmReturn>("mnuReturn", (frm, modal) =>
