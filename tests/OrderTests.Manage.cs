@@ -244,6 +244,28 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Returns_PrintTheTickedReturnsToThePrinter()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zf-returns-print-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("ZF_PRINTER_DIR", folder);
+            try
+            {
+                Open<frmReturn>("mnuReturn", (frm, modal) =>
+                {
+                    Find(frm, "OR3010");
+                    Tick(frm, "OR3010");
+                    Click(frm, "btnPrint");
+                    Assert.Empty(modal.Messages);
+                });
+                Assert.NotEmpty(System.IO.Directory.GetFiles(folder, "*.png"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ZF_PRINTER_DIR", null);
+            }
+        }
+
+        [Fact]
         public void Returns_TakeBackAReturnOrRefundItsFee()
         {
             Open<frmReturn>("mnuReturn", (frm, modal) =>
