@@ -201,32 +201,5 @@ namespace ZalsaFen.Tests
                 }
             });
         }
-
-        [Fact]
-        public void BatchImport_AddsTheFileOrdersAsForecastOrders()
-        {
-            string file = Path.Combine(TempDir(), "orders.xls");
-            DataTable orders = new DataTable();
-            foreach (string column in frmBatchImportOnlineOrder.Columns)
-                orders.Columns.Add(column);
-            orders.Rows.Add("C002", "OL6901", "RF6901", "0011", "US", "2", "3.5");
-            ExcelHelper.TableToExcelForXLS(orders, file);
-            Ui.Run(() =>
-            {
-                using (Modal modal = new Modal())
-                using (frmBatchImportOnlineOrder frm = OnlineUi.Open(new frmBatchImportOnlineOrder()))
-                {
-                    Ui.Find<TextBox>(frm, "txtFile").Text = file;
-                    Ui.Find<Button>(frm, "btnImport").PerformClick();
-                    Ui.Pump();
-
-                    Assert.Equal(new[] { "导入成功，共 1 条订单！" }, modal.Messages);
-                }
-            });
-            DataRow order = m_Server.Host.Store.Table("csd_order").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["shipper_hawbcode"]) == "OL6901");
-            Assert.Equal("P", order["order_status"]);
-            Assert.Equal("2", Convert.ToString(order["customer_id"]));
-            Assert.Equal(3.5m, Convert.ToDecimal(order["order_weight"]));
-        }
     }
 }

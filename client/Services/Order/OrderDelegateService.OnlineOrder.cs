@@ -97,14 +97,5 @@ namespace ZalsaFen.Client.ServicesInterface.Order
         {
             return m_Api.Post<string>("AddOrder_Log", new { tr });
         }
-
-        /// <summary>
-        /// Adds forecast orders from the rows of frmBatchImportOnlineOrder's file (keyed by its
-        /// column names); all or none. Returns the number added.
-        /// </summary>
-        public int ImportOnlineOrder(List<Dictionary<string, string>> orders, string user_id)
-        {
-            return m_Api.Post<int>("ImportOnlineOrder", new { orders, user_id });
-        }
     }
 }

@@ -196,33 +196,6 @@ namespace ZalsaFen.StubServer.Routes
                 DataRow order = Order(Engine.Str(tr, "ref_id"));
                 return Engine.Text(Log(order, Engine.Str(tr, "log_content"), Engine.Str(tr, "op_user_id"), Engine.Int(tr, "is_showtocustomer"), Engine.Str(tr, "system"))["log_id"]);
             });
-            router.Add("OrderDelegateService", "ImportOnlineOrder", args =>
-            {
-                JArray rows = args["orders"] as JArray ?? new JArray();
-                List<JObject> added = new List<JObject>();
-                foreach (JToken row in rows)
-                {
-                    string customer = Engine.Str(row, "客户代码"), shipper = Engine.Str(row, "运单号");
-                    DataRow c = Engine.Find(store.Table("csi_customer"), "customer_code", customer)
-                        ?? throw new ArgumentException("客户代码不存在: " + customer);
-                    if (shipper == "" || Rows(orders).Any(r => Engine.Same(r["shipper_hawbcode"], shipper)) || added.Any(a => Engine.Same(a["shipper_hawbcode"], shipper)))
-                        throw new ArgumentException("运单号为空或已存在: " + shipper);
-                    decimal weight;
-                    if (!decimal.TryParse(Engine.Str(row, "重量"), NumberStyles.Number, CultureInfo.InvariantCulture, out weight) || weight <= 0)
-                        throw new ArgumentException("重量无效: " + shipper);
-                    string now = Engine.Text(DateTime.Now);
-                    added.Add(new JObject
-                    {
-                        ["tms_id"] = 1, ["customer_id"] = Engine.Text(c["customer_id"]), ["shipper_hawbcode"] = shipper, ["refer_hawbcode"] = Engine.Str(row, "参考号"),
-                        ["product_code"] = Engine.Str(row, "产品代码"), ["country_code"] = Engine.Str(row, "目的国家"), ["order_pieces"] = Engine.Int(row, "件数", 1),
-                        ["order_weight"] = weight, ["order_status"] = "P", ["cancel_status"] = "N", ["hold_sign"] = "N", ["create_date"] = now, ["post_date"] = now,
-                        ["og_id"] = Engine.Text(c["og_id"])
-                    });
-                }
-                foreach (JObject o in added)
-                    Log(Engine.Insert(orders, o, "order_id"), "批量导入订单", Engine.Str(args, "user_id"), 1);
-                return added.Count;
-            });
 
             router.Add("OperationService", "GetOrderCancelByPaging", args => Cancels(args["Data"]));
             router.Add("OperationService", "UpdateCancelOrderStatus", args => UpdateCancel(args["Data"]));
