@@ -84,6 +84,20 @@ namespace ZalsaFen.Tests
             }
         }
 
+        /// <summary>
+        /// Pumps until the condition holds or ten seconds are over (a job that runs on a task).
+        /// </summary>
+        public static bool Wait(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end)
+            {
+                Ui.Pump();
+                System.Threading.Thread.Sleep(50);
+            }
+            return condition();
+        }
+
         public static List<string> Column(Form frm, string grid, string column)
         {
             return Get<DataGridView>(frm, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();

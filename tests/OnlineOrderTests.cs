@@ -279,6 +279,42 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void CancelLabel_VoidsTheSmallAndTheBigLabelOrder()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOnlineOrder frm = Find("OL6015,OL6016"))
+                {
+                    Tick(frm, "OL6015", "OL6016");
+                    OnlineUi.Tool(frm, "tsb_CancelOrder");
+
+                    Assert.True(OnlineUi.Wait(() => modal.Messages.Count > 0 && OnlineUi.Column(frm, "dgvResult", "colorder_status_name").All(s => s == "已作废")));
+                    Assert.Equal(new[] { "保存成功！" }, modal.Messages);
+                    Assert.Equal("X", Order(6015)["order_status"]);
+                    Assert.Equal("X", Order(6016)["order_status"]);
+                }
+            });
+        }
+
+        [Fact]
+        public void CancelLabel_WithAnOrderNotForecast_CancelsNone()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOnlineOrder frm = Find("OL6009,OL6010"))
+                {
+                    Tick(frm, "OL6009", "OL6010");
+                    OnlineUi.Tool(frm, "tsb_CancelOrder");
+
+                    Assert.Equal(new[] { "取消的订单需全为预报状态，请检查后重新提交！" }, modal.Messages);
+                    Assert.Equal("P", Order(6009)["order_status"]);
+                }
+            });
+        }
+
+        [Fact]
         public void Query_ByConditions_PagesForwardAfterTheLastRowOfThePageBefore()
         {
             Ui.Run(() =>

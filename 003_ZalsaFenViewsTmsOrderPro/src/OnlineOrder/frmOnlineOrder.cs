@@ -1316,16 +1316,16 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             // All other rows are cancelled with refer_hawbcode and server_hawbcode.
             foreach (DataGridViewRow row in dgvRowList)
             {
-                DataRowView item = row.DataBoundItem as DataRowView;
-                if (item["order_status"].ToString().Equals("P"))
+                var item = row.DataBoundItem as GetOnlineOrderByBasicPagingResponseData;
+                if (item.order_status.ToString().Equals("P"))
                 {
-                    if ("小标签".Equals(item["label_typename"].ToString()))
+                    if ("小标签".Equals(item.label_typename.ToString()))
                     {
-                        smallLableList.Add(item["refer_hawbcode"].ToString());
+                        smallLableList.Add(item.refer_hawbcode.ToString());
                     }
                     else
                     {
-                        labelList.Add(new OrderLabelModel() { OrderId = item["refer_hawbcode"].ToString(), TrackingNumber = item["server_hawbcode"].ToString() });
+                        labelList.Add(new OrderLabelModel() { OrderId = item.refer_hawbcode.ToString(), TrackingNumber = item.server_hawbcode.ToString() });
                     }
                 }
                 else
