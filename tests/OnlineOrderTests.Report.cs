@@ -201,5 +201,29 @@ namespace ZalsaFen.Tests
                 }
             });
         }
+
+        /// <summary>
+        /// The proofs of delivery that the progress dialog fetches (its run, without the window:
+        /// the dialog moves its bar and closes itself from worker threads, which Mono's X11 driver
+        /// does not survive).
+        /// </summary>
+        [Fact]
+        public void SignCerts_FoundAreZipped_AndTheMissingReported()
+        {
+            string dir = TempDir();
+            Ui.Run(() =>
+            {
+                using (frmSignOutCertProgress frm = new frmSignOutCertProgress(new List<string> { "1Z6009", "1Z6010", "NOCERT" }, dir))
+                {
+                    System.Threading.Tasks.Task run = (System.Threading.Tasks.Task)typeof(frmSignOutCertProgress).GetMethod("RunProgram", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(frm, new object[] { OnlineUi.Get<ProgressBar>(frm, "progressBar1") });
+                    Assert.True(OnlineUi.Wait(() => run.IsCompleted));
+                    Assert.Equal(new[] { "未找到签收证明: NOCERT" }, OnlineUi.Get<List<string>>(frm, "failMessages"));
+                }
+            });
+            string zip = Directory.GetFiles(dir, "*.zip").Single();
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile archive = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+                Assert.Equal(new[] { "1Z6009.pdf", "1Z6010.pdf" }, archive.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Select(e => e.Name).OrderBy(s => s));
+        }
     }
 }
