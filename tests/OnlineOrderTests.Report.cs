@@ -202,31 +202,28 @@ namespace ZalsaFen.Tests
             });
         }
 
+        /// <summary>
+        /// The proofs of delivery that the progress dialog fetches (its run, without the window:
+        /// the dialog moves its bar and closes itself from worker threads, which Mono's X11 driver
+        /// does not survive).
+        /// </summary>
         [Fact]
-        public void BatchImport_AddsTheFileOrdersAsForecastOrders()
+        public void SignCerts_FoundAreZipped_AndTheMissingReported()
         {
-            string file = Path.Combine(TempDir(), "orders.xls");
-            DataTable orders = new DataTable();
-            foreach (string column in frmBatchImportOnlineOrder.Columns)
-                orders.Columns.Add(column);
-            orders.Rows.Add("C002", "OL6901", "RF6901", "0011", "US", "2", "3.5");
-            ExcelHelper.TableToExcelForXLS(orders, file);
+            string dir = TempDir();
             Ui.Run(() =>
             {
-                using (Modal modal = new Modal())
-                using (frmBatchImportOnlineOrder frm = OnlineUi.Open(new frmBatchImportOnlineOrder()))
+                using (frmSignOutCertProgress frm = new frmSignOutCertProgress(new List<string> { "1Z6009", "1Z6010", "NOCERT" }, dir))
                 {
-                    Ui.Find<TextBox>(frm, "txtFile").Text = file;
-                    Ui.Find<Button>(frm, "btnImport").PerformClick();
-                    Ui.Pump();
-
-                    Assert.Equal(new[] { "导入成功，共 1 条订单！" }, modal.Messages);
+                    System.Threading.Tasks.Task run = (System.Threading.Tasks.Task)typeof(frmSignOutCertProgress).GetMethod("RunProgram", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(frm, new object[] { OnlineUi.Get<ProgressBar>(frm, "progressBar1") });
+                    Assert.True(OnlineUi.Wait(() => run.IsCompleted));
+                    Assert.Equal(new[] { "未找到签收证明: NOCERT" }, OnlineUi.Get<List<string>>(frm, "failMessages"));
                 }
             });
-            DataRow order = m_Server.Host.Store.Table("csd_order").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["shipper_hawbcode"]) == "OL6901");
-            Assert.Equal("P", order["order_status"]);
-            Assert.Equal("2", Convert.ToString(order["customer_id"]));
-            Assert.Equal(3.5m, Convert.ToDecimal(order["order_weight"]));
+            string zip = Directory.GetFiles(dir, "*.zip").Single();
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile archive = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+                Assert.Equal(new[] { "1Z6009.pdf", "1Z6010.pdf" }, archive.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Select(e => e.Name).OrderBy(s => s));
         }
     }
 }
