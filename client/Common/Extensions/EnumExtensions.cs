@@ -11,16 +11,20 @@ namespace ZalsaFen.Server.Web.Common.Extensions
     public static class EnumExtensions
     {
         /// <summary>
-        /// One item per member of the enum, in declaration order: its number and its description.
+        /// One item per value of the enum, in declaration order: its number and its description (a
+        /// second name of a value listed already is left out).
         /// </summary>
         public static List<EnumberEntity> EnumToList<T>() where T : struct
         {
             List<EnumberEntity> lst = new List<EnumberEntity>();
             foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
+                int value = System.Convert.ToInt32(field.GetValue(null));
+                if (lst.Exists(e => e.EnumValue == value))
+                    continue;
                 lst.Add(new EnumberEntity
                 {
-                    EnumValue = System.Convert.ToInt32(field.GetValue(null)),
+                    EnumValue = value,
                     Desction = GetDescription(field)
                 });
             }
