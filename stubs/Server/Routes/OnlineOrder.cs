@@ -10,6 +10,8 @@ using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 
+using static ZalsaFen.StubServer.Routes.SharedRoutes;
+
 namespace ZalsaFen.StubServer.Routes
 {
     /// <summary>
@@ -768,10 +770,6 @@ namespace ZalsaFen.StubServer.Routes
         }
         #endregion
 
-        private static string Value(DataRow row, string column)
-        {
-            return row == null || !row.Table.Columns.Contains(column) ? "" : Engine.Text(row[column]);
-        }
 
         private static string Name(Store store, string table, string keyColumn, string key, string nameColumn)
         {

@@ -5,6 +5,8 @@ using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 
+using static ZalsaFen.StubServer.Routes.SharedRoutes;
+
 namespace ZalsaFen.StubServer.Routes
 {
     /// <summary>
@@ -685,24 +687,6 @@ namespace ZalsaFen.StubServer.Routes
         {
             decimal d;
             return decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0m;
-        }
-
-        private static string Value(DataRow row, string column)
-        {
-            return row != null && row.Table.Columns.Contains(column) ? Engine.Text(row[column]) : "";
-        }
-
-        private static DataRow Business(Store store, string bs_id)
-        {
-            return Engine.Find(store.Table("bsn_business"), "bs_id", bs_id) ?? throw new KeyNotFoundException("运单不存在: " + bs_id);
-        }
-
-        private static void Log(Store store, DataRow bs, string note, string user_id)
-        {
-            Engine.Insert(store.Table("bsn_operationlog"), new JObject
-            {
-                ["bs_id"] = Value(bs, "bs_id"), ["log_cnnote"] = note, ["st_id"] = user_id, ["log_createdate"] = Engine.Text(DateTime.Now)
-            }, "log_id");
         }
     }
 }
