@@ -47,6 +47,25 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Applications_OpenOnThePendingOnesWithApproveAndRejectEnabled()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmExtraActionApplicatioManager frm = Open(new frmExtraActionApplicatioManager()))
+                {
+                    Ui.Find<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = new DateTime(2024, 1, 1);
+                    Click(frm, "btnFind");
+                    UserDataGridView grid = Ui.Find<UserDataGridView>(frm, "dgvResult");
+                    Assert.NotEmpty(Column(grid, "eas_code"));
+                    Assert.All(Column(grid, "eas_code"), c => Assert.Equal("C", c));
+                    Select(grid, "eaa_id", "1");
+                    Assert.True(Descendants(frm).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == "btnPass").Enabled);
+                }
+            });
+        }
+
+        [Fact]
         public void Applications_QueryAndApprove_AppliesTheNewRateToTheReceipt()
         {
             Ui.Run(() =>
@@ -111,7 +130,7 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "【修改收款银行】已申请，将在审核通过后生效。" }, modal.Messages);
                     DataRow app = LastApplication("CA202403010001", "B");
                     Assert.Equal("2", app["eaa_value"]);
-                    Assert.Equal("P", app["eas_code"]);
+                    Assert.Equal("C", app["eas_code"]);
                     Assert.Equal("1", Row("1")["ba_id"].ToString());
                 }
             });

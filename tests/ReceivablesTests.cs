@@ -311,7 +311,7 @@ namespace ZalsaFen.Tests
 
                     Assert.Contains("退款申请已提交，等待审核！", modal.Messages);
                     DataRow app = Applications("PS202403050001").Rows.Cast<DataRow>().Single(r => r["eaa_code"].ToString() == "R");
-                    Assert.Equal("P", app["eas_code"]);
+                    Assert.Equal("C", app["eas_code"]);
                     Assert.Equal(795m, Convert.ToDecimal(app["eaa_value"]));
                 }
             });

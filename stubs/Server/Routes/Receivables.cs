@@ -351,7 +351,7 @@ namespace ZalsaFen.StubServer.Routes
                     throw new ArgumentException("申请的值不能为空");
                 JObject values = (JObject)tr.DeepClone();
                 values.Remove("eaa_approvedate");
-                values["eas_code"] = "P";
+                values["eas_code"] = "C";
                 values["eaa_createdate"] = Engine.Text(DateTime.UtcNow);
                 Engine.Insert(apps, values, "eaa_id");
                 return null;
@@ -383,7 +383,7 @@ namespace ZalsaFen.StubServer.Routes
                 string eas = Engine.Str(args, "eas_code");
                 if (eas != "A" && eas != "R")
                     throw new ArgumentException("审核状态无效: " + eas);
-                if (Engine.Text(app["eas_code"]) != "P")
+                if (Engine.Text(app["eas_code"]) != "C")
                     throw new InvalidOperationException("申请已审核");
                 if (eas == "A")
                     Apply(s, app);
