@@ -192,15 +192,15 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
-        /// The values printed on a receipt: the businesses it wrote off (channel, count, weights)
-        /// and its amount.
+        /// The values printed on a receipt: its customer, the businesses it wrote off (channel,
+        /// count, weights) and its amount.
         /// </summary>
         private static DataTable PrintValues(Store s, string id)
         {
             DataRow receipt = Engine.Find(s.Table("stl_shippercurrent"), "sc_id", id)
                 ?? Engine.Find(s.Table("stl_shippercurrentyt"), "id", id);
             DataTable result = new DataTable("print");
-            foreach (string c in new[] { "渠道", "总票数", "货物总重", "计费总重", "总金额" })
+            foreach (string c in new[] { "客户名称", "客户编码", "渠道", "总票数", "货物总重", "计费总重", "总金额" })
                 result.Columns.Add(c, typeof(string));
             if (receipt == null)
                 return result;
@@ -208,7 +208,8 @@ namespace ZalsaFen.StubServer.Routes
             List<DataRow> bs = arrears.Columns.Contains("sc_id") ? Engine.Where(arrears, new JObject { ["sc_id"] = Engine.Text(receipt.Table.Columns.Contains("sc_id") ? receipt["sc_id"] : null) }).ToList() : new List<DataRow>();
             if (receipt.Table.TableName == "stl_shippercurrentyt")
                 bs.Clear();
-            result.Rows.Add(string.Join(",", bs.Select(b => Engine.Text(b["product_cnname"])).Distinct()), bs.Count.ToString(CultureInfo.InvariantCulture),
+            DataRow customer = Customer(s, Engine.Text(receipt["customer_id"]));
+            result.Rows.Add(Col(customer, "customer_name"), Col(customer, "customer_code"), string.Join(",", bs.Select(b => Engine.Text(b["product_cnname"])).Distinct()), bs.Count.ToString(CultureInfo.InvariantCulture),
                 Engine.Sum(bs, "checkin_grossweight").ToString("0.00", CultureInfo.InvariantCulture), Engine.Sum(bs, "shipper_chargeweight").ToString("0.00", CultureInfo.InvariantCulture),
                 Dec(receipt["sc_currentamount"]).ToString("0.00", CultureInfo.InvariantCulture));
             return result;
