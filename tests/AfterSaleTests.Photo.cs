@@ -5,6 +5,7 @@ using Xunit;
 using ZalsaFen.Client.Services.WebAPI.AfterSale;
 using ZalsaFen.Common.BusinessControl.Customer;
 using ZalsaFen.Library.ControlLib.Button;
+using ZalsaFen.Library.ControlLib.Photo;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Tests.Support;
 using ZalsaFen.Views.Tms.AfterSalePro.OrderReturn;
@@ -18,7 +19,7 @@ using static ZalsaFen.Tests.AfterSaleTests;
 namespace ZalsaFen.Tests
 {
     /// <summary>
-    /// MAWB sign-off, whose photo is taken with the camera.
+    /// The photos taken with the camera: of a MAWB sign-off and of a return.
     /// </summary>
     [Collection("server")]
     public class AfterSalePhotoTests
@@ -71,6 +72,58 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "审核" }, Column(frm, "dgvResult", "colstatus"));
                 }
             });
+        }
+
+        [Fact]
+        public void ReturnPhoto_TakenShownUploadedAndRemoved_IsKeptWithTheReturn()
+        {
+            Printed(() => Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOrderReturn frm = Open(new frmOrderReturn()))
+                {
+                    Ui.Find<UserTextBox>(frm, "utb_server_hawbcode").Text = "LX905001CN";
+                    Ui.Find<UserButton>(frm, "btn_submit").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new[] { "R2612050005" }, Column(frm, "GvResult", "colreturn_code"));
+
+                    System.Drawing.Size source = System.Drawing.Size.Empty;
+                    string taken = null, left = null;
+                    modal.On<frmPhotograph>(dlg =>
+                    {
+                        // Nothing here throws, so that the dialog closes whatever it shows.
+                        if (Wait(() => Ui.Find<PictureBox>(dlg, "userPictureBox1").Image != null))
+                            Click(dlg, "ubtnphotograph_Click");
+                        taken = Ui.Find<Label>(dlg, "ulblphotoresult").Text;
+                        UserPhotograph photo = Ui.Find<Panel>(dlg, "panimglist").Controls.OfType<UserPhotograph>().FirstOrDefault();
+                        if (photo != null)
+                        {
+                            modal.On<frmShowSolaSourceImage>(view => { source = Ui.Find<PictureBox>(view, "picImage").Image.Size; view.Close(); });
+                            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                .Invoke(Ui.Find<PictureBox>(photo, "picImage"), new object[] { EventArgs.Empty });
+                            Click(dlg, "ubtnupload_Click");
+                            Click(dlg, "ubtnremove_Click");
+                        }
+                        left = Ui.Find<Label>(dlg, "ulblphotoresult").Text;
+                        dlg.Close();
+                    });
+                    DataGridView grid = Ui.Find<DataGridView>(frm, "GvResult");
+                    int column = grid.Columns["colphotograph"].Index;
+                    frm.GetType().GetMethod("GvResult_CellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(frm, new object[] { grid, new DataGridViewCellMouseEventArgs(column, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    Ui.Pump();
+                    Assert.Equal("已拍摄1张照片", taken);
+                    Assert.Equal(new System.Drawing.Size(640, 480), source);
+                    Assert.Equal("已拍摄0张照片", left);
+                    Assert.Equal(new[] { ZalsaFen.Client.Common.ErrorMessage.ErrorMessage.ExecuteSuccessfully.Message }, modal.Messages);
+
+                    int shown = -1;
+                    modal.On<frmShowMultipleImage>(dlg => { shown = dlg.ImageCount; dlg.Close(); });
+                    Tool(frm, "toolStrip1", "btnexamineDetail").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(1, shown);
+                }
+            }));
         }
 
         [Fact]

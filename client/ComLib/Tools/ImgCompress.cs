@@ -13,18 +13,21 @@ namespace ZalsaFen.Library.ComLib.Tools
     public static class ImgCompress
     {
         /// <summary>
-        /// A thumbnail (JPEG) of the picture file; null when the file is no picture.
+        /// A thumbnail (JPEG) of the picture file; null when the file is no picture or is not there.
         /// </summary>
         public static MemoryStream MakeThumbnail(string strPath, int width, int height, string mode)
         {
             try
             {
-                using (Image image = Image.FromFile(strPath))
+                // GDI+ opens the file by the name as given, as Image.Save writes it; Image.FromFile
+                // first asks the managed file layer, which under MONO_IOMAP=all reads a '\' in the
+                // name as a folder and misses a picture that GDI+ saved under that name.
+                using (Image image = new Bitmap(strPath))
                     return MakeThumbnail(image, width, height, mode);
             }
-            catch (OutOfMemoryException)
+            catch (ArgumentException)
             {
-                // GDI+ reports a file that holds no picture this way.
+                // GDI+ reports a file that holds no picture (or none at all) this way.
                 return null;
             }
         }
@@ -70,12 +73,12 @@ namespace ZalsaFen.Library.ComLib.Tools
         }
 
         /// <summary>
-        /// The picture file at its own size as JPEG bytes of the given quality (1-100).
+        /// The picture file at its own size as JPEG bytes of the given quality (1-100). The file is
+        /// opened by GDI+ by the name as given, like MakeThumbnail.
         /// </summary>
         public static byte[] GetPicThumbnail(string strFile, int quality)
         {
-            using (Image image = Image.FromFile(strFile))
-            using (Bitmap bitmap = new Bitmap(image))
+            using (Bitmap bitmap = new Bitmap(strFile))
             using (EncoderParameters parameters = new EncoderParameters(1))
             using (MemoryStream ms = new MemoryStream())
             {

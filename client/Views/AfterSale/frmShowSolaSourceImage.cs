@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
@@ -19,9 +18,9 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             AutoScroll = true;
             picImage.Name = "picImage";
             picImage.SizeMode = PictureBoxSizeMode.AutoSize;
-            // The file is read into memory so that it can be deleted while shown.
-            using (FileStream stream = File.OpenRead(strPath))
-            using (Image image = Image.FromStream(stream))
+            // The file is copied into memory so that it can be deleted while shown. GDI+ opens it by
+            // the name as given, as Image.Save wrote it (see ImgCompress.MakeThumbnail).
+            using (Image image = new Bitmap(strPath))
                 picImage.Image = new Bitmap(image);
             Controls.Add(picImage);
         }
