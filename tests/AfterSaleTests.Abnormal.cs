@@ -78,6 +78,35 @@ namespace ZalsaFen.Tests
             Ui.Pump();
         }
 
+        /// <summary>
+        /// Clicks a cell of the grid's first row (its CellMouseClick handler on the form).
+        /// </summary>
+        internal static void ClickCell(Form frm, string grid, string column, string handler)
+        {
+            DataGridView dgv = Ui.Find<DataGridView>(frm, grid);
+            DataGridViewCellMouseEventArgs args = new DataGridViewCellMouseEventArgs(dgv.Columns[column].Index, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            frm.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { dgv, args });
+            Ui.Pump();
+        }
+
+        /// <summary>
+        /// Chooses the file in Mono's open-file dialog (a form whose controls have no names) as a
+        /// user does: types it and presses Open. Done on a timer tick of its own, since pressed
+        /// from within the call that Modal posts, Open blocks the thread.
+        /// </summary>
+        internal static void ChooseFile(Form dialog, string file)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                timer.Dispose();
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+        }
+
         internal static void Check(Form frm, string grid, string column, string value)
         {
             DataGridView dgv = Ui.Find<DataGridView>(frm, grid);
@@ -111,6 +140,34 @@ namespace ZalsaFen.Tests
             Assert.Equal("B01", stored.location);
             Assert.Equal("NL", stored.abnormal_code);
             Assert.Equal("待处理", stored.process_opinion_name);
+        }
+
+        [Fact]
+        public void Register_PicturesFromFiles_AreUploadedForTheRegisteredRow()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zf-aftersale-" + Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(40, 30))
+                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (Modal modal = new Modal())
+                    using (frmAbnormalRegister frm = Open(new frmAbnormalRegister()))
+                    {
+                        Register(frm, "SH928001", "NL");
+                        Assert.Equal("登记成功", Column(frm, "GvResult_Order", "order_remark")[0]);
+                        modal.On<Form>(dialog => ChooseFile(dialog, file));
+                        ClickCell(frm, "GvResult_Order", "order_upload", "GvResult_Order_CellMouseClick");
+                        Assert.Equal("是", Column(frm, "GvResult_Order", "order_uploadimage")[0]);
+                        Assert.Empty(modal.Messages);
+                    }
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

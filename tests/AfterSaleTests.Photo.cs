@@ -107,11 +107,7 @@ namespace ZalsaFen.Tests
                         left = Ui.Find<Label>(dlg, "ulblphotoresult").Text;
                         dlg.Close();
                     });
-                    DataGridView grid = Ui.Find<DataGridView>(frm, "GvResult");
-                    int column = grid.Columns["colphotograph"].Index;
-                    frm.GetType().GetMethod("GvResult_CellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(frm, new object[] { grid, new DataGridViewCellMouseEventArgs(column, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
-                    Ui.Pump();
+                    ClickCell(frm, "GvResult", "colphotograph", "GvResult_CellMouseClick");
                     Assert.Equal("已拍摄1张照片", taken);
                     Assert.Equal(new System.Drawing.Size(640, 480), source);
                     Assert.Equal("已拍摄0张照片", left);
