@@ -7,6 +7,8 @@ using System.Linq;
 using System.Text;
 using Newtonsoft.Json.Linq;
 
+using static ZalsaFen.StubServer.Routes.SharedRoutes;
+
 namespace ZalsaFen.StubServer.Routes
 {
     /// <summary>
@@ -870,11 +872,6 @@ namespace ZalsaFen.StubServer.Routes
         private static List<string> Ids(JToken list)
         {
             return (list as JArray ?? new JArray()).Select(Engine.Text).Where(s => s != "").ToList();
-        }
-
-        private static string Value(DataRow r, string column)
-        {
-            return r.Table.Columns.Contains(column) ? Engine.Text(r[column]) : "";
         }
 
         private static decimal Number(DataRow r, string column)
