@@ -17,6 +17,8 @@ using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Tests.Support;
 using ZalsaFen.Views.Tms.OrderPro;
 
+using static ZalsaFen.Tests.OrderScreenTests;
+
 namespace ZalsaFen.Tests
 {
     /// <summary>
@@ -26,35 +28,6 @@ namespace ZalsaFen.Tests
     public class OrderManageTests
     {
         #region helpers
-        private static void Open<T>(string item, Action<T, Modal> drive) where T : DockContent
-        {
-            Ui.Run(() =>
-            {
-                using (Modal modal = new Modal())
-                using (frmMain main = new frmMain())
-                {
-                    main.Show();
-                    Ui.Pump();
-                    ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuOrder"]).DropDownItems[item].PerformClick();
-                    Ui.Pump();
-                    drive(Ui.Find<DockPanel>(main, "dockPanel").Documents.OfType<T>().Single(), modal);
-                    main.Close();
-                }
-            });
-        }
-
-        private static T Field<T>(Form frm, string name)
-        {
-            return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(frm);
-        }
-
-        private static void Click(Form frm, string button)
-        {
-            object c = Field<object>(frm, button);
-            if (c is UserButton ub) ub.PerformClick(); else if (c is ToolStripItem ti) ti.PerformClick(); else ((Button)c).PerformClick();
-            Ui.Pump();
-        }
-
         /// <summary>
         /// A mouse click on a button that takes no focus (Selectable false), which PerformClick skips.
         /// </summary>

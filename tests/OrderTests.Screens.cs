@@ -30,7 +30,7 @@ namespace ZalsaFen.Tests
         /// <summary>
         /// Clicks the Order menu item and works on the screen it opened as a document.
         /// </summary>
-        private static void Open<T>(string item, Action<T, Modal> drive) where T : DockContent
+        internal static void Open<T>(string item, Action<T, Modal> drive) where T : DockContent
         {
             Ui.Run(() =>
             {
@@ -50,15 +50,15 @@ namespace ZalsaFen.Tests
         /// <summary>
         /// The screen's own control of that field (search boxes hold controls of the same names).
         /// </summary>
-        private static T Field<T>(Form frm, string name)
+        internal static T Field<T>(Form frm, string name)
         {
             return (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(frm);
         }
 
-        private static void Click(Form frm, string button)
+        internal static void Click(Form frm, string button)
         {
             object c = Field<object>(frm, button);
-            if (c is UserButton ub) ub.PerformClick(); else ((Button)c).PerformClick();
+            if (c is UserButton ub) ub.PerformClick(); else if (c is ToolStripItem ti) ti.PerformClick(); else ((Button)c).PerformClick();
             Ui.Pump();
         }
 
