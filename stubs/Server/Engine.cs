@@ -115,6 +115,22 @@ namespace ZalsaFen.StubServer
             return ToTable(rows, rows.Rows.Cast<DataRow>().Skip((pageIndex - 1) * pageSize).Take(pageSize));
         }
 
+        /// <summary>
+        /// A page of rows as a DataSet table of that name, with the number of all rows in a table
+        /// countName (column RecordCount), as the DataSet queries answer.
+        /// </summary>
+        public static DataSet Paged(DataTable page, string name, int count, string countName)
+        {
+            DataSet ds = new DataSet();
+            page.TableName = name;
+            ds.Tables.Add(page.DataSet == null ? page : page.Copy());
+            DataTable total = new DataTable(countName);
+            total.Columns.Add("RecordCount", typeof(int));
+            total.Rows.Add(count);
+            ds.Tables.Add(total);
+            return ds;
+        }
+
         public static DataRow Find(DataTable table, string keyColumn, object key)
         {
             if (!table.Columns.Contains(keyColumn))

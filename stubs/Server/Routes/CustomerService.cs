@@ -117,7 +117,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataTable all = TrackTable(store, rows);
                 int count;
                 DataTable page = Engine.Page(all, Engine.Int(p, "currentpage", 1), Engine.Int(p, "pagesize"), out count);
-                return Paged(page, "tracking", count);
+                return Engine.Paged(page, "tracking", count, "count");
             });
             router.Add(Service, "FindTrackingDetails", args =>
             {
@@ -469,7 +469,7 @@ namespace ZalsaFen.StubServer.Routes
                 }
                 int count;
                 DataTable page = Engine.Page(all, Engine.Int(c, "currentpage", 1), Engine.Int(c, "pagesize"), out count);
-                return Paged(page, "order_processing", count);
+                return Engine.Paged(page, "order_processing", count, "count");
             });
             router.Add(Service, "ModifyOrder_processing", args =>
             {
@@ -558,7 +558,7 @@ namespace ZalsaFen.StubServer.Routes
             }
             int count;
             DataTable page = Engine.Page(all, Engine.Int(c, "currentpage", 1), Engine.Int(c, "pagesize"), out count);
-            return Paged(page, "order", count);
+            return Engine.Paged(page, "order", count, "count");
         }
 
         /// <summary>
@@ -602,21 +602,6 @@ namespace ZalsaFen.StubServer.Routes
             return Engine.Where(store.Table("bsn_business"), null)
                 .Where(bs => numbers.Any(n => Engine.Same(Value(bs, "shipper_hawbcode"), n) || Engine.Same(Value(bs, "server_hawbcode"), n) || Engine.Same(Value(bs, "refer_hawbcode"), n)))
                 .OrderBy(r => r["bs_id"], Comparer<object>.Create(Engine.Compare));
-        }
-
-        /// <summary>
-        /// A page of rows with the number of all in a table "count" (column RecordCount).
-        /// </summary>
-        private static DataSet Paged(DataTable page, string name, int count)
-        {
-            DataSet ds = new DataSet();
-            page.TableName = name;
-            ds.Tables.Add(page.DataSet == null ? page : page.Copy());
-            DataTable total = new DataTable("count");
-            total.Columns.Add("RecordCount", typeof(int));
-            total.Rows.Add(count);
-            ds.Tables.Add(total);
-            return ds;
         }
 
         /// <summary>

@@ -404,14 +404,7 @@ namespace ZalsaFen.StubServer.Routes
                     r[c] = Engine.Text(o[c]);
             }
             DataTable page = Engine.Page(all, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
-            page.TableName = "csd_order";
-            DataTable total = new DataTable("RecordCount");
-            total.Columns.Add("RecordCount", typeof(int));
-            total.Rows.Add(count);
-            DataSet ds = new DataSet();
-            ds.Tables.Add(page);
-            ds.Tables.Add(total);
-            return ds;
+            return Engine.Paged(page, "csd_order", count, "RecordCount");
         }
 
         private static bool MatchCondition(DataRow r, JToken cond)

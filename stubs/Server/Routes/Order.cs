@@ -32,14 +32,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataTable rows = Engine.ToTable(Joined(store), Select(store, cond), "Result");
                 int count;
                 DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
-                page.TableName = "Result";
-                DataSet ds = new DataSet();
-                ds.Tables.Add(page);
-                DataTable total = new DataTable("Count");
-                total.Columns.Add("RecordCount", typeof(int));
-                total.Rows.Add(count);
-                ds.Tables.Add(total);
-                return ds;
+                return Engine.Paged(page, "Result", count, "Count");
             });
             router.Add(Service, "FindExpressByVouching", args =>
             {
@@ -47,14 +40,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataTable rows = Vouching(store, Select(store, cond));
                 int count;
                 DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
-                page.TableName = "Result";
-                DataSet ds = new DataSet();
-                ds.Tables.Add(page);
-                DataTable total = new DataTable("Count");
-                total.Columns.Add("RecordCount", typeof(int));
-                total.Rows.Add(count);
-                ds.Tables.Add(total);
-                return ds;
+                return Engine.Paged(page, "Result", count, "Count");
             });
             router.Add(Service, "FindExpressByID", args =>
                 Engine.ToTable(Joined(store), Joined(store).Rows.Cast<DataRow>().Where(r => Engine.Same(r["bs_id"], Engine.Str(args, "bs_id"))), "Business"));
@@ -252,14 +238,7 @@ namespace ZalsaFen.StubServer.Routes
                     .Where(r => Engine.Str(cond, "manual_return_fee_Accrued_sign") == "" || (Value(r, "manual_return_fee_accrued_sign") == "Y") == (Engine.Str(cond, "manual_return_fee_Accrued_sign") == "Y")), "Result");
                 int count;
                 DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
-                page.TableName = "Result";
-                DataSet ds = new DataSet();
-                ds.Tables.Add(page);
-                DataTable total = new DataTable("Count");
-                total.Columns.Add("RecordCount", typeof(int));
-                total.Rows.Add(count);
-                ds.Tables.Add(total);
-                return ds;
+                return Engine.Paged(page, "Result", count, "Count");
             });
             router.Add(Service, "FindInvoice", args => Pieces(store, "bsn_invoice", Engine.Str(args, "bs_id")));
             router.Add(Service, "CancelCheckOutExpresss", args =>
