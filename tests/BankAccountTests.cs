@@ -301,7 +301,7 @@ namespace ZalsaFen.Tests
                     Tool(frm, "btnAdjustAccount").PerformClick();
                     Ui.Pump();
 
-                    Assert.Equal(new[] { "收支记录已添加！", "收支记录已添加！" }, modal.Messages);
+                    Assert.Equal(new[] { "操作成功！", "操作成功！" }, modal.Messages);
                     TreeDataGridViewNode node = Select(frm, Grid(frm).Nodes.Single());
                     Assert.Equal(new[] { "RMB 850.00" }, Balances(node));
 

@@ -146,7 +146,7 @@ namespace ZalsaFen.Tests
                     messages = modal.Messages.ToList();
                 }
             });
-            Assert.Equal(new[] { "收支记录已添加！" }, messages);
+            Assert.Equal(new[] { "操作成功！" }, messages);
             FinancialAffairsService service = new FinancialAffairsService();
             GetServeBillByPagingResponseData bill = service.GetServeBillByPaging(new GetServeBillByPagingRequest
             {

@@ -182,7 +182,7 @@ namespace ZalsaFen.Tests
                 Ui.Find<UserTextBox>(frm, "txtconsignee_name").Text = "Ann Lee-Park";
                 Ui.Find<UserTextBox>(frm, "labconsignee_standardcity").Text = "New York";
                 Save(frm);
-                Assert.Equal(new[] { "收支记录已添加！" }, modal.Messages);
+                Assert.Equal(new[] { "操作成功！" }, modal.Messages);
                 DataRow stored = m_Service.FindExpressShipperConsignee("3002").Rows[0];
                 Assert.Equal("Ann Lee-Park", stored["consignee_name"]);
                 Assert.Equal("New York", stored["city_enname"]);

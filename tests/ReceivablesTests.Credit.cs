@@ -106,7 +106,7 @@ namespace ZalsaFen.Tests
                     });
                     Tool(frm, "btnTransferred");
 
-                    Assert.Equal("收支记录已添加！", modal.Messages.Last());
+                    Assert.Equal("操作成功！", modal.Messages.Last());
                     Assert.Equal(from - 700m, Convert.ToDecimal(((DataRowView)grid.Rows[0].DataBoundItem).Row["availablequota"]));
                     Assert.Equal(to + 700m, Convert.ToDecimal(((DataRowView)grid.Rows[2].DataBoundItem).Row["availablequota"]));
                     Assert.Equal("month end", m_Credit.QueryCreditQuotaLog("8").Rows[0]["al_note"]);
@@ -184,7 +184,7 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserDateTimerPicker>(frm, "dtpcca_enddate").Value = new DateTime(2099, 12, 31);
                     Click(frm, "btnSave");
 
-                    Assert.Equal(new[] { "收支记录已添加！" }, modal.Messages);
+                    Assert.Equal(new[] { "操作成功！" }, modal.Messages);
                     DataRow credit = m_Credit.QueryCustomerCreditRecharge("3", "RMB").Rows.Cast<DataRow>().Single(r => r["cca_id"].ToString() == "5");
                     Assert.Equal(2500m, Convert.ToDecimal(credit["cca_total"]));
                     Assert.StartsWith("2099-12-3", credit["cca_enddate"].ToString());

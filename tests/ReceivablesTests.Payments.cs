@@ -37,7 +37,7 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = "RF202405200001";
                     FillReceipt(frm, "C003", 500m, "2");
 
-                    Assert.Equal("收支记录已添加！", modal.Messages.Last());
+                    Assert.Equal("操作成功！", modal.Messages.Last());
                     DataRow refund = m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = "RF202405200001" }).Rows.Cast<DataRow>().Single();
                     Assert.Equal(-500m, Convert.ToDecimal(refund["sc_currentamount"]));
 

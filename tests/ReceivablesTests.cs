@@ -180,10 +180,10 @@ namespace ZalsaFen.Tests
                         FillReceipt(notice, "C001", 350m, "1");
                         Ui.Pump();
 
-                        Assert.Equal(new[] { "收支记录已添加！" }, modal.Messages);
-                        DataRow saved = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "1", fm_code = "CA", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
+                        Assert.Equal(new[] { "操作成功！" }, modal.Messages);
+                        DataRow saved = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "1", fm_code = "CA", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(7).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
                         string no = saved["sc_transactionno"].ToString();
-                        Assert.StartsWith("CA" + DateTime.UtcNow.ToString("yyyyMMdd"), no);
+                        Assert.StartsWith("CA" + DateTime.UtcNow.AddHours(8).ToString("yyyyMMdd"), no);
                         Assert.Equal("待审核", saved["status"]);
                         Assert.Equal(350m, Convert.ToDecimal(saved["sc_currentamount"]));
                         Assert.Equal("C001", saved["customer_code"]);
@@ -257,8 +257,8 @@ namespace ZalsaFen.Tests
                     FillReceipt(frm, "C003", 780m, "2");
 
                     Assert.Equal(new[] { "收款数据保存成功！" }, modal.Messages);
-                    DataRow notice = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "3", status = "1", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
-                    Assert.StartsWith("PS" + DateTime.UtcNow.ToString("yyyyMMdd"), notice["sc_transactionno"].ToString());
+                    DataRow notice = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "3", status = "1", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(7).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
+                    Assert.StartsWith("PS" + DateTime.UtcNow.AddHours(8).ToString("yyyyMMdd"), notice["sc_transactionno"].ToString());
                     DataRow receivable = m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = notice["sc_transactionno"].ToString() }).Rows.Cast<DataRow>().Single();
                     Assert.Equal(780m, Convert.ToDecimal(receivable["sc_currentamount"]));
                     Assert.Equal("2", receivable["ba_id"].ToString());
@@ -279,7 +279,7 @@ namespace ZalsaFen.Tests
                     FillReceipt(frm, "C004", 60000m, "2");
 
                     Assert.Equal(new[] { "收款数据保存成功！" }, modal.Messages);
-                    DataRow notice = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "4", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
+                    DataRow notice = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "4", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(7).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
                     Assert.Equal("待审核", notice["status"]);
                     Assert.Empty(m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = notice["sc_transactionno"].ToString() }).Rows);
                 }

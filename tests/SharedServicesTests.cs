@@ -43,12 +43,12 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void GetSystemDateTime_IsTheServersClock()
+        public void GetSystemDateTime_IsBeijingTime()
         {
-            DateTime before = DateTime.Now;
+            DateTime before = DateTime.UtcNow.AddHours(8);
             DateTime time = new BasicDataDelegateService().GetSystemDateTime();
 
-            Assert.InRange(time, before.AddSeconds(-1), DateTime.Now.AddSeconds(1));
+            Assert.InRange(time, before.AddSeconds(-1), DateTime.UtcNow.AddHours(8).AddSeconds(1));
         }
 
         [Fact]

@@ -13,6 +13,11 @@ namespace ZalsaFen.StubServer
     /// </summary>
     public static class Engine
     {
+        /// <summary>
+        /// The server's "now": Beijing time (UTC+8), the time the client reads every server time as.
+        /// </summary>
+        public static DateTime Now => DateTime.UtcNow.AddHours(8);
+
         public static bool IsEmpty(JToken value)
         {
             return value == null || value.Type == JTokenType.Null || value.Type == JTokenType.Undefined

@@ -101,7 +101,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     item.Remove("id");
                     item.Remove("editor");
-                    item["createtime"] = Engine.Text(DateTime.Now);
+                    item["createtime"] = Engine.Text(Engine.Now);
                     Engine.Insert(T("as_location"), item, "id");
                 }
                 return Engine.Success();
@@ -117,7 +117,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (FindLocation(Engine.Str(item, "warehouse_id"), Engine.Str(item, "location"), id) != null)
                     return Engine.Failure(Duplicate, "库位已存在：" + Engine.Str(item, "location"));
                 item.Remove("creator");
-                item["updatetime"] = Engine.Text(DateTime.Now);
+                item["updatetime"] = Engine.Text(Engine.Now);
                 Engine.Update(T("as_location"), "id", id, item);
                 return Engine.Success();
             });
@@ -222,7 +222,7 @@ namespace ZalsaFen.StubServer.Routes
                     ["small_labelcode_old"] = Value(order, "small_labelcode"), ["pickup_code"] = "",
                     ["process_opinion"] = Engine.Int(d, "process_opinion"), ["opinion_method"] = 0, ["abnormal_code"] = d["abnormal_code"],
                     ["location_id"] = Engine.Int(d, "location_id"), ["weight_old"] = Engine.Text(order["shipper_weight"]),
-                    ["size_old"] = Size(order, "length", "width", "height"), ["creator"] = d["creator"], ["createtime"] = Engine.Text(DateTime.Now), ["images"] = ""
+                    ["size_old"] = Size(order, "length", "width", "height"), ["creator"] = d["creator"], ["createtime"] = Engine.Text(Engine.Now), ["images"] = ""
                 }, "id");
                 return Engine.Success(AbnormalJson(row));
             });
@@ -241,7 +241,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     ["customer_id"] = Engine.Int(d, "customer_id"), ["receipts_warehouse_id"] = Engine.Str(d, "receipts_warehouse_id"), ["shippingmark_number"] = number,
                     ["pickup_code"] = "", ["process_opinion"] = Engine.Int(d, "process_opinion"), ["opinion_method"] = 0, ["abnormal_code"] = d["abnormal_code"],
-                    ["location_id"] = Engine.Int(d, "location_id"), ["creator"] = d["creator"], ["createtime"] = Engine.Text(DateTime.Now), ["images"] = ""
+                    ["location_id"] = Engine.Int(d, "location_id"), ["creator"] = d["creator"], ["createtime"] = Engine.Text(Engine.Now), ["images"] = ""
                 }, "id");
                 return Engine.Success(AbnormalJson(row));
             });
@@ -252,7 +252,7 @@ namespace ZalsaFen.StubServer.Routes
                 JToken d = args["Data"];
                 DataRow row = Engine.Update(T("as_orderabnormal"), "id", Engine.Str(d, "id"), new JObject
                 {
-                    ["process_opinion"] = Engine.Int(d, "process_opinion"), ["processor"] = d["processor"], ["process_time"] = Engine.Text(DateTime.Now)
+                    ["process_opinion"] = Engine.Int(d, "process_opinion"), ["processor"] = d["processor"], ["process_time"] = Engine.Text(Engine.Now)
                 });
                 return row == null ? Engine.Failure(NotFound, "异常件不存在") : Engine.Success();
             });
@@ -419,7 +419,7 @@ namespace ZalsaFen.StubServer.Routes
                 foreach (DataRow r in rows)
                 {
                     Engine.Set(r, "process_opinion", target);
-                    Engine.Set(r, target == ReturnConfirmed ? "confirmtime" : "updatetime", Engine.Text(DateTime.Now));
+                    Engine.Set(r, target == ReturnConfirmed ? "confirmtime" : "updatetime", Engine.Text(Engine.Now));
                     Engine.Set(r, "editor", Engine.Str(d, "user_code"));
                 }
                 return Engine.Success();
@@ -450,7 +450,7 @@ namespace ZalsaFen.StubServer.Routes
                 DataRow location = Engine.Find(T("as_location"), "id", Engine.Str(d, "LocationId"));
                 if (location == null)
                     return Engine.Failure(NotFound, "库位不存在");
-                DateTime now = DateTime.Now;
+                DateTime now = Engine.Now;
                 Engine.Set(row, "location_id", Convert.ToInt64(location["id"]));
                 Engine.Set(row, "shelftime", Engine.Text(now));
                 Engine.Set(row, "shelver", Engine.Str(d, "PutawayBy"));
@@ -471,7 +471,7 @@ namespace ZalsaFen.StubServer.Routes
                     return Engine.Failure(NotFound, "库位不存在");
                 DataRow row = Engine.Update(T("as_orderreturn"), "id", Engine.Str(d, "OrderRuturnId"), new JObject
                 {
-                    ["location_id"] = Engine.Int(d, "LocationId"), ["shelver"] = d?["PutawayBy"], ["shelftime"] = Engine.Text(DateTime.Now)
+                    ["location_id"] = Engine.Int(d, "LocationId"), ["shelver"] = d?["PutawayBy"], ["shelftime"] = Engine.Text(Engine.Now)
                 });
                 return row == null ? Engine.Failure(NotFound, "退件不存在") : Engine.Success();
             });
@@ -482,7 +482,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (ids.Count == 0 || ids.Any(id => Engine.Find(T("as_orderreturn"), "id", id) == null))
                     return Engine.Failure(Invalid, "请选择要修改的退件");
                 foreach (string id in ids)
-                    Engine.Update(T("as_orderreturn"), "id", id, new JObject { ["labelfee"] = d["labelfee"], ["editor"] = d["editor"], ["updatetime"] = Engine.Text(DateTime.Now) });
+                    Engine.Update(T("as_orderreturn"), "id", id, new JObject { ["labelfee"] = d["labelfee"], ["editor"] = d["editor"], ["updatetime"] = Engine.Text(Engine.Now) });
                 return Engine.Success();
             });
             router.Add(Service, "UpdateReviewWeight", args =>
@@ -491,7 +491,7 @@ namespace ZalsaFen.StubServer.Routes
                 decimal weight;
                 if (!decimal.TryParse(Engine.Str(d, "weight"), NumberStyles.Number, CultureInfo.InvariantCulture, out weight) || weight <= 0)
                     return Engine.Failure(Invalid, "重量必须大于0");
-                DataRow row = Engine.Update(T("as_orderreturn"), "id", Engine.Str(d, "id"), new JObject { ["weight_new"] = weight, ["updatetime"] = Engine.Text(DateTime.Now) });
+                DataRow row = Engine.Update(T("as_orderreturn"), "id", Engine.Str(d, "id"), new JObject { ["weight_new"] = weight, ["updatetime"] = Engine.Text(Engine.Now) });
                 return row == null ? Engine.Failure(NotFound, "退件不存在") : Engine.Success();
             });
             router.Add(Service, "LostOrderReturn", args =>
@@ -505,7 +505,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     DataRow row = Engine.Find(T("as_orderreturn"), "id", id);
                     Engine.Set(row, "lost_mark", lost ? 1 : 0);
-                    Engine.Set(row, "lost_time", lost ? Engine.Text(DateTime.Now) : null);
+                    Engine.Set(row, "lost_time", lost ? Engine.Text(Engine.Now) : null);
                 }
                 return Engine.Success();
             });
@@ -546,7 +546,7 @@ namespace ZalsaFen.StubServer.Routes
                     Engine.Set(row, "server_hawbcode_new", "RS" + Value(row, "return_code").Substring(1));
                     Engine.Set(row, "refer_hawbcode_new", Value(row, "refer_hawbcode_old") + "R");
                     Engine.Set(row, "process_opinion", ReturnProcessed);
-                    Engine.Set(row, "updatetime", Engine.Text(DateTime.Now));
+                    Engine.Set(row, "updatetime", Engine.Text(Engine.Now));
                 }
                 DataRow channel = Engine.Find(T("csi_servechannel"), "formal_code", Value(row, "channel_code_new"));
                 return Engine.Success(new JObject
@@ -575,7 +575,7 @@ namespace ZalsaFen.StubServer.Routes
             DataRow order = FindOrder(server != "" ? server : shipper, "server_hawbcode", "shipper_hawbcode");
             string channel = order == null ? "" : ChannelCode(order);
             long id = Engine.NextId(T("as_orderreturn"), "id");
-            DateTime now = DateTime.Now;
+            DateTime now = Engine.Now;
             string code = "R" + now.ToString("yyMMdd", CultureInfo.InvariantCulture) + id.ToString("0000", CultureInfo.InvariantCulture);
             foreach (string key in new[] { "id", "createtime", "return_type", "process_opinion", "order_images" })
                 d.Remove(key);
@@ -661,7 +661,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(T("as_wambsign"), new JObject
                 {
                     ["id"] = id, ["customer_id"] = Engine.Text(customer["customer_id"]), ["number"] = Engine.Str(d, "WAMBNumber"), ["box_number"] = Engine.Int(d, "BoxNumber"),
-                    ["og_id"] = Engine.Str(args, "og_id"), ["status"] = 1, ["created"] = Engine.Str(args, "user_code"), ["create_date"] = Engine.Text(DateTime.Now), ["image_path"] = path
+                    ["og_id"] = Engine.Str(args, "og_id"), ["status"] = 1, ["created"] = Engine.Str(args, "user_code"), ["create_date"] = Engine.Text(Engine.Now), ["image_path"] = path
                 }, "id");
                 return Engine.Success();
             });
@@ -713,7 +713,7 @@ namespace ZalsaFen.StubServer.Routes
                 bool dif = d?["IsDifCheckInOut"]?.Type == JTokenType.Boolean && (bool)d["IsDifCheckInOut"];
                 if (!dif && !Engine.Same(order["checkin_og_id"], user["og_id"]))
                     return Engine.Failure(WrongState, "该订单不是本仓签入的订单，请勾选异仓签出");
-                Engine.Set(order, "checkout_date", Engine.Text(DateTime.Now));
+                Engine.Set(order, "checkout_date", Engine.Text(Engine.Now));
                 Engine.Set(order, "checkout_og_id", Engine.Text(user["og_id"]));
                 DataRow channel = Engine.Find(T("csi_servechannel"), "server_channelid", Value(order, "server_channelid"));
                 return Engine.Success(new JObject
@@ -761,14 +761,14 @@ namespace ZalsaFen.StubServer.Routes
             router.Add("SystemSettingService", "InsertClientLog", args =>
             {
                 JObject log = args["Data"] as JObject ?? new JObject();
-                log["createtime"] = Engine.Text(DateTime.Now);
+                log["createtime"] = Engine.Text(Engine.Now);
                 Engine.Insert(T("sys_clientlog"), log, "id");
                 return Engine.Success();
             });
             router.Add("ExpressExportDelegateService", "InsertSystemErrorLog", args =>
             {
                 JObject tr = args["tr"] as JObject ?? new JObject();
-                tr["createtime"] = Engine.Text(DateTime.Now);
+                tr["createtime"] = Engine.Text(Engine.Now);
                 Engine.Insert(T("sys_system_error"), tr, "id");
                 return null;
             });
@@ -800,7 +800,7 @@ namespace ZalsaFen.StubServer.Routes
                     JObject row = new JObject
                     {
                         ["measurement"] = metric["measurement"], ["targer"] = metric["targer"], ["responseTime"] = metric["responseTime"],
-                        ["tags"] = metric["dic"]?.ToString(Newtonsoft.Json.Formatting.None), ["createtime"] = Engine.Text(DateTime.Now)
+                        ["tags"] = metric["dic"]?.ToString(Newtonsoft.Json.Formatting.None), ["createtime"] = Engine.Text(Engine.Now)
                     };
                     Engine.Insert(T("sys_metrics"), row, "id");
                 }
@@ -909,7 +909,7 @@ namespace ZalsaFen.StubServer.Routes
             DateTime time;
             if (!DateTime.TryParse(Engine.Text(created), CultureInfo.InvariantCulture, DateTimeStyles.None, out time))
                 return "";
-            int days = (int)Math.Ceiling(30 - (DateTime.Now - time).TotalDays);
+            int days = (int)Math.Ceiling(30 - (Engine.Now - time).TotalDays);
             return days > 0 ? days + "天" : "已超期";
         }
 

@@ -104,7 +104,7 @@ namespace ZalsaFen.StubServer.Routes
                     ["server_id"] = data["server_id"], ["server_shortname"] = server == null ? "" : Engine.Text(server["server_shortname"]),
                     ["server_channelid"] = data["server_channelid"], ["server_channel_cnname"] = channel == null || !channel.Table.Columns.Contains("server_channel_cnname") ? "" : Engine.Text(channel["server_channel_cnname"]),
                     ["servebill_status"] = Save, ["servebill_type"] = data["servebill_type"], ["servebill_date"] = Engine.Text(data["servebill_date"]),
-                    ["servebill_createdate"] = Engine.Text(DateTime.Now), ["currency_code"] = data["currency_code"],
+                    ["servebill_createdate"] = Engine.Text(Engine.Now), ["currency_code"] = data["currency_code"],
                     ["currency_cnname"] = currency == null || !currency.Table.Columns.Contains("currency_cnname") ? "" : Engine.Text(currency["currency_cnname"]),
                     ["servebill_currencyrate"] = 1, ["difference_range"] = 0, ["servebill_note"] = data["servebill_note"], ["upload_file"] = data["upload_file"]
                 }, "servebill_id");
@@ -130,7 +130,7 @@ namespace ZalsaFen.StubServer.Routes
                     foreach (DataRow h in BillHawbs(store, id).Where(h => Engine.Text(h["bs_id"]) == "" || !Payments(store).Rows.Cast<DataRow>().Any(p => Engine.Same(p["bs_id"], h["bs_id"]))))
                         csv.AppendFormat("{0},{1},{2},{3},{4}\r\n", Engine.Text(bill["servebill_name"]), Engine.Text(h["sbh_servehawbcode"]), Engine.Text(h["sbh_referencehawbcode"]), Engine.Text(h["sbh_invoicenumber"]), Engine.Text(h["sbh_fee_amount"]));
                 }
-                string relative = Path.Combine("ServeBillNoCharge", DateTime.Now.ToString("yyyyMMdd"), Guid.NewGuid().ToString("N") + ".csv");
+                string relative = Path.Combine("ServeBillNoCharge", Engine.Now.ToString("yyyyMMdd"), Guid.NewGuid().ToString("N") + ".csv");
                 string file = Path.Combine(UploadRoot(), relative);
                 Directory.CreateDirectory(Path.GetDirectoryName(file));
                 File.WriteAllText(file, csv.ToString(), new UTF8Encoding(true));
@@ -253,7 +253,7 @@ namespace ZalsaFen.StubServer.Routes
                             {
                                 ["bs_id"] = Engine.Text(h["bs_id"]), ["server_id"] = Engine.Text(bill["server_id"]), ["server_shortname"] = Engine.Text(bill["server_shortname"]),
                                 ["fk_code"] = type == 1 ? "E1" : Engine.Str(data, "fk_code"), ["fk_name"] = s_ProcessType[type], ["pm_amount"] = amount - paid,
-                                ["currency_code"] = Engine.Text(d["currency_code"]), ["pm_createdate"] = Engine.Text(DateTime.Now)
+                                ["currency_code"] = Engine.Text(d["currency_code"]), ["pm_createdate"] = Engine.Text(Engine.Now)
                             }, "pm_id");
                         }
                         Engine.Set(d, "sds_status", Resolve);
@@ -273,7 +273,7 @@ namespace ZalsaFen.StubServer.Routes
                 }
                 Engine.Set(d, "sdp_type", type);
                 Engine.Set(d, "sbd_note", Engine.Str(data, "Note"));
-                Engine.Set(d, "sbd_processdate", Engine.Text(DateTime.Now));
+                Engine.Set(d, "sbd_processdate", Engine.Text(Engine.Now));
                 return Engine.Success();
             });
 
@@ -353,7 +353,7 @@ namespace ZalsaFen.StubServer.Routes
                     {
                         Engine.Set(h, "verifystatus", 2);
                         Engine.Set(h, "remark", Engine.Str(line, "remark"));
-                        Engine.Set(h, "process_time", Engine.Text(DateTime.Now));
+                        Engine.Set(h, "process_time", Engine.Text(Engine.Now));
                         count++;
                     }
                 return count;
@@ -460,7 +460,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (Engine.Str(data, "upload_file") == "")
                     return Engine.Failure(InvalidParameter, "文件不能为空！");
                 data.Remove("id");
-                data["create_time"] = Engine.Text(DateTime.Now);
+                data["create_time"] = Engine.Text(Engine.Now);
                 DataRow row = Engine.Insert(store.Table("bil_auditfinancebill"), data, "id");
                 if (Engine.Str(data, "type") == "业务轨迹" && Engine.Int(data, "status") == 2)
                     ProcessTrackFile(store, row);
@@ -581,7 +581,7 @@ namespace ZalsaFen.StubServer.Routes
                 MiniZip.Write(target, "result.csv", new UTF8Encoding(true).GetPreamble().Concat(Encoding.UTF8.GetBytes(result.ToString())).ToArray());
                 Engine.Set(row, "download_file", name);
                 Engine.Set(row, "status", 1);
-                Engine.Set(row, "completed_time", Engine.Text(DateTime.Now));
+                Engine.Set(row, "completed_time", Engine.Text(Engine.Now));
             }
             catch (Exception ex) when (ex is InvalidDataException || ex is IOException)
             {

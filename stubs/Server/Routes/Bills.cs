@@ -67,7 +67,7 @@ namespace ZalsaFen.StubServer.Routes
                 foreach (DataRow r in rows)
                 {
                     Engine.Set(r, "audit_status", 2);
-                    Engine.Set(r, "audit_time", DateTime.Now);
+                    Engine.Set(r, "audit_time", Engine.Now);
                 }
                 return Engine.Success();
             });
@@ -109,8 +109,8 @@ namespace ZalsaFen.StubServer.Routes
                 DataRow sm = Engine.Insert(table, new JObject
                 {
                     ["sm_id"] = id, ["tms_id"] = args["tms_id"], ["og_id"] = og_id, ["og_name"] = Lookup(store, "sys_organization", "og_id", og_id, "og_name"),
-                    ["sm_code"] = "JZ" + DateTime.Now.ToString("yyyyMMdd") + id.ToString("0000"), ["sm_cutoffdate"] = args["cutoffdate"],
-                    ["sm_createdate"] = Engine.Text(DateTime.Now), ["sm_note"] = args["note"], ["sms_code"] = "D", ["sms_name"] = s_SettlementStatus["D"],
+                    ["sm_code"] = "JZ" + Engine.Now.ToString("yyyyMMdd") + id.ToString("0000"), ["sm_cutoffdate"] = args["cutoffdate"],
+                    ["sm_createdate"] = Engine.Text(Engine.Now), ["sm_note"] = args["note"], ["sms_code"] = "D", ["sms_name"] = s_SettlementStatus["D"],
                     ["st_id_settle"] = user, ["st_name_settle"] = user_row == null ? "" : Engine.Text(user_row["user_name"]),
                     ["sm_amount"] = Engine.Sum(rows, "sc_currentamount"), ["sm_totalreceiptpieces"] = rows.Count,
                     ["sm_canceledreceiptpieces"] = rows.Count(r => Engine.Text(r["status"]) == "I"),
@@ -175,7 +175,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("stl_servercurrent"), new JObject
                 {
                     ["customer_id"] = server_id, ["sc_currentamount"] = -amount, ["fm_code"] = "BP", ["bs_ids"] = string.Join(",", ids),
-                    ["sc_note"] = "指定业务付款", ["create_time"] = Engine.Text(DateTime.Now)
+                    ["sc_note"] = "指定业务付款", ["create_time"] = Engine.Text(Engine.Now)
                 }, "sc_id");
                 return null;
             });
@@ -188,7 +188,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(reviews, new JObject
                 {
                     ["sc_transactionno"] = Engine.Text(sc["sc_transactionno"]), ["spr_reviewState"] = "E", ["spr_proposer"] = UserName(store, Engine.Str(args, "user_id")),
-                    ["spr_applydate"] = Engine.Text(DateTime.UtcNow), ["spr_note"] = args["note"]
+                    ["spr_applydate"] = Engine.Text(Engine.Now), ["spr_note"] = args["note"]
                 }, "spr_id");
                 return null;
             });
@@ -321,7 +321,7 @@ namespace ZalsaFen.StubServer.Routes
             {
                 string step = userColumn.Substring("st_id_".Length);
                 Engine.Set(sm, "st_name_" + step, UserName(store, Engine.Str(args, "user_id")));
-                Engine.Set(sm, "sm_" + step + "date", Engine.Text(DateTime.Now));
+                Engine.Set(sm, "sm_" + step + "date", Engine.Text(Engine.Now));
             }
             return sm;
         }
@@ -371,7 +371,7 @@ namespace ZalsaFen.StubServer.Routes
             if (number != "" && table.Rows.Cast<DataRow>().Any(r => Engine.Same(r["sc_transactionno"], number)))
                 throw new InvalidOperationException("收据号已存在请重新输入！");
             param.Remove("sc_id");
-            param["create_time"] = Engine.Text(DateTime.UtcNow);
+            param["create_time"] = Engine.Text(Engine.Now);
             param["sc_currentamount"] = amount;
             param["server_shortname"] = Lookup(store, "csi_server", "server_id", Engine.Str(param, "customer_id"), "server_shortname");
             return Engine.Insert(table, param, "sc_id");

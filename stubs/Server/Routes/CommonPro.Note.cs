@@ -37,7 +37,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     ["note_type"] = args["note_type"], ["key_id"] = args["key_id"], ["note_content"] = args["note_content"],
                     ["note_creator"] = user == null ? Engine.Str(args, "user_id") : Engine.Text(user["user_name"]),
-                    ["note_createdate"] = Engine.Text(DateTime.Now)
+                    ["note_createdate"] = Engine.Text(Engine.Now)
                 }, "note_id");
                 return null;
             });

@@ -57,7 +57,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Set(bs, "insurance_value", value);
                 Engine.Set(bs, "insurance_status", "N");
                 DataTable insurance = store.Table("bsn_insurance");
-                JObject row = new JObject { ["bs_id"] = Value(bs, "bs_id"), ["insurance_kind_code"] = kind, ["insurance_value"] = value, ["insurance_status"] = "N", ["create_date"] = Engine.Text(DateTime.Now) };
+                JObject row = new JObject { ["bs_id"] = Value(bs, "bs_id"), ["insurance_kind_code"] = kind, ["insurance_value"] = value, ["insurance_status"] = "N", ["create_date"] = Engine.Text(Engine.Now) };
                 if (Engine.Update(insurance, "bs_id", Value(bs, "bs_id"), row) == null)
                     Engine.Insert(insurance, row, "insurance_id");
                 return null;
@@ -289,7 +289,7 @@ namespace ZalsaFen.StubServer.Routes
             {
                 ["tbs_id"] = Value(track, "tbs_id"), ["track_occur_date"] = occur_date, ["track_code"] = track_code, ["track_area_description"] = area,
                 ["track_description"] = description, ["track_status"] = status, ["track_create_person"] = person, ["track_source"] = source,
-                ["create_date"] = Engine.Text(DateTime.Now)
+                ["create_date"] = Engine.Text(Engine.Now)
             }, "td_id");
             if (Value(track, "new_track_date") == "" || Engine.Compare(occur_date, Value(track, "new_track_date")) >= 0)
             {
@@ -371,7 +371,7 @@ namespace ZalsaFen.StubServer.Routes
             Engine.Insert(store.Table("sys_note"), new JObject
             {
                 ["note_type"] = "TrackContentSetting", ["key_id"] = track_code, ["note_content"] = content,
-                ["note_creator"] = UserName(store, user_id), ["note_createdate"] = Engine.Text(DateTime.Now)
+                ["note_creator"] = UserName(store, user_id), ["note_createdate"] = Engine.Text(Engine.Now)
             }, "note_id");
         }
         #endregion
@@ -384,7 +384,7 @@ namespace ZalsaFen.StubServer.Routes
             router.Add(Service, "ReleaseCustomerIssue", args => Answer(store, args["param"], "RL", issue =>
             {
                 Engine.Set(issue, "issue_status", "O");
-                Engine.Set(issue, "isu_releasedate", DateTime.Now);
+                Engine.Set(issue, "isu_releasedate", Engine.Now);
                 Engine.Set(issue, "st_id_release", Engine.Str(args["param"], "st_id_create"));
             }, "S"));
             router.Add(Service, "CloseCustomerIssue", args => Answer(store, args["param"], "CL", issue =>
@@ -392,7 +392,7 @@ namespace ZalsaFen.StubServer.Routes
                 // The status before closing is kept, so that reopening goes back to it.
                 Engine.Set(issue, "issue_status_unclose", Value(issue, "issue_status"));
                 Engine.Set(issue, "issue_status", "C");
-                Engine.Set(issue, "isu_closedate", DateTime.Now);
+                Engine.Set(issue, "isu_closedate", Engine.Now);
                 Engine.Set(issue, "st_id_close", Engine.Str(args["param"], "st_id_create"));
             }, "N", "S", "O"));
             router.Add(Service, "UncloseCustomerIssue", args => Answer(store, args["param"], "UC", issue =>
@@ -433,7 +433,7 @@ namespace ZalsaFen.StubServer.Routes
             {
                 ["issue_id"] = Value(issue, "issue_id"), ["bs_id"] = Value(issue, "bs_id"), ["issue_kind_code"] = Value(issue, "issue_kind_code"),
                 ["issue_response_code"] = code, ["message_content"] = Engine.Str(p, "message_content"), ["message_type"] = Engine.Str(p, "message_type"),
-                ["release_flag"] = "N", ["st_id_create"] = user, ["st_id_create_name"] = UserName(store, user), ["replay_createdate"] = Engine.Text(DateTime.Now)
+                ["release_flag"] = "N", ["st_id_create"] = user, ["st_id_create_name"] = UserName(store, user), ["replay_createdate"] = Engine.Text(Engine.Now)
             }, "response_id");
             return null;
         }
@@ -480,7 +480,7 @@ namespace ZalsaFen.StubServer.Routes
                     if (status != "1" && status != "20")
                         throw new InvalidOperationException("处理记录当前状态不能重新预报: " + Value(row, "shipper_hawbcode"));
                     Engine.Update(ops, "ops_id", Engine.Str(tr, "ops_id"), Fields(tr));
-                    Engine.Set(row, "ops_update_time", DateTime.UtcNow);
+                    Engine.Set(row, "ops_update_time", Engine.Now);
                 }
                 return null;
             });
@@ -501,7 +501,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     Engine.Set(row, "release_status", "2");
                     Engine.Set(row, "ops_note", "强制放行(" + UserName(store, Engine.Str(((JArray)args["list"]).First(), "op_user_id")) + ")");
-                    Engine.Set(row, "ops_update_time", DateTime.UtcNow);
+                    Engine.Set(row, "ops_update_time", Engine.Now);
                 }
                 return rows.Count > 0;
             });

@@ -132,7 +132,7 @@ namespace ZalsaFen.StubServer.Routes
                 foreach (JProperty p in tr.Properties().Where(p => p.Name != "order_id" && !Engine.IsEmpty(p.Value)))
                     Engine.Set(order, p.Name, p.Value);
                 if (!Engine.IsEmpty(tr["cancel_status"]))
-                    Engine.Set(order, "cancel_date", Engine.Text(DateTime.Now));
+                    Engine.Set(order, "cancel_date", Engine.Text(Engine.Now));
                 return null;
             });
             router.Add("OrderDelegateService", "DeleteCustomerOrder", args =>
@@ -268,7 +268,7 @@ namespace ZalsaFen.StubServer.Routes
             return Engine.Insert(m_store.Table("csd_order_log"), new JObject
             {
                 ["ref_id"] = Engine.Text(order["order_id"]), ["log_content"] = content, ["op_user_id"] = user_id,
-                ["create_time"] = Engine.Text(DateTime.Now), ["is_showtocustomer"] = show, ["system"] = system
+                ["create_time"] = Engine.Text(Engine.Now), ["is_showtocustomer"] = show, ["system"] = system
             }, "log_id");
         }
 
@@ -580,7 +580,7 @@ namespace ZalsaFen.StubServer.Routes
             }
             if (rows.Count == 0)
                 return Engine.Failure(InvalidParameter, "请选择取消单");
-            string now = Engine.Text(DateTime.Now), user = Engine.Str(d, "operate_id");
+            string now = Engine.Text(Engine.Now), user = Engine.Str(d, "operate_id");
             string who = type == 1 ? "reviewer" : type == 2 ? "approver" : "refund";
             foreach (DataRow c in rows)
             {

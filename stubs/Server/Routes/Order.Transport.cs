@@ -52,7 +52,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Set(order, "Status", "1010");
                 Engine.Set(order, "Signer", Engine.Str(data, "Signer"));
                 Engine.Set(order, "SigninWareHouseCode", Engine.Str(data, "SigninWareHouseCode"));
-                Engine.Set(order, "SignDate", Engine.Text(DateTime.Now));
+                Engine.Set(order, "SignDate", Engine.Text(Engine.Now));
                 Engine.Set(order, "SignInOrderNumber", V(order, "RelateOrderNumber"));
                 int signed = Live(store.Table("tms_transportorder")).Count(r => V(r, "Status") == "1010" && Engine.Same(V(r, "FirstTrackingNumber"), V(order, "FirstTrackingNumber")));
                 int intercepted = (int)Engine.Sum(new[] { order }, "InterceptNumber");
@@ -81,7 +81,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (Engine.Str(args, "ArrivalEnterRemark") == "")
                     return TmsFailure("到货备注不能为空");
                 Engine.Set(batch, "ArrivalEnterRemark", Engine.Str(args, "ArrivalEnterRemark"));
-                Engine.Set(batch, "ArrivalEnterRemarkTime", Engine.Text(DateTime.Now));
+                Engine.Set(batch, "ArrivalEnterRemarkTime", Engine.Text(Engine.Now));
                 Engine.Set(batch, "ArrivalEnterSatatus", 2);
                 return new JObject { ["ResponseResult"] = 1 };
             });

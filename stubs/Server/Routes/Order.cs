@@ -137,7 +137,7 @@ namespace ZalsaFen.StubServer.Routes
                 foreach (DataRow bs in rows)
                 {
                     Engine.Set(bs, "manifest_sign", "Y");
-                    Engine.Set(bs, "prealert_date", Engine.Text(DateTime.Now));
+                    Engine.Set(bs, "prealert_date", Engine.Text(Engine.Now));
                     Log(store, bs, "预报给服务商", "");
                 }
                 return null;
@@ -183,7 +183,7 @@ namespace ZalsaFen.StubServer.Routes
                     ["bs_id"] = Value(bs, "bs_id"), ["server_id"] = tr["server_id"], ["fk_code"] = tr["fk_code"], ["unit_code"] = tr["unit_code"],
                     ["pm_amount"] = amount, ["currency_code"] = tr["currency_code"], ["pm_currencyrate"] = rate, ["pm_amount_rmb"] = amount * rate,
                     ["st_id_creator"] = tr["st_id_creator"], ["pd_note"] = tr["pd_note"], ["pm_audit"] = (bool?)args["isAudit"] == true ? "Y" : "N",
-                    ["pm_createdate"] = Engine.Text(DateTime.Now)
+                    ["pm_createdate"] = Engine.Text(Engine.Now)
                 }, "pm_id");
                 return null;
             });
@@ -197,7 +197,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     ["bs_id"] = Value(bs, "bs_id"), ["customer_id"] = args["customer_id"], ["fk_code"] = args["fk_code"], ["unit_code"] = args["unit_code"],
                     ["ic_amount"] = amount, ["currency_code"] = args["currency_code"], ["ic_currencyrate"] = rate, ["ic_amount_rmb"] = amount * rate,
-                    ["st_id_creator"] = args["st_id_creator"], ["ic_note"] = args["ic_note"], ["ic_billingdate"] = args["billingdate"], ["ic_createdate"] = Engine.Text(DateTime.Now)
+                    ["st_id_creator"] = args["st_id_creator"], ["ic_note"] = args["ic_note"], ["ic_billingdate"] = args["billingdate"], ["ic_createdate"] = Engine.Text(Engine.Now)
                 }, "ic_id");
                 return null;
             });
@@ -207,7 +207,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("bsn_business_change"), new JObject
                 {
                     ["bs_id"] = Value(bs, "bs_id"), ["product_code"] = args["product_code"], ["countrycode"] = args["countrycode"], ["st_id"] = args["user_id"],
-                    ["change_date"] = Engine.Text(DateTime.Now)
+                    ["change_date"] = Engine.Text(Engine.Now)
                 }, "change_id");
                 return null;
             });
@@ -264,7 +264,7 @@ namespace ZalsaFen.StubServer.Routes
                 foreach (DataRow bs in rows)
                 {
                     Engine.Set(bs, "operation_status", "O");
-                    Engine.Set(bs, "checkout_date", Engine.Text(DateTime.Now));
+                    Engine.Set(bs, "checkout_date", Engine.Text(Engine.Now));
                     Engine.Set(bs, "checkout_st_id", Engine.Str(args, "user_id"));
                     Log(store, bs, "签出", Engine.Str(args, "user_id"));
                 }
@@ -326,7 +326,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Set(bs, "documentarystatus_code", code);
                 Engine.Insert(store.Table("bsn_documentary"), new JObject
                 {
-                    ["bs_id"] = Value(bs, "bs_id"), ["documentarystatus_code"] = code, ["note"] = args["note"], ["st_id"] = args["user_id"], ["create_date"] = Engine.Text(DateTime.Now)
+                    ["bs_id"] = Value(bs, "bs_id"), ["documentarystatus_code"] = code, ["note"] = args["note"], ["st_id"] = args["user_id"], ["create_date"] = Engine.Text(Engine.Now)
                 }, "documentary_id");
                 return null;
             });
@@ -346,7 +346,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("cts_customerissues"), new JObject
                 {
                     ["tms_id"] = Value(bs, "tms_id"), ["bs_id"] = Value(bs, "bs_id"), ["issue_kind_code"] = args["issue_kind_code"], ["issue_status"] = "N",
-                    ["isu_note"] = args["note"], ["isu_createdate"] = Engine.Text(DateTime.Now), ["st_id_create"] = args["user_id"]
+                    ["isu_note"] = args["note"], ["isu_createdate"] = Engine.Text(Engine.Now), ["st_id_create"] = args["user_id"]
                 }, "issue_id");
                 Log(store, bs, "登记问题件: " + Engine.Str(args, "issue_kind_code"), Engine.Str(args, "user_id"));
                 return null;

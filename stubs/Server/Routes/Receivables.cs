@@ -114,14 +114,14 @@ namespace ZalsaFen.StubServer.Routes
                 ["ck_code"] = p["ck_code"], ["sc_currencyrate"] = Engine.Str(p, "sc_currencyrate") == "" ? "1" : Engine.Str(p, "sc_currencyrate"),
                 ["sc_currentamount"] = sign * amount, ["ft_code"] = p["ft_code"], ["fm_code"] = p["fm_code"], ["sm_code"] = p["sm_code"],
                 ["sc_note"] = p["sc_note"], ["sc_transactionno"] = no, ["sc_transactiondate"] = p["sc_transactiondate"],
-                ["st_id_create"] = p["st_id_create"], ["sc_createdate"] = Engine.Text(DateTime.UtcNow), ["sc_writeoffsign"] = "N"
+                ["st_id_create"] = p["st_id_create"], ["sc_createdate"] = Engine.Text(Engine.Now), ["sc_writeoffsign"] = "N"
             };
             DataRow row = Engine.Insert(s.Table("stl_shippercurrent"), values, "sc_id");
             Engine.Insert(s.Table("xtd_banksurpluschange"), new JObject
             {
                 ["tms_id"] = p["tms_id"], ["ba_id"] = p["ba_id"], ["currency_code"] = p["ck_code"], ["sc_currentamount"] = sign * amount,
                 ["sc_transactionno"] = no, ["bsa_code"] = sign > 0 ? "R" : "F", ["ft_code"] = p["ft_code"], ["sc_note"] = p["sc_note"],
-                ["sc_createrid"] = p["st_id_create"], ["sc_createdate"] = DateTime.Now
+                ["sc_createrid"] = p["st_id_create"], ["sc_createdate"] = Engine.Now
             }, "sc_id");
             return row;
         }
@@ -132,7 +132,7 @@ namespace ZalsaFen.StubServer.Routes
         /// </summary>
         private static string NewReceiveNo(Store s, string prefix)
         {
-            string head = prefix + DateTime.UtcNow.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            string head = prefix + Engine.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
             int max = 0;
             foreach (string table in new[] { "stl_shippercurrent", "stl_shippercurrentyt" })
             {
@@ -282,7 +282,7 @@ namespace ZalsaFen.StubServer.Routes
                 values.Remove("filling_cost");
                 if (Engine.Str(values, "sc_transactionno") == "")
                     values["sc_transactionno"] = NewReceiveNo(s, Engine.Str(p, "fm_code"));
-                values["sc_createdate"] = Engine.Text(DateTime.UtcNow);
+                values["sc_createdate"] = Engine.Text(Engine.Now);
                 values["status_code"] = "0";
                 return Engine.Text(Engine.Insert(yt, values, "id")["id"]);
             });
@@ -353,7 +353,7 @@ namespace ZalsaFen.StubServer.Routes
                 JObject values = (JObject)tr.DeepClone();
                 values.Remove("eaa_approvedate");
                 values["eas_code"] = "C";
-                values["eaa_createdate"] = Engine.Text(DateTime.UtcNow);
+                values["eaa_createdate"] = Engine.Text(Engine.Now);
                 Engine.Insert(apps, values, "eaa_id");
                 return null;
             });
@@ -390,7 +390,7 @@ namespace ZalsaFen.StubServer.Routes
                     Apply(s, app);
                 Engine.Set(app, "eas_code", eas);
                 Engine.Set(app, "st_id_approve", Engine.Str(args, "st_id"));
-                Engine.Set(app, "eaa_approvedate", Engine.Text(DateTime.UtcNow));
+                Engine.Set(app, "eaa_approvedate", Engine.Text(Engine.Now));
                 Engine.Set(app, "eaa_note", Engine.Str(args, "note"));
                 return null;
             });
@@ -439,7 +439,7 @@ namespace ZalsaFen.StubServer.Routes
                     refund["sc_currentamount"] = -amount;
                     refund["sc_transactionno"] = Engine.Text(receipt["sc_transactionno"]) + "-R";
                     refund["sc_note"] = "退款: " + Engine.Text(app["eaa_content"]);
-                    refund["sc_createdate"] = Engine.Text(DateTime.UtcNow);
+                    refund["sc_createdate"] = Engine.Text(Engine.Now);
                     Engine.Insert(receipt.Table, refund, "sc_id");
                     break;
             }
@@ -567,7 +567,7 @@ namespace ZalsaFen.StubServer.Routes
         /// </summary>
         private static decimal ActiveCredit(Store s, string customer, string currency)
         {
-            return Engine.Sum(CreditRows(s, customer, currency).Where(r => Engine.Compare(r["cca_enddate"], DateTime.UtcNow) >= 0), "cca_total");
+            return Engine.Sum(CreditRows(s, customer, currency).Where(r => Engine.Compare(r["cca_enddate"], Engine.Now) >= 0), "cca_total");
         }
         #endregion
 
@@ -710,7 +710,7 @@ namespace ZalsaFen.StubServer.Routes
         {
             Engine.Insert(s.Table("cdt_creditquotalog"), new JObject
             {
-                ["st_id_from"] = from, ["st_id_to"] = to, ["al_amount"] = amount, ["al_note"] = note, ["st_id_create"] = user, ["al_createdate"] = Engine.Text(DateTime.UtcNow)
+                ["st_id_from"] = from, ["st_id_to"] = to, ["al_amount"] = amount, ["al_note"] = note, ["st_id_create"] = user, ["al_createdate"] = Engine.Text(Engine.Now)
             }, "al_id");
         }
 
@@ -732,7 +732,7 @@ namespace ZalsaFen.StubServer.Routes
                 result.Columns.Add(col, typeof(string));
             foreach (string col in new[] { "cca_total", "cca_fixed", "cca_temporary", "cca_remain_noeffect", "cca_remain_invalidation", "csp_amount" })
                 result.Columns.Add(col, typeof(decimal));
-            DateTime now = DateTime.UtcNow;
+            DateTime now = Engine.Now;
             foreach (var g in Engine.Where(t, new JObject { ["customer_id"] = customer })
                 .GroupBy(r => new { customer_id = Engine.Text(r["customer_id"]), currency = Engine.Text(r["cca_currency"]) })
                 .OrderBy(g => g.Key.customer_id, StringComparer.Ordinal).ThenBy(g => g.Key.currency))
@@ -799,7 +799,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (Engine.Text(record["status"]) != "0")
                     return Engine.Failure("0x00000003", "充值记录已审核");
                 Engine.Set(record, "handel_note", Engine.Str(d, "handel_note"));
-                Engine.Set(record, "handel_date", Engine.Text(DateTime.UtcNow));
+                Engine.Set(record, "handel_date", Engine.Text(Engine.Now));
                 if (Engine.Int(d, "operationType") != 1)
                 {
                     Engine.Set(record, "status", "2");
@@ -858,7 +858,7 @@ namespace ZalsaFen.StubServer.Routes
                 {
                     ["customer_id"] = Engine.Str(d, "customer_id"), ["cca_currency"] = Engine.Str(d, "cca_currency"), ["cca_total"] = total, ["cca_type"] = Engine.Str(d, "cca_type") == "Provisional" || Engine.Str(d, "cca_type") == "2" ? "2" : "1",
                     ["cca_enddate"] = Engine.Text(DateTime.Parse(Engine.Str(d, "cca_enddate"), CultureInfo.InvariantCulture)), ["cca_note"] = Engine.Str(d, "cca_note"), ["st_id"] = st,
-                    ["cca_createdate"] = Engine.Text(DateTime.UtcNow)
+                    ["cca_createdate"] = Engine.Text(Engine.Now)
                 }, "cca_id");
                 CreditLog(s, row, "分配额度: " + total.ToString("0.00", CultureInfo.InvariantCulture), st);
                 return Engine.Success();
@@ -912,7 +912,7 @@ namespace ZalsaFen.StubServer.Routes
             Engine.Insert(s.Table("cdt_customercreditlog"), new JObject
             {
                 ["customer_id"] = Engine.Text(credit["customer_id"]), ["currency_code"] = Engine.Text(credit["cca_currency"]), ["cca_id"] = Engine.Text(credit["cca_id"]),
-                ["ccl_content"] = content, ["st_id"] = st, ["ccl_createdate"] = Engine.Text(DateTime.UtcNow)
+                ["ccl_content"] = content, ["st_id"] = st, ["ccl_createdate"] = Engine.Text(Engine.Now)
             }, "ccl_id");
         }
         #endregion

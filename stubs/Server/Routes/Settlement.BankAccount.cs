@@ -61,7 +61,7 @@ namespace ZalsaFen.StubServer.Routes
                     ["tms_id"] = args["tms_id"], ["ba_id"] = ba_id, ["currency_code"] = args["currency_code"],
                     ["sc_currentamount"] = amount, ["sc_transactionno"] = args["transactionno"], ["bsa_code"] = args["bsa_code"],
                     ["ft_code"] = args["ft_code"], ["sc_note"] = args["note"], ["sc_createrid"] = args["user_id"],
-                    ["sc_createdate"] = DateTime.Now
+                    ["sc_createdate"] = Engine.Now
                 }, "sc_id");
                 return null;
             });

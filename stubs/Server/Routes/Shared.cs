@@ -25,7 +25,7 @@ namespace ZalsaFen.StubServer.Routes
         public void Register(Router router)
         {
             Store store = router.Store;
-            router.Add("BasicDataDelegateService", "GetSystemDateTime", args => DateTime.Now);
+            router.Add("BasicDataDelegateService", "GetSystemDateTime", args => Engine.Now);
             router.Add("CurrencyRateDelegateService", "QueryCurrencyRateValue", args => CurrencyRate(store, args));
 
             router.Add("ExpressExportDelegateService", "ExpressReturn", args =>
@@ -38,7 +38,7 @@ namespace ZalsaFen.StubServer.Routes
                     throw new InvalidOperationException("退件已审核，不能修改: " + Value(bs, "shipper_hawbcode"));
                 Engine.Set(bs, "transferstatus_code", code);
                 Engine.Set(bs, "return_note", Engine.Str(args, "note"));
-                Engine.Set(bs, "return_time", DateTime.Now);
+                Engine.Set(bs, "return_time", Engine.Now);
                 Engine.Set(bs, "st_id_return", Engine.Str(args, "user_id"));
                 Log(store, bs, "退件(" + code + "): " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
                 return null;
@@ -73,7 +73,7 @@ namespace ZalsaFen.StubServer.Routes
                 // the goods go as well (O).
                 bool release = Engine.Str(p, "release_flag") == "Y";
                 string user = Engine.Str(p, "st_id_create");
-                DateTime now = DateTime.Now;
+                DateTime now = Engine.Now;
                 Engine.Set(issue, "issue_status", release ? "O" : "S");
                 Engine.Set(issue, "isu_unholddate", now);
                 Engine.Set(issue, "st_id_unhold", user);
@@ -129,7 +129,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("sys_executedatatask"), new JObject
                 {
                     ["name"] = data["name"], ["type"] = data["type"], ["source"] = data["source"], ["operate_user"] = data["operate_user"],
-                    ["task_status"] = "N", ["create_date"] = Engine.Text(DateTime.Now)
+                    ["task_status"] = "N", ["create_date"] = Engine.Text(Engine.Now)
                 }, "task_id");
                 return Engine.Success();
             });
@@ -141,7 +141,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Insert(store.Table("sys_batchdata"), new JObject
                 {
                     ["batch_name"] = data["batch_name"], ["business_type"] = data["business_type"], ["operate_type"] = data["operate_type"],
-                    ["operate_data"] = data["operate_data"], ["batch_status"] = "N", ["create_date"] = Engine.Text(DateTime.Now)
+                    ["operate_data"] = data["operate_data"], ["batch_status"] = "N", ["create_date"] = Engine.Text(Engine.Now)
                 }, "batch_id");
                 return Engine.Success();
             });
@@ -171,7 +171,7 @@ namespace ZalsaFen.StubServer.Routes
             Engine.Insert(store.Table("bsn_operationlog"), new JObject
             {
                 ["bs_id"] = Value(bs, "bs_id"), ["log_cnnote"] = note, ["st_id"] = user_id, ["st_name"] = UserName(store, user_id),
-                ["log_createdate"] = Engine.Text(DateTime.Now)
+                ["log_createdate"] = Engine.Text(Engine.Now)
             }, "log_id");
         }
 
