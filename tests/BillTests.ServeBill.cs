@@ -102,7 +102,7 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void Reconciliation_PassesTheMatchingWaybillsAndFixesTheBill()
+        public void Reconciliation_PassesTheMatchingWaybillsAndLeavesTheDifferingOnesToConfirm()
         {
             GetServeBillByPagingResponseData bill = Bill("DHL-2026-12");
             Ui.Run(() =>
@@ -120,6 +120,8 @@ namespace ZalsaFen.Tests
                     Assert.Equal("对账完成", message.Text);
                     Assert.Empty(modal.Messages);
                 }
+                using (frmServeBillDifferenceManagement frm = BillTests.Open(new frmServeBillDifferenceManagement(bill.servebill_id)))
+                    Assert.Equal(new[] { "DHL7004", "DHL7999" }, BillTests.Column(Ui.Find<DataGridView>(frm, "dgvResult"), "colsbh_servehawbcode"));
             });
             List<GetInvoiceReconciliationByPagingResponseData> hawbs = m_Service.GetInvoiceReconciliationByPaging(new GetInvoiceReconciliationByPagingRequest
             {
@@ -129,7 +131,8 @@ namespace ZalsaFen.Tests
             Assert.Equal("未对账", hawbs.Single(h => h.sbh_servehawbcode == "DHL7004").sbh_comparesign_cname);
             Assert.Equal("系统", hawbs.Single(h => h.sbh_servehawbcode == "DHL7004").ascription);
             Assert.Equal("系统中不存在", hawbs.Single(h => h.sbh_servehawbcode == "DHL7999").ascription);
-            Assert.Equal(ServeBillStatus.Verification, Bill("DHL-2026-12").servebill_status);
+            Assert.Equal(ServeBillStatus.Receive_Not_Sure, Bill("DHL-2026-12").servebill_status);
+            Assert.Equal(70m, Bill("DHL-2026-12").difference_amount);
         }
 
         [Fact]
