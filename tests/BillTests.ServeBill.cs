@@ -199,7 +199,7 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void Repeats_ListTheWaybillBilledInTwoBills()
+        public void Repeats_ListTheWaybillBilledInTwoBillsWithThePayableAndWeightOfItsBusiness()
         {
             Ui.Run(() =>
             {
@@ -210,6 +210,8 @@ namespace ZalsaFen.Tests
                     BillTests.Click(frm, "btnFind");
                     DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
                     Assert.Equal(new[] { "DHL-2026-11", "DHL-2026-12" }, BillTests.Column(grid, "colservebill_name"));
+                    Assert.Equal(new[] { 100m, 100m }, BillTests.Column(grid, "colpm_amount").Select(decimal.Parse));
+                    Assert.Equal(new[] { 2m, 2m }, BillTests.Column(grid, "colestimate_chargeweight").Select(decimal.Parse));
                     Assert.Empty(modal.Messages);
                 }
             });

@@ -700,14 +700,18 @@ namespace ZalsaFen.StubServer.Routes
             DataTable result = new DataTable("repeat");
             foreach (string c in "servebill_name sbh_shipperhawbcode sbh_servehawbcode sbh_referencehawbcode og_name sbh_invoicenumber sbh_invoicedate server_shortname server_channel_cnname currency_code arrival_date servebill_createdate process_time verifystatus_name remark".Split(' '))
                 result.Columns.Add(c);
-            foreach (string c in "sbh_fee_amount sbh_chargeweight".Split(' '))
+            foreach (string c in "sbh_fee_amount sbh_chargeweight totalpayment_amount estimate_chargeweight difference_amount difference_weight".Split(' '))
                 result.Columns.Add(c, typeof(decimal));
             foreach (var x in repeated.OrderBy(x => Engine.Text(x.h["sbh_servehawbcode"])).ThenBy(x => Engine.Int(Row(x.bill), "servebill_id")))
+            {
+                DataRow bs = Engine.Text(x.h["bs_id"]) == "" ? null : Engine.Find(store.Table("bsn_business"), "bs_id", x.h["bs_id"]);
+                decimal paid = bs == null ? 0 : Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], bs["bs_id"])), "pm_amount"), weight = bs == null ? 0 : Dec(Value(bs, "estimate_chargeweight"));
                 result.Rows.Add(Engine.Text(x.bill["servebill_name"]), Shipper(store, x.h), Engine.Text(x.h["sbh_servehawbcode"]), Engine.Text(x.h["sbh_referencehawbcode"]),
                     Engine.Text(x.bill["og_name"]), Engine.Text(x.h["sbh_invoicenumber"]), Engine.Text(x.h["sbh_invoicedate"]), Engine.Text(x.bill["server_shortname"]),
                     Engine.Text(x.bill["server_channel_cnname"]), Engine.Text(x.bill["currency_code"]), Value(x.h, "arrival_date"), Engine.Text(x.bill["servebill_createdate"]),
                     Value(x.h, "process_time"), Engine.Int(Row(x.h), "verifystatus") == 2 ? "已核实" : "未核实", Value(x.h, "remark"),
-                    Dec(x.h["sbh_fee_amount"]), Dec(x.h["sbh_chargeweight"]));
+                    Dec(x.h["sbh_fee_amount"]), Dec(x.h["sbh_chargeweight"]), paid, weight, Dec(x.h["sbh_fee_amount"]) - paid, Dec(x.h["sbh_chargeweight"]) - weight);
+            }
             return result;
         }
 
