@@ -30,9 +30,13 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void Balances_ShowEachProviderWithTheSumOfItsPaymentsAndRefunds()
+        public void Balances_ShowEachProviderWithTheSumOfItsPaymentsAndRefundsInRmb()
         {
+            decimal before = m_Service.SelectServerBalance("3");
+            m_Service.SaveServerPayment(new ReceivablesParam { tms_id = SystemUser.Tms_id, customer_id = "3", sc_currentamount = "100", ck_code = "USD", sc_transactionno = "FKTEST-USD1", st_id_create = SystemUser.User_ID });
+            decimal rate = decimal.Parse(new ZalsaFen.Client.ServicesInterface.Price.CurrencyRateDelegateService().QueryCurrencyRateValue("USD", DateTime.UtcNow.AddHours(8).ToString("yyyy-MM-dd HH:mm:ss")), System.Globalization.CultureInfo.InvariantCulture);
             decimal ups = m_Service.SelectServerBalance("3");
+            Assert.Equal(before + 100m * rate, ups);
             Ui.Run(() =>
             {
                 using (Modal modal = new Modal())
@@ -119,7 +123,7 @@ namespace ZalsaFen.Tests
             });
             Assert.Single(messages);
             Assert.Equal(before - 11m, m_Service.SelectServerBalance("3"));
-            Exception ex = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9005" }.Concat(Enumerable.Repeat("9005", 100)).ToList()));
+            Exception ex = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9005" }.Concat(Enumerable.Repeat("9005", 1000)).ToList()));
             Assert.Contains("余额不足", ex.Message);
             Exception paid = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9006" }));
             Assert.Contains("已付款", paid.Message);

@@ -13,7 +13,7 @@ namespace ZalsaFen.StubServer.Routes
     /// Bills of the providers (servers): LMS bills (bil_lmsservebill, their waybills in
     /// bil_lmsservebillhawb), orders without a bill (bsn_uninvoice, monitor rules in
     /// bil_uninvoiceconfig), internal settlements (stm_settlement closing the receipts of
-    /// stl_shippercurrent), payments to servers (stl_servercurrent; a balance is their sum) and
+    /// stl_shippercurrent), payments to servers (stl_servercurrent; a balance is their sum in RMB) and
     /// the review of their invalidation (stm_servicepaymentreview).
     /// </summary>
     public class BillsRoutes : IRoutes
@@ -147,11 +147,11 @@ namespace ZalsaFen.StubServer.Routes
                 if (!result.Columns.Contains("ssp_amount"))
                     result.Columns.Add("ssp_amount", typeof(decimal));
                 foreach (DataRow r in result.Rows)
-                    r["ssp_amount"] = Balance(store, Engine.Text(r["server_id"]));
+                    r["ssp_amount"] = Balance(router, Engine.Text(r["server_id"]));
                 return result;
             });
             router.Add(ServerCurrent, "QueryServerCurrent", args => QueryServerCurrent(store, args["param"]));
-            router.Add(ServerCurrent, "SelectServerBalance", args => Balance(store, Engine.Str(args, "server_id")));
+            router.Add(ServerCurrent, "SelectServerBalance", args => Balance(router, Engine.Str(args, "server_id")));
             router.Add(ServerCurrent, "SaveServerPayment", args => Engine.Text(SaveServerCurrent(store, (JObject)args["param"], 1)["sc_id"]));
             router.Add(ServerCurrent, "SaveServerRefund", args => { SaveServerCurrent(store, (JObject)args["param"], -1); return null; });
             router.Add(ServerCurrent, "SaveServerBusinessPayment", args =>
@@ -169,12 +169,12 @@ namespace ZalsaFen.StubServer.Routes
                 decimal amount = ids.Sum(id => Engine.Sum(store.Table("bil_payment").Rows.Cast<DataRow>().Where(r => Engine.Same(r["bs_id"], id)), "pm_amount"));
                 if (ids.Count == 0)
                     throw new ArgumentException("请选择要付款的业务！");
-                if (amount > Balance(store, server_id))
+                if (amount > Balance(router, server_id))
                     throw new InvalidOperationException("服务商余额不足！");
                 PayBusinesses(store, server_id, ids, "");
                 Engine.Insert(store.Table("stl_servercurrent"), new JObject
                 {
-                    ["customer_id"] = server_id, ["sc_currentamount"] = -amount, ["fm_code"] = "BP", ["bs_ids"] = string.Join(",", ids),
+                    ["customer_id"] = server_id, ["sc_currentamount"] = -amount, ["ck_code"] = "RMB", ["fm_code"] = "BP", ["bs_ids"] = string.Join(",", ids),
                     ["sc_note"] = "指定业务付款", ["create_time"] = Engine.Text(Engine.Now)
                 }, "sc_id");
                 return null;
@@ -332,9 +332,18 @@ namespace ZalsaFen.StubServer.Routes
             return row == null || !row.Table.Columns.Contains(column) ? "" : Engine.Text(row[column]);
         }
 
-        private static decimal Balance(Store store, string server_id)
+        /// <summary>
+        /// The balance in RMB: each payment converted at the rate of its currency now.
+        /// </summary>
+        private static decimal Balance(Router router, string server_id)
         {
-            return Engine.Sum(store.Table("stl_servercurrent").Rows.Cast<DataRow>().Where(r => Engine.Same(r["customer_id"], server_id)), "sc_currentamount");
+            decimal balance = 0;
+            foreach (DataRow r in router.Store.Table("stl_servercurrent").Rows.Cast<DataRow>().Where(r => Engine.Same(r["customer_id"], server_id)))
+            {
+                string rate = Engine.Text(router.Call("CurrencyRateDelegateService/QueryCurrencyRateValue", new JObject { ["currency_code"] = Engine.Text(r["ck_code"]), ["datetime"] = Engine.Text(Engine.Now) }));
+                balance += decimal.Parse(Engine.Text(r["sc_currentamount"]), NumberStyles.Any, CultureInfo.InvariantCulture) * decimal.Parse(rate, NumberStyles.Any, CultureInfo.InvariantCulture);
+            }
+            return balance;
         }
 
         private static DataTable QueryServerCurrent(Store store, JToken param)
