@@ -114,7 +114,10 @@ namespace ZalsaFen.StubServer.Routes
                 ["ck_code"] = p["ck_code"], ["sc_currencyrate"] = Engine.Str(p, "sc_currencyrate") == "" ? "1" : Engine.Str(p, "sc_currencyrate"),
                 ["sc_currentamount"] = sign * amount, ["ft_code"] = p["ft_code"], ["fm_code"] = p["fm_code"], ["sm_code"] = p["sm_code"],
                 ["sc_note"] = p["sc_note"], ["sc_transactionno"] = no, ["sc_transactiondate"] = p["sc_transactiondate"],
-                ["st_id_create"] = p["st_id_create"], ["sc_createdate"] = Engine.Text(Engine.Now), ["sc_writeoffsign"] = "N"
+                ["st_id_create"] = p["st_id_create"], ["sc_createdate"] = Engine.Text(Engine.Now), ["sc_writeoffsign"] = "N",
+                // The amounts of a recharge review (CreditReview sets them): a receipt saved
+                // otherwise carries 0, which the refund screen reads as "refund sc_currentamount".
+                ["actual_money_sum"] = 0m, ["recharge_amount"] = 0m, ["handling_fee"] = 0m
             };
             DataRow row = Engine.Insert(s.Table("stl_shippercurrent"), values, "sc_id");
             Engine.Insert(s.Table("xtd_banksurpluschange"), new JObject
@@ -437,6 +440,9 @@ namespace ZalsaFen.StubServer.Routes
                         if (c.ColumnName != "sc_id")
                             refund[c.ColumnName] = JToken.FromObject(receipt[c] == DBNull.Value ? "" : Engine.Text(receipt[c]));
                     refund["sc_currentamount"] = -amount;
+                    refund["actual_money_sum"] = 0m;
+                    refund["recharge_amount"] = 0m;
+                    refund["handling_fee"] = 0m;
                     refund["sc_transactionno"] = Engine.Text(receipt["sc_transactionno"]) + "-R";
                     refund["sc_note"] = "退款: " + Engine.Text(app["eaa_content"]);
                     refund["sc_createdate"] = Engine.Text(Engine.Now);
