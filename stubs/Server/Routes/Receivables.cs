@@ -726,9 +726,18 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
+        /// The credit a customer can still use (the column 可用信用额度): the credit in force less
+        /// what a debt (a negative balance) already takes of it, never below 0.
+        /// </summary>
+        private static decimal AvailableCredit(decimal credit, decimal balance)
+        {
+            return Math.Max(0m, credit + Math.Min(0m, balance));
+        }
+
+        /// <summary>
         /// The customers' credits per currency (all customers with credits, or the one named):
-        /// fixed and provisional totals, the provisional end, the credit not yet or no longer in
-        /// force, and the balance.
+        /// fixed and provisional totals, the provisional end, the credit still available, the credit
+        /// no longer in force, and the balance.
         /// </summary>
         private static DataSet CustomerCredits(Store s, string customer)
         {
@@ -758,7 +767,7 @@ namespace ZalsaFen.StubServer.Routes
                 row["cca_temporary"] = Engine.Sum(temporary, "cca_total");
                 row["cca_total"] = Engine.Sum(live, "cca_total");
                 row["temporary_enddate"] = temporary.Count == 0 ? "" : temporary.Select(r => Engine.Text(r["cca_enddate"])).Max();
-                row["cca_remain_noeffect"] = 0m;
+                row["cca_remain_noeffect"] = AvailableCredit(Engine.Sum(live, "cca_total"), Balance(s, g.Key.customer_id, g.Key.currency));
                 row["cca_remain_invalidation"] = Engine.Sum(g.Except(live), "cca_total");
                 row["csp_amount"] = Balance(s, g.Key.customer_id, g.Key.currency);
                 result.Rows.Add(row);
