@@ -23,8 +23,8 @@ namespace ZalsaFen.Client.Start
         partial void AddReceivableItems(System.Windows.Forms.ToolStripMenuItem menu)
         {
             AddItem(menu, "mnuReceivableNoticeManagent", "Receipt notices", () => new frmReceivableNoticeManagent());
-            AddItem(menu, "mnuReceiptsYTCash", "New cash receipt", () => new frmReceiptsYT(ReceiptsType.CA, "新建现金收款", "1", null));
-            AddItem(menu, "mnuReceiptsYTNotCash", "New non-cash receipt", () => new frmReceiptsYT(ReceiptsType.PS, "新建非现金收款", "1", null));
+            AddItem(menu, "mnuReceiptsYTCash", "New cash receipt", () => NewReceipt(ReceiptsType.CA, "新建现金收款"));
+            AddItem(menu, "mnuReceiptsYTNotCash", "New non-cash receipt", () => NewReceipt(ReceiptsType.PS, "新建非现金收款"));
             AddItem(menu, "mnuReceivableAuditManagentYT", "Audited receipts", () => new frmReceivableAuditManagentYT());
             AddItem(menu, "mnuExtraActionApplicatioManager", "Receipt change applications", () => new frmExtraActionApplicatioManager());
             AddRecordItem(menu, "mnuModifyBank", "Apply: change a receipt's bank", QueryReceivables, row => new frmModifyBank(row));
@@ -45,6 +45,22 @@ namespace ZalsaFen.Client.Start
             AddRecordItem(menu, "mnuCustomerBarterCreditEdit", "Edit a customer credit",
                 () => new CreditQuotaDelegateService().QueryCustomerCreditRecharge("", ""),
                 row => new frmCustomerBarterCreditEdit(frmCustomerBarterCreditHistory.ToRecharge(row)));
+        }
+
+        /// <summary>
+        /// A new receipt form with its Save handler attached, as a screen that opens it attaches
+        /// one: the form keeps the saved receipt's id, which Save and Print prints from, only
+        /// when a handler is attached. The main window has no list of receipts to refresh.
+        /// </summary>
+        private static frmReceiptsYT NewReceipt(ReceiptsType type, string title)
+        {
+            frmReceiptsYT frm = new frmReceiptsYT(type, title, "1", null);
+            frm.Save += new frmReceiptsYT.SaveEventHandler(ReceiptSaved);
+            return frm;
+        }
+
+        private static void ReceiptSaved(string sc_id)
+        {
         }
 
         private static DataTable QueryReceivables()

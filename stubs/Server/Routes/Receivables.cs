@@ -196,7 +196,10 @@ namespace ZalsaFen.StubServer.Routes
 
         /// <summary>
         /// The values printed on a receipt: its customer, the businesses it wrote off (channel,
-        /// count, weights) and its amount.
+        /// count, weights) and its amount. The screens send a receipt's sc_id (frmReceipts) or a
+        /// notice's id (frmReceiptsYT, frmReceiptsNotice); the notices' seeds number from 101,
+        /// apart from the receipts' (1-4, and 4001 on from 004-bills), so that one id names one
+        /// row.
         /// </summary>
         private static DataTable PrintValues(Store s, string id)
         {
