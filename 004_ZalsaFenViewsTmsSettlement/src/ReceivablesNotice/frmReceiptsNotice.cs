@@ -84,6 +84,9 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
                 txtsc_transactionno.Enabled = false;
                 // In edit mode the row must contain every column read here, or the DataRow indexer
                 // throws.
+                // The fund summary first: the change handlers of the customer, amount and currency
+                // below build the remark from its selected item.
+                cobft_code.SelectedValue = row["ft_code"].ToString();
                 txtcustomer.Text = row["customer_code"].ToString();
                 txtsc_currentamount.Value = decimal.Parse(row["sc_currentamount"].ToString());
                 cobck_code.SelectedValue = row["ck_code"].ToString();//币种
@@ -93,7 +96,6 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
                     ckbAutoCode.Enabled = false;
                 }
                 cobsm_code.SelectedValue = row["sm_code"].ToString();//结算模式
-                cobft_code.SelectedValue = row["ft_code"].ToString();
                 cobba_id.SelectedValue = row["ba_id"].ToString();
                 dtpsc_transactiondate.Value = DateTime.Parse(row["sc_transactiondate"].ToString());
                 // This reverses the join made when saving (auto remark + " | " + free note). Part
