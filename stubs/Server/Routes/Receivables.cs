@@ -114,7 +114,10 @@ namespace ZalsaFen.StubServer.Routes
                 ["ck_code"] = p["ck_code"], ["sc_currencyrate"] = Engine.Str(p, "sc_currencyrate") == "" ? "1" : Engine.Str(p, "sc_currencyrate"),
                 ["sc_currentamount"] = sign * amount, ["ft_code"] = p["ft_code"], ["fm_code"] = p["fm_code"], ["sm_code"] = p["sm_code"],
                 ["sc_note"] = p["sc_note"], ["sc_transactionno"] = no, ["sc_transactiondate"] = p["sc_transactiondate"],
-                ["st_id_create"] = p["st_id_create"], ["sc_createdate"] = Engine.Text(Engine.Now), ["sc_writeoffsign"] = "N"
+                ["st_id_create"] = p["st_id_create"], ["sc_createdate"] = Engine.Text(Engine.Now), ["sc_writeoffsign"] = "N",
+                // The amounts of a recharge review (CreditReview sets them): a receipt saved
+                // otherwise carries 0, which the refund screen reads as "refund sc_currentamount".
+                ["actual_money_sum"] = 0m, ["recharge_amount"] = 0m, ["handling_fee"] = 0m
             };
             DataRow row = Engine.Insert(s.Table("stl_shippercurrent"), values, "sc_id");
             Engine.Insert(s.Table("xtd_banksurpluschange"), new JObject
@@ -193,7 +196,10 @@ namespace ZalsaFen.StubServer.Routes
 
         /// <summary>
         /// The values printed on a receipt: its customer, the businesses it wrote off (channel,
-        /// count, weights) and its amount.
+        /// count, weights) and its amount. The screens send a receipt's sc_id (frmReceipts) or a
+        /// notice's id (frmReceiptsYT, frmReceiptsNotice); the notices' seeds number from 101,
+        /// apart from the receipts' (1-4, and 4001 on from 004-bills), so that one id names one
+        /// row.
         /// </summary>
         private static DataTable PrintValues(Store s, string id)
         {
@@ -437,6 +443,9 @@ namespace ZalsaFen.StubServer.Routes
                         if (c.ColumnName != "sc_id")
                             refund[c.ColumnName] = JToken.FromObject(receipt[c] == DBNull.Value ? "" : Engine.Text(receipt[c]));
                     refund["sc_currentamount"] = -amount;
+                    refund["actual_money_sum"] = 0m;
+                    refund["recharge_amount"] = 0m;
+                    refund["handling_fee"] = 0m;
                     refund["sc_transactionno"] = Engine.Text(receipt["sc_transactionno"]) + "-R";
                     refund["sc_note"] = "退款: " + Engine.Text(app["eaa_content"]);
                     refund["sc_createdate"] = Engine.Text(Engine.Now);
@@ -720,9 +729,18 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
+        /// The credit a customer can still use (the column 可用信用额度): the credit in force less
+        /// what a debt (a negative balance) already takes of it, never below 0.
+        /// </summary>
+        private static decimal AvailableCredit(decimal credit, decimal balance)
+        {
+            return Math.Max(0m, credit + Math.Min(0m, balance));
+        }
+
+        /// <summary>
         /// The customers' credits per currency (all customers with credits, or the one named):
-        /// fixed and provisional totals, the provisional end, the credit not yet or no longer in
-        /// force, and the balance.
+        /// fixed and provisional totals, the provisional end, the credit still available, the credit
+        /// no longer in force, and the balance.
         /// </summary>
         private static DataSet CustomerCredits(Store s, string customer)
         {
@@ -752,7 +770,7 @@ namespace ZalsaFen.StubServer.Routes
                 row["cca_temporary"] = Engine.Sum(temporary, "cca_total");
                 row["cca_total"] = Engine.Sum(live, "cca_total");
                 row["temporary_enddate"] = temporary.Count == 0 ? "" : temporary.Select(r => Engine.Text(r["cca_enddate"])).Max();
-                row["cca_remain_noeffect"] = 0m;
+                row["cca_remain_noeffect"] = AvailableCredit(Engine.Sum(live, "cca_total"), Balance(s, g.Key.customer_id, g.Key.currency));
                 row["cca_remain_invalidation"] = Engine.Sum(g.Except(live), "cca_total");
                 row["csp_amount"] = Balance(s, g.Key.customer_id, g.Key.currency);
                 result.Rows.Add(row);
