@@ -84,8 +84,6 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
                 txtsc_transactionno.Enabled = false;
                 // In edit mode the row must contain every column read here, or the DataRow indexer
                 // throws.
-                // The fund summary first: the change handlers of the customer, amount and currency
-                // below build the remark from its selected item.
                 cobft_code.SelectedValue = row["ft_code"].ToString();
                 txtcustomer.Text = row["customer_code"].ToString();
                 txtsc_currentamount.Value = decimal.Parse(row["sc_currentamount"].ToString());
