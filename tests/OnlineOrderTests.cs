@@ -227,13 +227,18 @@ namespace ZalsaFen.Tests
                     string consignee = null, goods = null, services = null;
                     modal.On<frmOnlineOrderShipperConsignee>(d => { consignee = OnlineUi.Get<UserTextBox>(d, "txtconsignee_name").Text + "/" + OnlineUi.Get<UserTextBox>(d, "txtconsignee_country").Text; d.Close(); });
                     OnlineUi.Tool(frm, "btnShipperConsignee");
-                    modal.On<frmOnlineOrderInvoice>(d => { goods = string.Join(",", OnlineUi.Column(d, "dgvResult", "colsku")); d.Close(); });
+                    modal.On<frmOnlineOrderInvoice>(d =>
+                    {
+                        goods = string.Join(",", OnlineUi.Get<DataGridView>(d, "dgvResult").Rows.Cast<DataGridViewRow>()
+                            .Select(r => r.Cells["colsku"].Value + " " + r.Cells["colunit_cnname"].Value + " " + r.Cells["colcurrency_name"].Value));
+                        d.Close();
+                    });
                     OnlineUi.Tool(frm, "btnInvoice");
                     modal.On<frmOnlineOrderExtraService>(d => { services = string.Join(",", OnlineUi.Column(d, "dgvExtraService", "colextra_service_cnname")); d.Close(); });
                     OnlineUi.Tool(frm, "btnExtraService");
 
                     Assert.Equal("Bob Smith/美国/US", consignee);
-                    Assert.Equal("CASE-01,CASE-02", goods);
+                    Assert.Equal("CASE-01 个 美元,CASE-02 个 美元", goods);
                     Assert.Equal("保险服务,签名服务", services);
                 }
             });

@@ -95,8 +95,16 @@ namespace ZalsaFen.StubServer.Routes
             router.Add("OrderDelegateService", "FindInvoice", args =>
             {
                 DataTable invoices = store.Table("csd_invoice");
-                return Engine.ToTable(invoices, Engine.Where(invoices, new JObject { ["order_id"] = Engine.Str(args, "order_id") })
+                DataTable result = Engine.ToTable(invoices, Engine.Where(invoices, new JObject { ["order_id"] = Engine.Str(args, "order_id") })
                     .OrderBy(r => r["invoice_id"], Comparer<object>.Create(Engine.Compare)));
+                result.Columns.Add("unit_cnname", typeof(string));
+                result.Columns.Add("currency_name", typeof(string));
+                foreach (DataRow row in result.Rows)
+                {
+                    row["unit_cnname"] = Value(Engine.Find(store.Table("add_declareunit"), "unit_code", Value(row, "unit_code")), "unit_cnname");
+                    row["currency_name"] = Value(Engine.Find(store.Table("atd_currency"), "currency_code", Value(row, "invoice_currencycode")), "currency_cnname");
+                }
+                return result;
             });
             router.Add("OrderDelegateService", "FindShipperconsignee", args =>
             {
