@@ -174,6 +174,27 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void UserDataGridView_CellValueChanged_IsRaisedOnlyWhenTheValueChanges()
+        {
+            Ui.Run(() =>
+            {
+                using (ZalsaFen.Library.ControlLib.DataGridView.UserDataGridView grid = new ZalsaFen.Library.ControlLib.DataGridView.UserDataGridView())
+                {
+                    grid.Columns.Add("colinvoice_charge", "单价");
+                    grid.Rows.Add();
+                    List<object> raised = new List<object>();
+                    grid.CellValueChanged += (s, e) => raised.Add(grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                    // As the modify-order screen writes a price back in fixed format: an equal string, another object.
+                    grid.Rows[0].Cells[0].Value = 5.0.ToString("f2");
+                    grid.Rows[0].Cells[0].Value = 5.0.ToString("f2");
+                    grid.Rows[0].Cells[0].Value = 4.0.ToString("f2");
+
+                    Assert.Equal(new object[] { "5.00", "4.00" }, raised);
+                }
+            });
+        }
+
+        [Fact]
         public void UserMessageBox_WithCloseTime_ClosesByItselfWithTheDefaultButton()
         {
             Ui.Run(() =>
