@@ -163,11 +163,19 @@ namespace ZalsaFen.StubServer.Routes
                     foreach (JProperty p in ship.Properties().Where(p => p.Name != "order_id" && p.Value.Type != JTokenType.Null))
                         Engine.Set(sc, p.Name, p.Value);
                 DataTable invoices = store.Table("csd_invoice");
-                foreach (DataRow old in Engine.Where(invoices, new JObject { ["order_id"] = Engine.Text(order["order_id"]) }).ToList())
+                List<DataRow> olds = Engine.Where(invoices, new JObject { ["order_id"] = Engine.Text(order["order_id"]) }).ToList();
+                // what the screen does not send (currency, tax rate, audit) stays as the line had it
+                Dictionary<string, JObject> kept = olds.ToDictionary(r => Engine.Text(r["invoice_id"]), r => new JObject(invoices.Columns.Cast<DataColumn>()
+                    .Where(c => r[c] != DBNull.Value).Select(c => new JProperty(c.ColumnName, Engine.Text(r[c])))));
+                foreach (DataRow old in olds)
                     invoices.Rows.Remove(old);
                 foreach (JObject line in args["listInvTR"] as JArray ?? new JArray())
                 {
                     line["order_id"] = Engine.Text(order["order_id"]);
+                    JObject had;
+                    if (kept.TryGetValue(Engine.Str(line, "invoice_id"), out had))
+                        foreach (JProperty p in had.Properties().Where(p => line[p.Name] == null))
+                            line[p.Name] = p.Value;
                     line.Remove("invoice_weight");
                     Engine.Insert(invoices, line, "invoice_id");
                 }
