@@ -54,7 +54,9 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Set(order, "SigninWareHouseCode", Engine.Str(data, "SigninWareHouseCode"));
                 Engine.Set(order, "SignDate", Engine.Text(Engine.Now));
                 Engine.Set(order, "SignInOrderNumber", V(order, "RelateOrderNumber"));
-                int signed = Live(store.Table("tms_transportorder")).Count(r => V(r, "Status") == "1010" && Engine.Same(V(r, "FirstTrackingNumber"), V(order, "FirstTrackingNumber")));
+                // The boxes of this order signed before: the screen counts the rest of its boxes as signed now.
+                int signed = Engine.Int(Row(order), "SignInLabelPackNumber");
+                Engine.Set(order, "SignInLabelPackNumber", V(order, "RelateNumber"));
                 int intercepted = (int)Engine.Sum(new[] { order }, "InterceptNumber");
                 return Engine.Success(new JObject { ["HasSignInNumber"] = signed, ["InterceptNumber"] = intercepted });
             });
