@@ -65,11 +65,12 @@ namespace ZalsaFen.StubServer.Routes
                     "shipper_countryename", "shipper_telephone", "shipper_mobile", "consignee_company", "consignee_name", "consignee_countrycode", "consignee_countryename", "consignee_street",
                     "consignee_street2", "consignee_street3", "consignee_doorplate", "consignee_city", "consignee_province", "consignee_areacode", "consignee_postcode", "consignee_telephone",
                     "consignee_mobile", "consignee_standardcity", "city_enname");
+                // Addresses are kept in capitals (the adjustment screen compares them upper-cased), the names of their country and city too.
                 foreach (DataRow row in result.Rows)
                 {
-                    row["shipper_countryename"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(row, "shipper_countrycode")), "country_enname");
-                    row["consignee_countryename"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(row, "consignee_countrycode")), "country_enname");
-                    row["city_enname"] = Value(Engine.Find(store.Table("idd_city"), "city_id", Value(row, "consignee_standardcity")), "city_enname");
+                    row["shipper_countryename"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(row, "shipper_countrycode")), "country_enname").ToUpperInvariant();
+                    row["consignee_countryename"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(row, "consignee_countrycode")), "country_enname").ToUpperInvariant();
+                    row["city_enname"] = Value(Engine.Find(store.Table("idd_city"), "city_id", Value(row, "consignee_standardcity")), "city_enname").ToUpperInvariant();
                 }
                 return result;
             });
