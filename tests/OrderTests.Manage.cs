@@ -273,6 +273,23 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Orders_ShowTheExtraServicesOfTheCurrentBusiness()
+        {
+            Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
+            {
+                Find(frm, "OR3001");
+                List<string> services = null;
+                modal.On<frmOrderOtherService>(dlg =>
+                {
+                    services = Ui.Find<DataGridView>(dlg, "dgvSelectExtraService").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colextra_service_cnname"].Value)).ToList();
+                    dlg.Close();
+                });
+                Click(frm, "toolStripButton4");
+                Assert.Equal(new[] { "保险" }, services);
+            });
+        }
+
+        [Fact]
         public void Returns_ChangeTheReturnType()
         {
             Open<frmReturn>("mnuReturn", (frm, modal) =>

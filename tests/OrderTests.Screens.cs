@@ -99,14 +99,16 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void SignTransportOrder_SignsItOnceAndCountsTheFirstLegsSignedOrders()
+        public void SignTransportOrder_SignsItOnceAndCountsItsBoxes()
         {
             Open<frmTransportOrdersSign>("mnuTransportOrdersSign", (frm, modal) =>
             {
                 UserTextBox number = Ui.Find<UserTextBox>(frm, "txtTransportNumber");
                 number.Text = "TR7001";
                 Enter(number);
-                Assert.Equal(new[] { "签收成功，拦截1票，已签收2票！" }, modal.Messages);
+                // None of its 3 boxes was signed before, so all 3 count for this sign-in.
+                Assert.Equal(new[] { "签收成功，拦截1票，已签收0票！" }, modal.Messages);
+                Assert.Equal("3", Ui.Find<Label>(frm, "lblsignCount").Text);
                 DataGridViewRow row = Rows(frm, "dgvResult").Single();
                 Assert.Equal("FT900", row.Cells["colFirstTrackingNumber"].Value);
                 Assert.Equal(ZalsaFen.Common.Constants.SystemUser.User_Code, row.Cells["colSigner"].Value);

@@ -84,7 +84,7 @@ namespace ZalsaFen.Tests
                 tools.Items["btnShipper"].PerformClick();
                 Ui.Pump();
                 Assert.Equal("Tom Brown", Ui.Find<UserTextBox>(frm, "txtconsignee_name").Text);
-                Assert.Equal("United Kingdom", Ui.Find<UserTextBox>(frm, "txtconsignee_countryename").Text);
+                Assert.Equal("UNITED KINGDOM", Ui.Find<UserTextBox>(frm, "txtconsignee_countryename").Text);
 
                 tools.Items["btnInvoice"].PerformClick();
                 Ui.Pump();
@@ -185,7 +185,7 @@ namespace ZalsaFen.Tests
                 Assert.Equal(new[] { "操作成功！" }, modal.Messages);
                 DataRow stored = m_Service.FindExpressShipperConsignee("3002").Rows[0];
                 Assert.Equal("Ann Lee-Park", stored["consignee_name"]);
-                Assert.Equal("New York", stored["city_enname"]);
+                Assert.Equal("NEW YORK", stored["city_enname"]);
                 Assert.Equal("Han Meimei", stored["shipper_name"]);
             });
         }
@@ -207,6 +207,18 @@ namespace ZalsaFen.Tests
                 // 40x30x20 cm of 3 kg weighs 4.8 kg by volume.
                 Assert.Equal(4.8m, Convert.ToDecimal(bs["server_chargeweight"]));
                 Assert.Equal("SF3005US", bs["server_hawbcode"]);
+            });
+        }
+
+        [Fact]
+        public void SingleAdjustment_SavesAWeightWithoutTheUntouchedAddresses()
+        {
+            // OR3001 has stored addresses that lack a consignee mobile: they count as unchanged, so nothing asks for one.
+            OpenWith<frmSingleVoteAdjust>("mnuSingleVoteAdjust", "3001", (frm, modal) =>
+            {
+                Ui.Find<UserTextBox>(frm, "txtInWeight").Text = "3.5";
+                Save(frm);
+                Assert.Equal(new[] { "修改成功！" }, modal.Messages);
             });
         }
 
