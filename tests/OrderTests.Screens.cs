@@ -245,8 +245,10 @@ namespace ZalsaFen.Tests
             {
                 Ui.Find<ComboBox>(frm, "cbbName").SelectedItem = "客户";
                 Ui.Pump();
-                // Mono shows the group in a column of its own; the bound item holds every sum.
-                object acme = Rows(frm, "dgvResult").Select(r => r.DataBoundItem).Single(g => Convert.ToString(Prop(g, "name")) == "Acme Trading Co");
+                DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
+                Assert.DoesNotContain(grid.Columns.Cast<DataGridViewColumn>(), c => c.Name == "name");
+                Assert.Equal("客户", grid.Columns["colChange"].HeaderText);
+                object acme = Rows(frm, "dgvResult").Single(r => Convert.ToString(r.Cells["colChange"].Value) == "Acme Trading Co").DataBoundItem;
                 Assert.Equal(219.5m, Prop(acme, "getincome"));
                 Assert.Equal(40m, Prop(acme, "getpayment"));
                 Assert.Equal(179.5m, Prop(acme, "getGrossProfit"));

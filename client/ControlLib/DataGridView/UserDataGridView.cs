@@ -337,6 +337,21 @@ namespace ZalsaFen.Library.ControlLib.DataGridView
             }
         }
 
+        /// <summary>
+        /// A column given its DataPropertyName after the grid is bound shows that property, as in
+        /// .NET: Mono binds columns only when the data source is set, so the grid binds anew.
+        /// </summary>
+        protected override void OnColumnDataPropertyNameChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnDataPropertyNameChanged(e);
+            object source = DataSource;
+            if (source != null)
+            {
+                DataSource = null;
+                DataSource = source;
+            }
+        }
+
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
             base.OnColumnWidthChanged(e);
