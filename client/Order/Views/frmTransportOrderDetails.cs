@@ -52,11 +52,11 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 dgvDetails.Rows.Add("转运单号", item.TranSportNumber);
                 dgvDetails.Rows.Add("头程单号", item.FirstTrackingNumber);
                 dgvDetails.Rows.Add("客户", item.TcmsCustomerCode);
-                dgvDetails.Rows.Add("关联单号", item.RelateNumber);
+                dgvDetails.Rows.Add("关联箱数", item.RelateNumber);
                 dgvDetails.Rows.Add("关联订单数", item.RelateOrderNumber);
                 dgvDetails.Rows.Add("签收订单数", item.SignInOrderNumber);
                 dgvDetails.Rows.Add("包裹数", item.SignInLabelPackNumber);
-                dgvDetails.Rows.Add("异常单号", item.ExNumber);
+                dgvDetails.Rows.Add("拦截箱唛数", item.ExNumber);
                 dgvDetails.Rows.Add("状态", item.Status_CN);
                 dgvDetails.Rows.Add("签收仓库", item.SigninWareHouseCode);
                 dgvDetails.Rows.Add("签收人", item.Signer);
