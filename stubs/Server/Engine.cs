@@ -16,7 +16,7 @@ namespace ZalsaFen.StubServer
         /// <summary>
         /// The server's "now": Beijing time (UTC+8), the time the client reads every server time as.
         /// </summary>
-        public static DateTime Now => DateTime.UtcNow.AddHours(8);
+        public static DateTime Now => DateTime.SpecifyKind(DateTime.UtcNow.AddHours(8), DateTimeKind.Unspecified);
 
         public static bool IsEmpty(JToken value)
         {
