@@ -151,7 +151,7 @@ namespace ZalsaFen.StubServer.Routes
                         notExist++;
                         continue;
                     }
-                    decimal paid = Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], h["bs_id"])), "pm_amount");
+                    decimal paid = Paid(store, h["bs_id"]);
                     if (fee > paid) greater++;
                     else if (fee < paid) less++;
                     else same++;
@@ -202,7 +202,7 @@ namespace ZalsaFen.StubServer.Routes
                     {
                         d["shipper_hawbcode"] = Engine.Text(bs["shipper_hawbcode"]);
                         d["estimate_chargeweight"] = Dec(Value(bs, "estimate_chargeweight"));
-                        d["pm_amount"] = Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], bs["bs_id"])), "pm_amount");
+                        d["pm_amount"] = Paid(store, bs["bs_id"]);
                     }
                 }
                 return Paged(args, result);
@@ -248,7 +248,7 @@ namespace ZalsaFen.StubServer.Routes
                         {
                             DataRow bill = Bill(store, Engine.Text(d["servebill_id"]));
                             decimal amount = type == 1 ? Dec(h["sbh_fee_amount"]) : Dec(data["amount"]);
-                            decimal paid = Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], h["bs_id"])), "pm_amount");
+                            decimal paid = Paid(store, h["bs_id"]);
                             Engine.Insert(Payments(store), new JObject
                             {
                                 ["bs_id"] = Engine.Text(h["bs_id"]), ["server_id"] = Engine.Text(bill["server_id"]), ["server_shortname"] = Engine.Text(bill["server_shortname"]),
@@ -306,7 +306,7 @@ namespace ZalsaFen.StubServer.Routes
                         Engine.Int(Row(first.bill), "server_channelid"), g.Select(x => Engine.Text(x.bill["servebill_id"])).Distinct().Count(), rows.Count, rows.Count - matched.Count,
                         Engine.Sum(rows, "sbh_fee_amount"), Engine.Sum(rows, "sbh_fee_amount"), Engine.Sum(rows, "Transportation_Charge") + Engine.Sum(rows, "Fuel_Surcharge") + Engine.Sum(rows, "Others"),
                         Engine.Sum(rows, "sbh_chargeweight"),
-                        matched.Sum(h => Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], h["bs_id"])), "pm_amount")),
+                        matched.Sum(h => Paid(store, h["bs_id"])),
                         Engine.Sum(businesses, "estimate_chargeweight"), Engine.Sum(rows.Except(matched), "sbh_fee_amount"));
                 }
                 return Paged(args, result);
@@ -705,7 +705,7 @@ namespace ZalsaFen.StubServer.Routes
             foreach (var x in repeated.OrderBy(x => Engine.Text(x.h["sbh_servehawbcode"])).ThenBy(x => Engine.Int(Row(x.bill), "servebill_id")))
             {
                 DataRow bs = Engine.Text(x.h["bs_id"]) == "" ? null : Engine.Find(store.Table("bsn_business"), "bs_id", x.h["bs_id"]);
-                decimal paid = bs == null ? 0 : Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], bs["bs_id"])), "pm_amount"), weight = bs == null ? 0 : Dec(Value(bs, "estimate_chargeweight"));
+                decimal paid = bs == null ? 0 : Paid(store, bs["bs_id"]), weight = bs == null ? 0 : Dec(Value(bs, "estimate_chargeweight"));
                 result.Rows.Add(Engine.Text(x.bill["servebill_name"]), Shipper(store, x.h), Engine.Text(x.h["sbh_servehawbcode"]), Engine.Text(x.h["sbh_referencehawbcode"]),
                     Engine.Text(x.bill["og_name"]), Engine.Text(x.h["sbh_invoicenumber"]), Engine.Text(x.h["sbh_invoicedate"]), Engine.Text(x.bill["server_shortname"]),
                     Engine.Text(x.bill["server_channel_cnname"]), Engine.Text(x.bill["currency_code"]), Value(x.h, "arrival_date"), Engine.Text(x.bill["servebill_createdate"]),
@@ -729,6 +729,14 @@ namespace ZalsaFen.StubServer.Routes
         private static DataTable Hawbs(Store store) { return store.Table("bil_servebillhawb"); }
         private static DataTable Differences(Store store) { return store.Table("bil_servebilldifference"); }
         private static DataTable Payments(Store store) { return store.Table("bil_payment"); }
+
+        /// <summary>
+        /// A business's payable: the sum of its payments.
+        /// </summary>
+        private static decimal Paid(Store store, object bs_id)
+        {
+            return Engine.Sum(Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Same(p["bs_id"], bs_id)), "pm_amount");
+        }
 
         private static IEnumerable<DataRow> BillHawbs(Store store, object servebill_id)
         {
