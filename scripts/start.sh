@@ -5,6 +5,8 @@ cd "$(dirname "$0")/.."
 bash scripts/setup.sh start
 dotnet build ZalsaFen.slnx -v q -nologo
 export MONO_IOMAP=all
+# the users' time zone: Beijing time, as the server keeps its times
+export TZ=Asia/Shanghai
 # the file servers: FTP for receipt files (port of sys_ftp_config), SFTP for bill files
 bash scripts/ftp.sh >/dev/null 2>&1 &
 ftp=$!

@@ -75,6 +75,9 @@ namespace ZalsaFen.Tests
                 Assert.Empty(modal.Messages);
                 Assert.Equal("OR3003", Ui.Find<UserTextBox>(frm, "txtshipper_hawbcode").Text);
                 Assert.Equal("SF3003GB", Ui.Find<UserTextBox>(frm, "txtserve_hawbcode").Text);
+                // stored 2024-06-06 18:00 Beijing time (10:00 UTC), shown in this machine's time
+                Assert.Equal(new DateTime(2024, 6, 6, 10, 0, 0, DateTimeKind.Utc).ToLocalTime().ToString(),
+                    Ui.Find<UserTextBox>(frm, "txtdeparture_date").Text);
                 Assert.Equal("英国/United Kingdom", Ui.Find<UserTextBox>(frm, "txtcountry_cnname").Text);
                 Assert.Equal("已签出", Ui.Find<UserTextBox>(frm, "txtoperationstatus_cnname").Text);
                 Assert.Equal("SFECO", Ui.Find<UserTextBox>(frm, "txtserver_channel_formal_code").Text);

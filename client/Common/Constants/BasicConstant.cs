@@ -40,9 +40,10 @@ namespace ZalsaFen.Common.Constants
         public static string CURRENT_LANGUAGE = "CN";
 
         /// <summary>
-        /// Hours between the stored (UTC) times and this desk's local time.
+        /// Hours between the stored times (Beijing time, UTC+8) and this desk's local time:
+        /// the local offset less 8, so 0 where the desk keeps Beijing time.
         /// </summary>
-        public static double TimeDiffer = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow).TotalHours;
+        public static double TimeDiffer = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow).TotalHours - 8;
 
         /// <summary>
         /// Folder of the exe, ending with a separator.

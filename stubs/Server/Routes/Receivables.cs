@@ -130,8 +130,8 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
-        /// The next receipt number of that prefix: prefix, the UTC date and a sequence of four
-        /// digits over the numbers of that prefix and day already stored.
+        /// The next receipt number of that prefix: prefix, the Beijing date (Engine.Now) and a
+        /// sequence of four digits over the numbers of that prefix and day already stored.
         /// </summary>
         private static string NewReceiveNo(Store s, string prefix)
         {
