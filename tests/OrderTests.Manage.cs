@@ -178,6 +178,19 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void OrderOperations_RefuseToCheckOutATickedCheckedOutBusiness()
+        {
+            Open<frmOrderOperateManagent>("mnuOrderOperateManagent", (frm, modal) =>
+            {
+                Find(frm, "OR3003");
+                Tick(frm, "OR3003");
+                modal.On<frmCheckOutBatch>(dlg => dlg.Close());
+                Click(frm, "toolStripButton2");
+                Assert.Equal(new[] { "没有需要保存的数据！" }, modal.Messages);
+            });
+        }
+
+        [Fact]
         public void OrderOperations_ExportTheCustomsInvoiceOfTheTickedBusinesses()
         {
             Open<frmOrderOperateManagent>("mnuOrderOperateManagent", (frm, modal) =>

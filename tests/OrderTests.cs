@@ -76,7 +76,7 @@ namespace ZalsaFen.Tests
                 Assert.Equal("OR3003", Ui.Find<UserTextBox>(frm, "txtshipper_hawbcode").Text);
                 Assert.Equal("SF3003GB", Ui.Find<UserTextBox>(frm, "txtserve_hawbcode").Text);
                 Assert.Equal("英国/United Kingdom", Ui.Find<UserTextBox>(frm, "txtcountry_cnname").Text);
-                Assert.Equal("已签出", Ui.Find<UserTextBox>(frm, "txtoperationstatus_cnname").Text);
+                Assert.Equal("签出", Ui.Find<UserTextBox>(frm, "txtoperationstatus_cnname").Text);
                 Assert.Equal("SFECO", Ui.Find<UserTextBox>(frm, "txtserver_channel_formal_code").Text);
                 Assert.Equal("London", Ui.Find<UserTextBox>(frm, "txtcity_cnname").Text);
 
