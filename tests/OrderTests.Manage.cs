@@ -95,6 +95,8 @@ namespace ZalsaFen.Tests
                 Assert.Single(modal.Messages);
                 Find(frm, "OR3001,SF3002US");
                 Assert.Equal(new[] { "OR3001", "OR3002" }, Numbers(frm).OrderBy(n => n));
+                DataGridViewRow or3001 = Rows(frm).Single(r => Number(r) == "OR3001");
+                Assert.Equal(new[] { "Shenzhen", "顺丰" }, new[] { "colforecast_og_name", "Column16" }.Select(c => Convert.ToString(or3001.Cells[c].Value)));
                 Find(frm, "NOSUCH1");
                 Assert.Empty(Numbers(frm));
                 Assert.Equal(2, modal.Messages.Count);
@@ -222,6 +224,7 @@ namespace ZalsaFen.Tests
             {
                 Find(frm, "OR3001,OR3009");
                 Assert.Equal(new[] { "OR3009" }, Numbers(frm));
+                Assert.Equal(80m, Convert.ToDecimal(Rows(frm)[0].Cells["colOld"].Value));
                 Tick(frm, "OR3009");
                 modal.Reply = DialogResult.Yes;
                 Click(frm, "btnVerify");

@@ -237,6 +237,9 @@ namespace ZalsaFen.StubServer.Routes
                 DataTable rows = Engine.ToTable(Joined(store), Select(store, cond).Where(r => Value(r, "transferstatus_code") != "" && Value(r, "transferstatus_code") != "S")
                     .Where(r => Engine.Str(cond, "Manual_return_fee_sign") == "" || (Value(r, "manual_return_fee_sign") == "Y") == (Engine.Str(cond, "Manual_return_fee_sign") == "Y"))
                     .Where(r => Engine.Str(cond, "manual_return_fee_Accrued_sign") == "" || (Value(r, "manual_return_fee_accrued_sign") == "Y") == (Engine.Str(cond, "manual_return_fee_Accrued_sign") == "Y")), "Result");
+                rows.Columns.Add("intotalmoney", typeof(decimal));
+                foreach (DataRow row in rows.Rows)
+                    row["intotalmoney"] = Income(store, Value(row, "bs_id"));
                 int count;
                 DataTable page = Engine.Page(rows, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
                 return Engine.Paged(page, "Result", count, "Count");
@@ -398,8 +401,9 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
-        /// The businesses with their income and payment totals (RMB) and the names of server
-        /// and salesman, typed as the vouching screens sum and group them.
+        /// The businesses (rows of Joined, which name their server) with their income and payment
+        /// totals (RMB) and the name of their salesman, typed as the vouching screens sum and group
+        /// them.
         /// </summary>
         private static DataTable Vouching(Store store, IEnumerable<DataRow> rows)
         {
@@ -414,7 +418,7 @@ namespace ZalsaFen.StubServer.Routes
                 return result;
             foreach (DataColumn c in list[0].Table.Columns)
                 result.Columns.Add(c.ColumnName, typed.TryGetValue(c.ColumnName, out Type t) ? t : typeof(string));
-            foreach (string name in new[] { "income", "getpayment", "server_name", "express_sallername", "checkin_st_id", "checkout_st_id" })
+            foreach (string name in new[] { "income", "getpayment", "express_sallername", "checkin_st_id", "checkout_st_id" })
                 if (!result.Columns.Contains(name))
                     result.Columns.Add(name, typed.TryGetValue(name, out Type t) ? t : typeof(string));
             foreach (DataRow bs in list)
@@ -432,13 +436,20 @@ namespace ZalsaFen.StubServer.Routes
                     if (row[name] == DBNull.Value)
                         row[name] = Convert.ChangeType(0, result.Columns[name].DataType);
                 string bs_id = Value(bs, "bs_id");
-                row["income"] = Engine.Sum(store.Table("bsn_income").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), bs_id)), "ic_amount_rmb");
+                row["income"] = Income(store, bs_id);
                 row["getpayment"] = Engine.Sum(store.Table("bsn_payment").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), bs_id)), "pm_amount_rmb");
-                row["server_name"] = Value(Engine.Find(store.Table("csi_server"), "server_id", Value(bs, "server_id")), "server_shortname");
                 row["express_sallername"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(bs, "seller_id")), "st_name");
                 result.Rows.Add(row);
             }
             return result;
+        }
+
+        /// <summary>
+        /// The business's income in RMB, the sum of its bsn_income rows.
+        /// </summary>
+        private static decimal Income(Store store, string bs_id)
+        {
+            return Engine.Sum(store.Table("bsn_income").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), bs_id)), "ic_amount_rmb");
         }
 
         /// <summary>
@@ -464,7 +475,7 @@ namespace ZalsaFen.StubServer.Routes
             DataTable joined = business.Clone();
             Ensure(joined, "serve_hawbcode", "customer_code", "customer_name", "customer_channelname", "product_cnname", "server_channel_cnname", "server_channel_formal_code", "servicer_name", "server_id",
                 "country_cnname", "country_enname", "operationstatus_cnname", "transferstatus_cnname", "checkin_cargotype_cnname", "checkout_cargotype_cnname", "cargo_type_cnname", "checkin_og_name",
-                "paymentmode_cnname", "checkin_st_name", "checkout_st_name", "entry_st_name", "city_enname");
+                "paymentmode_cnname", "checkin_st_name", "checkout_st_name", "entry_st_name", "city_enname", "server_name", "forecast_og_name");
             // Stored columns that a business may lack; the detail screen reads every one of them.
             Ensure(joined, "customer_channelcode", "shipper_pieces", "datasource_cnname", "lastoperate_og_name", "latestremark", "latestremarktime", "seller_name", "express_servicername",
                 "holding", "tariffno", "battery_cnname", "track_status_cnname", "last_track", "arrivalbatch_labelcode", "channel_hawbcode", "entry_date", "booking_sign", "booking_code",
@@ -488,6 +499,7 @@ namespace ZalsaFen.StubServer.Routes
                     row["servicer_name"] = Value(channel, "server_shortname");
                     row["server_id"] = Value(channel, "server_id");
                 }
+                row["server_name"] = Value(Engine.Find(store.Table("csi_server"), "server_id", Value(row, "server_id")), "server_shortname");
                 DataRow country = Engine.Find(store.Table("idd_country"), "country_code", Value(bs, "destination_countrycode"));
                 if (country != null)
                 {
@@ -510,8 +522,8 @@ namespace ZalsaFen.StubServer.Routes
                     row[who + "_st_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(bs, who + "_st_id")), "st_name");
                 DataRow city = Engine.Find(store.Table("idd_city"), "city_id", Value(bs, "destination_cityid"));
                 row["city_enname"] = Value(city, "city_enname");
-                DataRow og = Engine.Find(store.Table("sys_organization"), "og_id", Value(bs, "checkin_og_id"));
-                row["checkin_og_name"] = Value(og, "og_name");
+                foreach (string og in new[] { "checkin", "forecast" })
+                    row[og + "_og_name"] = Value(Engine.Find(store.Table("sys_organization"), "og_id", Value(bs, og + "_og_id")), "og_name");
                 joined.Rows.Add(row);
             }
             return joined;
