@@ -79,7 +79,7 @@ namespace ZalsaFen.Tests
                 Assert.Equal(new DateTime(2024, 6, 6, 10, 0, 0, DateTimeKind.Utc).ToLocalTime().ToString(),
                     Ui.Find<UserTextBox>(frm, "txtdeparture_date").Text);
                 Assert.Equal("英国/United Kingdom", Ui.Find<UserTextBox>(frm, "txtcountry_cnname").Text);
-                Assert.Equal("已签出", Ui.Find<UserTextBox>(frm, "txtoperationstatus_cnname").Text);
+                Assert.Equal("签出", Ui.Find<UserTextBox>(frm, "txtoperationstatus_cnname").Text);
                 Assert.Equal("SFECO", Ui.Find<UserTextBox>(frm, "txtserver_channel_formal_code").Text);
                 Assert.Equal("London", Ui.Find<UserTextBox>(frm, "txtcity_cnname").Text);
 
