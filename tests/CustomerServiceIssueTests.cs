@@ -120,6 +120,8 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserDateTimerPicker>(frm, "dtpEnd").Value = new DateTime(2024, 6, 30, 12, 0, 0);
                     Find(frm, "");
                     Assert.Equal(new[] { "7004" }, Column(frm, "issue_id"));
+                    string[] staff = { "st_id_create_cname", "st_id_unhold_cname", "st_id_release_cname", "st_id_close_cname" };
+                    Assert.Equal(new[] { "陈静", "管理员", "财务", "管理员" }, staff.Select(c => Grid(frm).Rows[0].Cells[c].Value.ToString()));
                     Assert.True(Tool(frm, "btnUnclose").Enabled);
                     Assert.False(Tool(frm, "btnFeedback").Enabled);
                     Assert.Empty(modal.Messages);

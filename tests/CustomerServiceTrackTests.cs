@@ -97,6 +97,7 @@ namespace ZalsaFen.Tests
                     Find(frm, "SH7001 LX7002CN REF7005");
                     Assert.Equal(new[] { "SH7001", "SH7002", "SH7005", "SH7006" }, Column(frm, "shipper_hawbcode"));
                     Assert.Equal("运输途中", Column(frm, "track_status_cnname")[0]);
+                    Assert.Equal("90001", Grid(frm).Rows[0].Cells["destination_postcode"].Value);
 
                     Find(frm, "SH7001 LX7002CN REF7005", notReceived: true, server: "A");
                     Assert.Equal(new[] { "SH7001", "SH7005", "SH7006" }, Column(frm, "shipper_hawbcode"));

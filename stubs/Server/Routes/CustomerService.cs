@@ -236,7 +236,7 @@ namespace ZalsaFen.StubServer.Routes
 
         /// <summary>
         /// The track screen's rows: each tracked business with its business, customer, channel,
-        /// country and the names of its statuses.
+        /// country, the consignee postcode of its order and the names of its statuses.
         /// </summary>
         private static DataTable TrackTable(Store store, IEnumerable<DataRow> rows)
         {
@@ -262,6 +262,7 @@ namespace ZalsaFen.StubServer.Routes
                 row["server_channel_cnname"] = Value(Engine.Find(store.Table("csi_servechannel"), "server_channelid", Value(bs, "server_channelid")), "server_channel_cnname");
                 row["country_code"] = Value(bs, "destination_countrycode");
                 row["country_name"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(bs, "destination_countrycode")), "country_cnname");
+                row["destination_postcode"] = Value(Engine.Find(store.Table("csd_shipperconsignee"), "order_id", Value(bs, "order_id")), "consignee_postcode");
                 row["servicer_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(track, "customer_service_id")), "st_name");
                 row["reference_date"] = Value(bs, "checkout_date");
                 row["track_status_cnname"] = Value(Engine.Find(store.Table("tak_trackstatustype"), "track_status", Value(track, "track_status")), "track_status_cnname");
