@@ -146,6 +146,7 @@ namespace ZalsaFen.Tests
                 {
                     DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
                     Assert.Equal(new[] { "1Z8001", "1Z8002" }, BillTests.Column(grid, "colsbh_servehawbcode"));
+                    Assert.Equal(new[] { "Acme Trading Co", "" }, BillTests.Column(grid, "colcustomer_allname"));
                     string paid = null;
                     modal.On<frmServeBillDifferenceProcess>(process =>
                     {
@@ -212,6 +213,8 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "DHL-2026-11", "DHL-2026-12" }, BillTests.Column(grid, "colservebill_name"));
                     Assert.Equal(new[] { 100m, 100m }, BillTests.Column(grid, "colpm_amount").Select(decimal.Parse));
                     Assert.Equal(new[] { 2m, 2m }, BillTests.Column(grid, "colestimate_chargeweight").Select(decimal.Parse));
+                    Assert.Equal(new[] { "C001", "C001" }, BillTests.Column(grid, "colcustomer_code"));
+                    Assert.Equal(new[] { "Administrator", "Administrator" }, BillTests.Column(grid, "colst_name_creator"));
                     Assert.Empty(modal.Messages);
                 }
             });

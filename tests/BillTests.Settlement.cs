@@ -51,7 +51,7 @@ namespace ZalsaFen.Tests
         [Fact]
         public void New_GeneratesAStatementOfTheUsersOpenReceiptsAndConfirmsIt()
         {
-            string amount = null;
+            string amount = null, currency = null;
             Ui.Run(() =>
             {
                 using (Modal modal = new Modal { Reply = DialogResult.Yes })
@@ -62,6 +62,7 @@ namespace ZalsaFen.Tests
                         Ui.Find<UserDateTimerPicker>(dlg, "dtpCutoffDate").Value = new DateTime(2026, 12, 10);
                         BillTests.Click(dlg, "btnInvoicing");
                         amount = Ui.Find<UserTextBox>(dlg, "txtsm_amount").Text;
+                        currency = Ui.Find<UserTextBox>(dlg, "txtck_name").Text;
                         BillTests.Click(dlg, "btnConfirm");
                         BillTests.Click(dlg, "btnQuit");
                     });
@@ -74,6 +75,7 @@ namespace ZalsaFen.Tests
             Assert.Contains("SK20261201001", receipts.Rows.Cast<DataRow>().Select(r => r["sc_transactionno"].ToString()));
             Assert.Equal(receipts.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["sc_currentamount"])), Convert.ToDecimal(amount));
             Assert.Equal(Convert.ToDecimal(amount), Convert.ToDecimal(sm["sm_amount"]));
+            Assert.Equal(string.Join(",", receipts.Rows.Cast<DataRow>().Select(r => r["currency_cnname"].ToString()).Distinct()), currency);
         }
 
         [Fact]

@@ -175,7 +175,7 @@ namespace ZalsaFen.StubServer.Routes
                         && (min == 0 && max == 0 || (Math.Abs(Dec(d["sbd_differencecharge"])) >= min && Math.Abs(Dec(d["sbd_differencecharge"])) <= max)));
                 DataTable result = Engine.ToTable(diffs, rows);
                 DataRow bill = Engine.Find(store.Table("bil_servebill"), "servebill_id", id);
-                foreach (string c in new[] { "servebill_name", "sbh_servehawbcode", "sbh_referencehawbcode", "shipper_hawbcode", "sds_status_name", "sdp_type_name", "server_shortname", "server_channel_cnname", "currency_cnname" })
+                foreach (string c in new[] { "servebill_name", "sbh_servehawbcode", "sbh_referencehawbcode", "shipper_hawbcode", "sds_status_name", "sdp_type_name", "server_shortname", "server_channel_cnname", "currency_cnname", "customer_allname" })
                     if (!result.Columns.Contains(c))
                         result.Columns.Add(c);
                 foreach (string c in new[] { "sbh_fee_amount", "sbh_chargeweight", "pm_amount", "estimate_chargeweight" })
@@ -203,6 +203,7 @@ namespace ZalsaFen.StubServer.Routes
                         d["shipper_hawbcode"] = Engine.Text(bs["shipper_hawbcode"]);
                         d["estimate_chargeweight"] = Dec(Value(bs, "estimate_chargeweight"));
                         d["pm_amount"] = Paid(store, bs["bs_id"]);
+                        d["customer_allname"] = Value(Engine.Find(store.Table("csi_customer"), "customer_id", bs["customer_id"]), "customer_name");
                     }
                 }
                 return Paged(args, result);
@@ -698,18 +699,20 @@ namespace ZalsaFen.StubServer.Routes
                     && Engine.Like(x.h, "sbh_invoicenumber", cond?["sbh_invoicenumber"])
                     && (Engine.Int(cond, "verifystatus") == 0 || Engine.Int(cond, "verifystatus") == (Engine.Int(Row(x.h), "verifystatus") == 2 ? 2 : 1)));
             DataTable result = new DataTable("repeat");
-            foreach (string c in "servebill_name sbh_shipperhawbcode sbh_servehawbcode sbh_referencehawbcode og_name sbh_invoicenumber sbh_invoicedate server_shortname server_channel_cnname currency_code arrival_date servebill_createdate process_time verifystatus_name remark".Split(' '))
+            foreach (string c in "servebill_name sbh_shipperhawbcode sbh_servehawbcode sbh_referencehawbcode og_name sbh_invoicenumber sbh_invoicedate server_shortname server_channel_cnname currency_code arrival_date servebill_createdate process_time verifystatus_name remark customer_code st_name_creator".Split(' '))
                 result.Columns.Add(c);
             foreach (string c in "sbh_fee_amount sbh_chargeweight totalpayment_amount estimate_chargeweight difference_amount difference_weight".Split(' '))
                 result.Columns.Add(c, typeof(decimal));
             foreach (var x in repeated.OrderBy(x => Engine.Text(x.h["sbh_servehawbcode"])).ThenBy(x => Engine.Int(Row(x.bill), "servebill_id")))
             {
                 DataRow bs = Engine.Text(x.h["bs_id"]) == "" ? null : Engine.Find(store.Table("bsn_business"), "bs_id", x.h["bs_id"]);
+                DataRow customer = bs == null ? null : Engine.Find(store.Table("csi_customer"), "customer_id", bs["customer_id"]);
                 decimal paid = bs == null ? 0 : Paid(store, bs["bs_id"]), weight = bs == null ? 0 : Dec(Value(bs, "estimate_chargeweight"));
                 result.Rows.Add(Engine.Text(x.bill["servebill_name"]), Shipper(store, x.h), Engine.Text(x.h["sbh_servehawbcode"]), Engine.Text(x.h["sbh_referencehawbcode"]),
                     Engine.Text(x.bill["og_name"]), Engine.Text(x.h["sbh_invoicenumber"]), Engine.Text(x.h["sbh_invoicedate"]), Engine.Text(x.bill["server_shortname"]),
                     Engine.Text(x.bill["server_channel_cnname"]), Engine.Text(x.bill["currency_code"]), Value(x.h, "arrival_date"), Engine.Text(x.bill["servebill_createdate"]),
                     Value(x.h, "process_time"), Engine.Int(Row(x.h), "verifystatus") == 2 ? "已核实" : "未核实", Value(x.h, "remark"),
+                    Value(customer, "customer_code"), UserName(store, Engine.Text(x.bill["st_id_creator"])),
                     Dec(x.h["sbh_fee_amount"]), Dec(x.h["sbh_chargeweight"]), paid, weight, Dec(x.h["sbh_fee_amount"]) - paid, Dec(x.h["sbh_chargeweight"]) - weight);
             }
             return result;

@@ -114,7 +114,8 @@ namespace ZalsaFen.StubServer.Routes
                     ["st_id_settle"] = user, ["st_name_settle"] = user_row == null ? "" : Engine.Text(user_row["user_name"]),
                     ["sm_amount"] = Engine.Sum(rows, "sc_currentamount"), ["sm_totalreceiptpieces"] = rows.Count,
                     ["sm_canceledreceiptpieces"] = rows.Count(r => Engine.Text(r["status"]) == "I"),
-                    ["sm_transactionnostart"] = numbers.First(), ["sm_transactionnoend"] = numbers.Last(), ["sm_withdrawsign"] = "N"
+                    ["sm_transactionnostart"] = numbers.First(), ["sm_transactionnoend"] = numbers.Last(), ["sm_withdrawsign"] = "N",
+                    ["ck_name"] = string.Join(",", rows.Select(r => Lookup(store, "atd_currency", "currency_code", Engine.Text(r["ck_code"]), "currency_cnname")).Distinct())
                 }, "sm_id");
                 foreach (DataRow r in rows)
                     Engine.Set(r, "sm_id_incomesettle", Engine.Text(sm["sm_id"]));
