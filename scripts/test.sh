@@ -5,6 +5,8 @@ cd "$(dirname "$0")/.."
 bash scripts/setup.sh || exit 1
 dotnet build ZalsaFen.slnx -v q -nologo || exit 1
 export MONO_IOMAP=all
+# the users' time zone: Beijing time, as the server keeps its times
+export TZ=Asia/Shanghai
 log=$(mktemp)
 xvfb-run -a dotnet test tests/ZalsaFen.Tests.csproj --no-build -nologo 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}

@@ -137,7 +137,7 @@ namespace ZalsaFen.Tests
                 using (Modal modal = new Modal())
                 using (frmGetApiCallRecordInfo frm = OnlineUi.Open(new frmGetApiCallRecordInfo()))
                 {
-                    OnlineUi.Get<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = DateTime.Today.AddDays(-91);
+                    OnlineUi.Get<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = DateTime.UtcNow.Date.AddDays(-91);
                     OnlineUi.Click(frm);
 
                     Assert.Equal(new[] { "查询起始时间不能早于当前时间90天，请重新选择！" }, modal.Messages);

@@ -712,7 +712,7 @@ namespace ZalsaFen.StubServer.Routes
                     Engine.Text(x.bill["og_name"]), Engine.Text(x.h["sbh_invoicenumber"]), Engine.Text(x.h["sbh_invoicedate"]), Engine.Text(x.bill["server_shortname"]),
                     Engine.Text(x.bill["server_channel_cnname"]), Engine.Text(x.bill["currency_code"]), Value(x.h, "arrival_date"), Engine.Text(x.bill["servebill_createdate"]),
                     Value(x.h, "process_time"), Engine.Int(Row(x.h), "verifystatus") == 2 ? "已核实" : "未核实", Value(x.h, "remark"),
-                    Value(customer, "customer_code"), UserName(store, Engine.Text(x.bill["st_id_creator"])),
+                    Value(customer, "customer_code"), Engine.Text(x.bill["st_name_creator"]),
                     Dec(x.h["sbh_fee_amount"]), Dec(x.h["sbh_chargeweight"]), paid, weight, Dec(x.h["sbh_fee_amount"]) - paid, Dec(x.h["sbh_chargeweight"]) - weight);
             }
             return result;
