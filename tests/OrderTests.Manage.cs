@@ -91,6 +91,8 @@ namespace ZalsaFen.Tests
         {
             Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
             {
+                // Load clears the designer's preset status, so no status is asked for
+                Assert.Empty(Field<Control>(frm, "coboperation_status").Text);
                 Find(frm, "");
                 Assert.Single(modal.Messages);
                 Find(frm, "OR3001,SF3002US");

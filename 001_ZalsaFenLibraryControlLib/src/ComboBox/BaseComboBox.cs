@@ -46,6 +46,10 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
             set
             {
                 base.SelectedValue = value;
+                // Mono's ListControl leaves the first item selected when no item holds the value;
+                // .NET selects none.
+                if (DataManager != null && SelectedIndex >= 0 && !Equals(value, base.SelectedValue))
+                    SelectedIndex = -1;
             }
         }
         public string FieldDescription

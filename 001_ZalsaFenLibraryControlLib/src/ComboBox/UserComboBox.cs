@@ -284,21 +284,26 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
                     base.SelectedValue = null;
                     return;
                 }
+                object objValue;
                 //当base.SelectedValue为int、long、short类型时发送值类型为int类型数据，不这么做的话无法给其赋值
                 if ((base.SelectedValue != null && (base.SelectedValue.GetType().IsEquivalentTo(typeof(int)) || base.SelectedValue.GetType().IsEquivalentTo(typeof(long)) || base.SelectedValue.GetType().IsEquivalentTo(typeof(short)))) || SelectedValueIsInt)
                 {
                     // A blank value selects key 0 rather than clearing the selection.
-                    base.SelectedValue = (string.IsNullOrWhiteSpace(value) ? 0 : Convert.ToInt32(value));
+                    base.SelectedValue = objValue = (string.IsNullOrWhiteSpace(value) ? 0 : Convert.ToInt32(value));
                 }
                 else
                 {
                     // Blank text on a string key is sent as DBNull so it does not match an item
                     // with an empty string key.
                     if (string.IsNullOrWhiteSpace(value))
-                        base.SelectedValue = DBNull.Value;
+                        base.SelectedValue = objValue = DBNull.Value;
                     else
-                        base.SelectedValue = (object)value;
+                        base.SelectedValue = objValue = (object)value;
                 }
+                // Mono's ListControl leaves the first item selected when no item holds the value;
+                // .NET selects none.
+                if (DataManager != null && SelectedIndex >= 0 && !objValue.Equals(base.SelectedValue))
+                    SelectedIndex = -1;
             }
             get
             {
