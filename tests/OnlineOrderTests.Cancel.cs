@@ -3,6 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using ZalsaFen.Common.BusinessControl.Public;
+using ZalsaFen.Common.BusinessControl.Server;
+using ZalsaFen.Common.BusinessControl.Staff;
+using ZalsaFen.Common.Constants;
 using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Tests.Support;
@@ -60,7 +64,7 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
-        public void Requests_ByNumber_ShowTheRequestsWithTheirStatus()
+        public void Requests_ByNumberOrConditions_ShowTheRequestsWithTheirStatus()
         {
             Ui.Run(() =>
             {
@@ -72,9 +76,40 @@ namespace ZalsaFen.Tests
 
                     Assert.Equal(new[] { "OL6007", "OL6005" }, OnlineUi.Column(frm, "dgvResult", "shipper_hawbcode"));
                     Assert.Equal(new[] { "待退款", "待复核" }, OnlineUi.Column(frm, "dgvResult", "cancel_status_name"));
+                    Assert.Equal(new[] { "韩梅梅", "韩梅梅" }, OnlineUi.Column(frm, "dgvResult", "sale_name"));
                     Assert.Empty(modal.Messages);
+
+                    // the five requests' orders are on DHLEXP, of customer C001 (salesman 4 韩梅梅)
+                    Assert.Equal(0, ByConditions(frm, "SFEXP", "4"));
+                    Assert.Equal(0, ByConditions(frm, "DHLEXP", "5"));
+                    Assert.Equal(5, ByConditions(frm, "DHLEXP", "4"));
+                }
+                // a group leader (李雷, group 1) picking himself finds his group's
+                string user = SystemUser.User_ID;
+                SystemUser.User_ID = "3";
+                try
+                {
+                    using (Modal modal = new Modal())
+                    using (frmCancelOrderManagent frm = OnlineUi.Open(new frmCancelOrderManagent()))
+                        Assert.Equal(5, ByConditions(frm, "DHLEXP", "3"));
+                }
+                finally
+                {
+                    SystemUser.User_ID = user;
                 }
             });
+        }
+
+        private static int ByConditions(frmCancelOrderManagent frm, string channel, string seller)
+        {
+            OnlineUi.Numbers(frm, "txtHawbCode", "");
+            if (!OnlineUi.Get<uctrMoreCondition>(frm, "btnMoreCondition").MoreFlag)
+                Ui.Find<UserButton>(OnlineUi.Get<Control>(frm, "btnMoreCondition"), "btnMore").PerformClick();
+            OnlineUi.Dates(frm, "creStartDateTime", "creEndDateTime");
+            OnlineUi.Get<uctrlServerChannelMultiple>(frm, "uctrlServerChannel").Text = channel;
+            OnlineUi.Get<cobGroupStaffSaller>(frm, "cobexpress_sallerid").SelectedValue = seller;
+            OnlineUi.Click(frm);
+            return OnlineUi.Get<DataGridView>(frm, "dgvResult").Rows.Count;
         }
 
         [Fact]

@@ -51,6 +51,7 @@ namespace ZalsaFen.Tests
                     OnlineUi.Numbers(frm, "txtHawbCode", "OL6013,OL6001");
                     OnlineUi.Click(frm);
                     Assert.Equal(new[] { "OL6013" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
+                    Assert.Equal(new[] { "韩梅梅" }, OnlineUi.Column(frm, "dgvResult", "SalePersonName"));
 
                     OnlineOrderCancelTests.Tick(frm, "colshipper_hawbcode", "OL6013");
                     modal.On<frmOperateNote>(f =>
@@ -146,7 +147,8 @@ namespace ZalsaFen.Tests
 
                     Assert.StartsWith("查询完成", modal.Messages.Single());
                     Assert.EndsWith("查询出数据量：2", modal.Messages.Single());
-                    Assert.Equal(new[] { "OL6001", "OL6009" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode").OrderBy(s => s));
+                    DataGridView grid = OnlineUi.Get<DataGridView>(frm, "dgvResult");
+                    Assert.Equal(new[] { "OL6001 韩梅梅", "OL6009 王芳" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colshipper_hawbcode"].Value + " " + r.Cells["SalePersonName"].Value).OrderBy(s => s));
                 }
             });
         }

@@ -65,6 +65,7 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "OL6001", "OL6010" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
                     Assert.Equal(new[] { "已预报", "已出货" }, OnlineUi.Column(frm, "dgvResult", "colorder_status_name"));
                     Assert.Equal(new[] { "Acme Trading Co", "Acme Trading Co" }, OnlineUi.Column(frm, "dgvResult", "colcustomer_name"));
+                    Assert.Equal(new[] { "韩梅梅", "韩梅梅" }, OnlineUi.Column(frm, "dgvResult", "SalePersonName"));
                     Assert.Empty(modal.Messages);
                 }
             });

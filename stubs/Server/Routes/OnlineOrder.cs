@@ -370,10 +370,11 @@ namespace ZalsaFen.StubServer.Routes
             o["order_id"] = Convert.ToInt32(r["order_id"]);
             o["order_status_name"] = Status(Value(r, "order_status"), "O");
             o["cancel_status_cname"] = Status(Value(r, "cancel_status"), "C");
-            DataRow customer = Engine.Find(m_store.Table("csi_customer"), "customer_id", Value(r, "customer_id"));
+            DataRow customer = Customer(r);
             o["customer_code"] = Value(customer, "customer_code");
             o["customer_name"] = Value(customer, "customer_name");
             o["customer_channelname"] = Value(customer, "customer_shortname");
+            o["SalePersonName"] = Value(customer, "express_sallername");
             o["product_cnname"] = Name(m_store, "csi_productkind", "product_code", Value(r, "product_code"), "product_cnname");
             o["country_cnname"] = Name(m_store, "idd_country", "country_code", Value(r, "country_code"), "country_cnname");
             o["organization_name"] = Name(m_store, "sys_organization", "og_id", Value(r, "og_id"), "og_name");
@@ -385,6 +386,14 @@ namespace ZalsaFen.StubServer.Routes
             o["sort_id"] = Engine.Text(r["order_id"]);
             o["sort_time"] = SortTime(r);
             return o;
+        }
+
+        /// <summary>
+        /// The order's customer; its salesman is the order's.
+        /// </summary>
+        private DataRow Customer(DataRow order)
+        {
+            return Engine.Find(m_store.Table("csi_customer"), "customer_id", Value(order, "customer_id"));
         }
 
         private string Status(string code, string note)
@@ -403,12 +412,12 @@ namespace ZalsaFen.StubServer.Routes
                 .OrderByDescending(r => SortTime(r)).ThenByDescending(r => Convert.ToInt64(r["order_id"])).ToList();
             int count;
             DataTable all = Engine.ToTable(orders, rows, "csd_order");
-            foreach (string c in new[] { "customer_code", "customer_name", "product_cnname", "country_cnname", "order_status_name", "cancel_status_cname" })
+            foreach (string c in new[] { "customer_code", "customer_name", "product_cnname", "country_cnname", "order_status_name", "cancel_status_cname", "SalePersonName" })
                 all.Columns.Add(c, typeof(string));
             foreach (DataRow r in all.Rows)
             {
                 JObject o = OnlineOrder(r);
-                foreach (string c in new[] { "customer_code", "customer_name", "product_cnname", "country_cnname", "order_status_name", "cancel_status_cname" })
+                foreach (string c in new[] { "customer_code", "customer_name", "product_cnname", "country_cnname", "order_status_name", "cancel_status_cname", "SalePersonName" })
                     r[c] = Engine.Text(o[c]);
             }
             DataTable page = Engine.Page(all, Engine.Int(cond, "currentpage", 1), Engine.Int(cond, "pagesize"), out count);
@@ -500,6 +509,17 @@ namespace ZalsaFen.StubServer.Routes
             JToken d = paging?["Data"];
             DataTable cancels = m_store.Table("order_cancel");
             List<string> codes = (d?["HawbCode"] as JArray ?? new JArray()).Select(Engine.Text).Where(c => c != "").ToList();
+            // the channels by their formal code, the code csd_order keeps as service_type_code
+            List<string> channels = (d?["serverchannel_id"] as JArray ?? new JArray())
+                .Select(id => Name(m_store, "csi_servechannel", "server_channelid", Engine.Text(id), "formal_code")).ToList();
+            // the salesman, with his group's when a group leader picks himself (as Bills' UninvoiceRows)
+            List<string> sellers = new List<string>();
+            if (!Engine.IsEmpty(d?["express_sallerid"]))
+            {
+                sellers.Add(Engine.Str(d, "express_sallerid"));
+                if ((bool?)d["gp_leader"] == true)
+                    sellers.AddRange(m_store.Table("hmr_staff").Rows.Cast<DataRow>().Where(s => s.Table.Columns.Contains("gp_id") && Engine.Same(s["gp_id"], d["gp_id"])).Select(s => Engine.Text(s["st_id"])));
+            }
             List<JObject> rows = new List<JObject>();
             foreach (DataRow c in Rows(cancels))
             {
@@ -516,7 +536,9 @@ namespace ZalsaFen.StubServer.Routes
                     && InList(c, "cancel_status", d?["cancel_status"]) && InList(o, "og_id", d?["og_id"])
                     && InList(o, "customer_id", d?["customer_id"]) && InList(o, "product_code", d?["product_code"])
                     && (Engine.IsEmpty(d?["reviewer_id"]) || Engine.Same(c["reviewer_id"], d["reviewer_id"]))
-                    && (Engine.IsEmpty(d?["approver_id"]) || Engine.Same(c["approver_id"], d["approver_id"]))))
+                    && (Engine.IsEmpty(d?["approver_id"]) || Engine.Same(c["approver_id"], d["approver_id"]))
+                    && (channels.Count == 0 || channels.Any(f => Engine.Same(o["service_type_code"], f)))
+                    && (sellers.Count == 0 || sellers.Any(s => Engine.Same(Value(Customer(o), "express_sallerid"), s)))))
                     continue;
                 rows.Add(CancelRow(c, o));
             }
@@ -534,7 +556,7 @@ namespace ZalsaFen.StubServer.Routes
                 ["cancel_status_name"] = CancelStatusName(status), ["shipper_hawbcode"] = Value(o, "shipper_hawbcode"), ["refer_hawbcode"] = Value(o, "refer_hawbcode"),
                 ["server_hawbcode"] = Value(o, "server_hawbcode"), ["product_cnname"] = order["product_cnname"], ["formal_code"] = Value(o, "service_type_code"),
                 ["og_name"] = order["organization_name"], ["customer_code"] = order["customer_code"],
-                ["customer_shortname"] = order["customer_channelname"], ["sale_name"] = "",
+                ["customer_shortname"] = order["customer_channelname"], ["sale_name"] = order["SalePersonName"],
                 ["reviewer_name"] = Name(m_store, "hmr_staff", "st_id", Value(c, "reviewer_id"), "st_name"), ["reviewer_time"] = Value(c, "reviewer_time"),
                 ["approver_name"] = Name(m_store, "hmr_staff", "st_id", Value(c, "approver_id"), "st_name"), ["approver_time"] = Value(c, "approver_time"),
                 ["refund_name"] = Name(m_store, "hmr_staff", "st_id", Value(c, "refund_id"), "st_name"), ["refund_time"] = Value(c, "refund_time"),
