@@ -94,6 +94,7 @@ namespace ZalsaFen.Tests
                     Find(frm, "SH7001");
                     Assert.Equal(new[] { "7001" }, Column(frm, "issue_id"));
                     Assert.Equal(new[] { "地址错误" }, Column(frm, "issuekind_cnname"));
+                    Assert.Equal("韩梅梅", Grid(frm).Rows[0].Cells["seller_name"].Value);
                     Assert.Equal(new[] { "反馈客户" }, Column(frm, "issue_response_cnname", "dgvIssueResponse"));
                     Assert.Equal("扣件: 地址错误", Column(frm, "log_cnnote", "dgvOpeationlog")[0]);
                     Assert.True(Tool(frm, "btnFeedback").Enabled);

@@ -98,6 +98,7 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "SH7001", "SH7002", "SH7005", "SH7006" }, Column(frm, "shipper_hawbcode"));
                     Assert.Equal("运输途中", Column(frm, "track_status_cnname")[0]);
                     Assert.Equal("90001", Grid(frm).Rows[0].Cells["destination_postcode"].Value);
+                    Assert.Equal(new[] { "李雷", "李雷", "", "" }, Grid(frm).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["servicer_name"].Value)));
 
                     Find(frm, "SH7001 LX7002CN REF7005", notReceived: true, server: "A");
                     Assert.Equal(new[] { "SH7001", "SH7005", "SH7006" }, Column(frm, "shipper_hawbcode"));
@@ -105,6 +106,10 @@ namespace ZalsaFen.Tests
                     Find(frm, "", server: "B");
                     Assert.Equal(new[] { "SH7002" }, Column(frm, "shipper_hawbcode"));
                     Assert.Empty(modal.Messages);
+
+                    Ui.Find<UserComboBox>(frm, "cobproductgroup_code").SelectedValue = "AM";
+                    Find(frm, "SH7001 LX7002CN REF7005");
+                    Assert.Equal(new[] { "SH7002", "SH7005", "SH7006" }, Column(frm, "shipper_hawbcode"));
 
                     Find(frm, "NOSUCH");
                     Assert.Equal(new[] { CsUi.Msg("10001") }, modal.Messages);

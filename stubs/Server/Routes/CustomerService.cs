@@ -263,7 +263,7 @@ namespace ZalsaFen.StubServer.Routes
                 row["country_code"] = Value(bs, "destination_countrycode");
                 row["country_name"] = Value(Engine.Find(store.Table("idd_country"), "country_code", Value(bs, "destination_countrycode")), "country_cnname");
                 row["destination_postcode"] = Value(Engine.Find(store.Table("csd_shipperconsignee"), "order_id", Value(bs, "order_id")), "consignee_postcode");
-                row["servicer_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(track, "customer_service_id")), "st_name");
+                row["servicer_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(track, "channel_service_id")), "st_name");
                 row["reference_date"] = Value(bs, "checkout_date");
                 row["track_status_cnname"] = Value(Engine.Find(store.Table("tak_trackstatustype"), "track_status", Value(track, "track_status")), "track_status_cnname");
                 row["documentarystatus_cnname"] = Value(Engine.Find(store.Table("atd_documentarystatus"), "documentarystatus_code", Value(track, "documentarystatus_code")), "documentarystatus_cnname");

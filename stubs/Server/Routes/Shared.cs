@@ -200,8 +200,8 @@ namespace ZalsaFen.StubServer.Routes
         /// <summary>
         /// The issues matching the condition, each with the columns of its business (numbers,
         /// weights, customer, product, check-in), the names of its status, kind, customer and
-        /// product where those tables hold them, and the staff names of its creator, unholder,
-        /// releaser and closer (st_id_*_cname).
+        /// product where those tables hold them, the salesman of its customer (sellerName) and the
+        /// staff names of its creator, unholder, releaser and closer (st_id_*_cname).
         /// </summary>
         private static DataTable FindCustomerIssues(Store store, JToken cond)
         {
@@ -213,7 +213,7 @@ namespace ZalsaFen.StubServer.Routes
                 if (!joined.Columns.Contains(col.ColumnName))
                     joined.Columns.Add(col.ColumnName, col.DataType);
             string[] staff = { "st_id_create", "st_id_unhold", "st_id_release", "st_id_close" };
-            foreach (string name in new[] { "issue_status_cnname", "issuekind_cnname", "customer_code", "customer_shortname", "product_cnname" }.Concat(staff.Select(s => s + "_cname")))
+            foreach (string name in new[] { "issue_status_cnname", "issuekind_cnname", "customer_code", "customer_shortname", "product_cnname", "sellerName" }.Concat(staff.Select(s => s + "_cname")))
                 if (!joined.Columns.Contains(name))
                     joined.Columns.Add(name, typeof(string));
             foreach (DataRow issue in issues.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
@@ -230,6 +230,7 @@ namespace ZalsaFen.StubServer.Routes
                 Lookup(row, store.Table("cts_customer_issuekind"), "issue_kind_code", "issuekind_cnname");
                 Lookup(row, store.Table("csi_customer"), "customer_id", "customer_code", "customer_shortname");
                 Lookup(row, store.Table("csi_productkind"), "product_code", "product_cnname");
+                row["sellerName"] = Value(Engine.Find(store.Table("csi_customer"), "customer_id", Value(row, "customer_id")), "express_sallername");
                 foreach (string st in staff)
                     row[st + "_cname"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(row, st)), "st_name");
                 joined.Rows.Add(row);
