@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
+using ZalsaFen.Client.Start;
 using ZalsaFen.Client.ServicesInterface.Settlement;
 using ZalsaFen.Client.ServicesQuote.SettlementService;
 using ZalsaFen.Common.Constants;
@@ -111,16 +113,29 @@ namespace ZalsaFen.Tests
         {
             m_Service.SaveServerPayment(new ReceivablesParam { tms_id = SystemUser.Tms_id, customer_id = "3", sc_currentamount = "50", ck_code = "USD", sc_transactionno = "FKTEST-BP1", st_id_create = SystemUser.User_ID });
             decimal before = m_Service.SelectServerBalance("3");
-            List<string> messages = null;
+            List<string> messages = null, listed = null;
             Ui.Run(() =>
             {
                 using (Modal modal = new Modal())
-                using (frmServerBalancePayment frm = BillTests.Open(new frmServerBalancePayment("3", 11m, new List<string> { "9006" })))
+                using (frmMain main = new frmMain())
                 {
-                    BillTests.Click(frm, "btnSave");
+                    main.Show();
+                    Ui.Pump();
+                    modal.On<frmChooseRecord>(c =>
+                    {
+                        DataGridView grid = Ui.Find<DataGridView>(c, "dgvRecords");
+                        listed = BillTests.Column(grid, "bs_id");
+                        grid.CurrentCell = grid.Rows[listed.IndexOf("9006")].Cells[0];
+                        Ui.Find<Button>(c, "btnOK").PerformClick();
+                    });
+                    ((ToolStripMenuItem)main.MainMenuStrip.Items["mnuSettlement"]).DropDownItems["mnuServerBalancePayment"].PerformClick();
+                    Ui.Pump();
+                    BillTests.Click(Ui.Find<DockPanel>(main, "dockPanel").Documents.OfType<frmServerBalancePayment>().Single(), "btnSave");
                     messages = modal.Messages;
+                    main.Close();
                 }
             });
+            Assert.Single(listed.Where(id => id == "9001"));
             Assert.Single(messages);
             Assert.Equal(before - 11m, m_Service.SelectServerBalance("3"));
             Exception ex = Assert.ThrowsAny<Exception>(() => m_Service.ServerBusinessPayment("3", new List<string> { "9005" }.Concat(Enumerable.Repeat("9005", 1000)).ToList()));

@@ -147,6 +147,7 @@ namespace ZalsaFen.Tests
                     DataGridView grid = Ui.Find<DataGridView>(frm, "dgvResult");
                     Assert.Equal(new[] { "1Z8001", "1Z8002" }, BillTests.Column(grid, "colsbh_servehawbcode"));
                     Assert.Equal(new[] { "Acme Trading Co", "" }, BillTests.Column(grid, "colcustomer_allname"));
+                    Assert.Equal(new[] { "韩梅梅", "" }, BillTests.Column(grid, "colseller_name"));
                     string paid = null;
                     modal.On<frmServeBillDifferenceProcess>(process =>
                     {
@@ -216,6 +217,22 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "C001", "C001" }, BillTests.Column(grid, "colcustomer_code"));
                     Assert.Equal(new[] { "Administrator", "Administrator" }, BillTests.Column(grid, "colst_name_creator"));
                     Assert.Empty(modal.Messages);
+
+                    // by 预报时间 (the business's arrival_date) and 客户代码 (the business's customer)
+                    Ui.Find<ZalsaFen.Views.Tms.CommonPro.PublicUserControl.WayBillCodeUserControl>(frm, "utb_Number").Text = "";
+                    BillTests.Click(frm, "btnMore");
+                    Ui.Find<tvwOrganization>(frm, "tvwOrganization").SelectedIndex = -1;
+                    Ui.Find<ComboBox>(frm, "bcb_DateType").SelectedIndex = 2;
+                    Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "creStartDateTime").Value = new DateTime(2026, 11, 1);
+                    Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "creEndDateTime").Value = new DateTime(2026, 11, 30);
+                    Control customer = Ui.Find<Control>(frm, "comccustomer");
+                    customer.Text = "Acme";
+                    BillTests.Click(frm, "btnFind");
+                    Assert.Equal(new[] { "DHL-2026-11", "DHL-2026-12" }, BillTests.Column(grid, "colservebill_name"));
+                    Assert.Equal(new DateTime(2026, 11, 25, 10, 0, 0), Convert.ToDateTime(grid.Rows[0].Cells["colarrival_date"].Value));
+                    customer.Text = "Bluesky";
+                    BillTests.Click(frm, "btnFind");
+                    Assert.Empty(BillTests.Column(grid, "colservebill_name"));
                 }
             });
         }

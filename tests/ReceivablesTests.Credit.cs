@@ -150,6 +150,7 @@ namespace ZalsaFen.Tests
                     DataGridView grid = Field<DataGridView>(frm, "dgvResult");
                     Assert.Equal(1, grid.Rows.Count);
                     Assert.Equal(10000m, Convert.ToDecimal(grid.Rows[0].Cells["colcca_total"].Value));
+                    Assert.Equal("王芳 刘洋", grid.Rows[0].Cells["colexpress_sallername"].Value + " " + grid.Rows[0].Cells["colexpress_dunnername"].Value);
                     Assert.Equal(1000m, Convert.ToDecimal(((dynamic)grid.Rows[0].DataBoundItem).cca_remain_invalidation));
                     decimal assigned = Convert.ToDecimal(Quota(SystemUser.User_ID)["cq_assignedquota"]);
 

@@ -61,6 +61,8 @@ namespace ZalsaFen.Tests
                     Click(frm, "btnFind");
                     UserDataGridView customers = Ui.Find<UserDataGridView>(frm, "dgvResult");
                     Assert.Equal(new[] { "C001", "C002" }, Column(customers, "customer_code"));
+                    Assert.Equal(new[] { "韩梅梅", "王芳" }, customers.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colexpress_sallername"].Value)));
+                    Assert.Equal(new[] { "财务", "刘洋" }, customers.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colexpress_dunnername"].Value)));
                     Select(customers, "customer_code", "C001");
                     Click(frm, "btnFind2");
                     UserDataGridView businesses = Ui.Find<UserDataGridView>(frm, "dgvResult2");

@@ -294,11 +294,18 @@ namespace ZalsaFen.Tests
                 using (Modal modal = new Modal())
                 using (frmReceivableAuditManagentYT frm = Open(new frmReceivableAuditManagentYT()))
                 {
+                    // by review date (the screen's default type): the 004-bills receipts of December 2026
+                    Ui.Find<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = new DateTime(2026, 12, 1);
+                    Ui.Find<UserDateTimerPicker>(frm, "dtpEndDateTime").Value = new DateTime(2026, 12, 31);
+                    Click(frm, "btnFind");
+                    UserDataGridView grid = Ui.Find<UserDataGridView>(frm, "dgvResult");
+                    Assert.Empty(modal.Messages);
+                    Assert.Contains("SK20261201001", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colsc_transactionno"].Value)));
+
                     Ui.Find<UserComboBox>(frm, "cobDateTimeType").SelectedIndex = 2;
                     Ui.Find<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = new DateTime(2024, 3, 1);
                     Ui.Find<UserDateTimerPicker>(frm, "dtpEndDateTime").Value = new DateTime(2024, 3, 31);
                     Click(frm, "btnFind");
-                    UserDataGridView grid = Ui.Find<UserDataGridView>(frm, "dgvResult");
                     Assert.Equal(new[] { "PS202403050001" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colsc_transactionno"].Value)));
                     Assert.Equal(795m, Convert.ToDecimal(grid.Rows[0].Cells["actual_money_sum"].Value));
 

@@ -67,7 +67,8 @@ namespace ZalsaFen.Client.Start
         }
 
         /// <summary>
-        /// The businesses of the provider bills with what is owed to their providers.
+        /// The businesses of the provider bills with what is owed to their providers, each once
+        /// (keyed by bs_id, so a business on two bills is merged into one row).
         /// </summary>
         private static DataTable BillBusinessPayments()
         {
@@ -77,7 +78,7 @@ namespace ZalsaFen.Client.Start
             {
                 DataTable payments = service.QueryBillBusinessPayment(bill["servebill_id"].ToString());
                 if (table == null)
-                    table = payments;
+                    (table = payments).PrimaryKey = new[] { payments.Columns["bs_id"] };
                 else
                     table.Merge(payments);
             }

@@ -175,7 +175,7 @@ namespace ZalsaFen.StubServer.Routes
                         && (min == 0 && max == 0 || (Math.Abs(Dec(d["sbd_differencecharge"])) >= min && Math.Abs(Dec(d["sbd_differencecharge"])) <= max)));
                 DataTable result = Engine.ToTable(diffs, rows);
                 DataRow bill = Engine.Find(store.Table("bil_servebill"), "servebill_id", id);
-                foreach (string c in new[] { "servebill_name", "sbh_servehawbcode", "sbh_referencehawbcode", "shipper_hawbcode", "sds_status_name", "sdp_type_name", "server_shortname", "server_channel_cnname", "currency_cnname", "customer_allname" })
+                foreach (string c in new[] { "servebill_name", "sbh_servehawbcode", "sbh_referencehawbcode", "shipper_hawbcode", "sds_status_name", "sdp_type_name", "server_shortname", "server_channel_cnname", "currency_cnname", "customer_allname", "seller_name" })
                     if (!result.Columns.Contains(c))
                         result.Columns.Add(c);
                 foreach (string c in new[] { "sbh_fee_amount", "sbh_chargeweight", "pm_amount", "estimate_chargeweight" })
@@ -203,7 +203,9 @@ namespace ZalsaFen.StubServer.Routes
                         d["shipper_hawbcode"] = Engine.Text(bs["shipper_hawbcode"]);
                         d["estimate_chargeweight"] = Dec(Value(bs, "estimate_chargeweight"));
                         d["pm_amount"] = Paid(store, bs["bs_id"]);
-                        d["customer_allname"] = Value(Engine.Find(store.Table("csi_customer"), "customer_id", bs["customer_id"]), "customer_name");
+                        DataRow customer = Engine.Find(store.Table("csi_customer"), "customer_id", bs["customer_id"]);
+                        d["customer_allname"] = Value(customer, "customer_name");
+                        d["seller_name"] = Value(customer, "express_sallername");
                     }
                 }
                 return Paged(args, result);
@@ -691,11 +693,12 @@ namespace ZalsaFen.StubServer.Routes
             else
                 repeated = repeated.Where(x => Engine.InRange(x.bill, "servebill_createdate", cond?["servebill_startdate"], cond?["servebill_enddate"])
                     && Engine.InRange(x.h, "sbh_invoicedate", cond?["invoice_startedate"], cond?["invoice_enddate"])
-                    && Engine.InRange(x.h, "arrival_date", cond?["arrival_startedate"], cond?["arrival_enddate"])
+                    && (Engine.IsEmpty(cond?["arrival_startedate"]) && Engine.IsEmpty(cond?["arrival_enddate"]) || Business(store, x.h) is DataRow a && Engine.InRange(a, "arrival_date", cond["arrival_startedate"], cond["arrival_enddate"]))
                     && Engine.InRange(x.h, "process_time", cond?["process_startedate"], cond?["process_enddate"])
                     && (Engine.IsEmpty(cond?["server_id"]) || Engine.Same(x.bill["server_id"], cond["server_id"]))
                     && (Engine.IsEmpty(cond?["st_id_creator"]) || Engine.Same(x.bill["st_id_creator"], cond["st_id_creator"]))
                     && In(x.bill, "og_id", cond?["og_id"]) && Engine.Like(x.bill, "servebill_name", cond?["servebill_name"])
+                    && (Engine.IsEmpty(cond?["customer_id"]) || Business(store, x.h) is DataRow c && In(c, "customer_id", cond["customer_id"]))
                     && Engine.Like(x.h, "sbh_invoicenumber", cond?["sbh_invoicenumber"])
                     && (Engine.Int(cond, "verifystatus") == 0 || Engine.Int(cond, "verifystatus") == (Engine.Int(Row(x.h), "verifystatus") == 2 ? 2 : 1)));
             DataTable result = new DataTable("repeat");
@@ -705,12 +708,12 @@ namespace ZalsaFen.StubServer.Routes
                 result.Columns.Add(c, typeof(decimal));
             foreach (var x in repeated.OrderBy(x => Engine.Text(x.h["sbh_servehawbcode"])).ThenBy(x => Engine.Int(Row(x.bill), "servebill_id")))
             {
-                DataRow bs = Engine.Text(x.h["bs_id"]) == "" ? null : Engine.Find(store.Table("bsn_business"), "bs_id", x.h["bs_id"]);
+                DataRow bs = Business(store, x.h);
                 DataRow customer = bs == null ? null : Engine.Find(store.Table("csi_customer"), "customer_id", bs["customer_id"]);
                 decimal paid = bs == null ? 0 : Paid(store, bs["bs_id"]), weight = bs == null ? 0 : Dec(Value(bs, "estimate_chargeweight"));
                 result.Rows.Add(Engine.Text(x.bill["servebill_name"]), Shipper(store, x.h), Engine.Text(x.h["sbh_servehawbcode"]), Engine.Text(x.h["sbh_referencehawbcode"]),
                     Engine.Text(x.bill["og_name"]), Engine.Text(x.h["sbh_invoicenumber"]), Engine.Text(x.h["sbh_invoicedate"]), Engine.Text(x.bill["server_shortname"]),
-                    Engine.Text(x.bill["server_channel_cnname"]), Engine.Text(x.bill["currency_code"]), Value(x.h, "arrival_date"), Engine.Text(x.bill["servebill_createdate"]),
+                    Engine.Text(x.bill["server_channel_cnname"]), Engine.Text(x.bill["currency_code"]), Value(bs, "arrival_date"), Engine.Text(x.bill["servebill_createdate"]),
                     Value(x.h, "process_time"), Engine.Int(Row(x.h), "verifystatus") == 2 ? "已核实" : "未核实", Value(x.h, "remark"),
                     Value(customer, "customer_code"), Engine.Text(x.bill["st_name_creator"]),
                     Dec(x.h["sbh_fee_amount"]), Dec(x.h["sbh_chargeweight"]), paid, weight, Dec(x.h["sbh_fee_amount"]) - paid, Dec(x.h["sbh_chargeweight"]) - weight);
@@ -720,8 +723,16 @@ namespace ZalsaFen.StubServer.Routes
 
         private static string Shipper(Store store, DataRow hawb)
         {
-            DataRow bs = Engine.Text(hawb["bs_id"]) == "" ? null : Engine.Find(store.Table("bsn_business"), "bs_id", hawb["bs_id"]);
+            DataRow bs = Business(store, hawb);
             return bs == null ? "" : Engine.Text(bs["shipper_hawbcode"]);
+        }
+
+        /// <summary>
+        /// The business of a waybill (by bs_id), or null.
+        /// </summary>
+        private static DataRow Business(Store store, DataRow hawb)
+        {
+            return Engine.Text(hawb["bs_id"]) == "" ? null : Engine.Find(store.Table("bsn_business"), "bs_id", hawb["bs_id"]);
         }
 
         private static List<string> Codes(JToken list)
