@@ -104,7 +104,7 @@ namespace ZalsaFen.Tests
                 Assert.Equal(2, modal.Messages.Count);
                 Field<ZalsaFen.Common.BusinessControl.Organization.tvwOrganization>(frm, "forecast_og").SelectedValue = "2";
                 DataTable products = (DataTable)Field<ComboBox>(frm, "cobproductKind").DataSource;
-                Assert.Equal(new[] { "0011", "GBUPS-GR", "USPS-PM" }, products.Rows.Cast<DataRow>().Select(r => r["product_code"].ToString()).Distinct());
+                Assert.Equal(new[] { "0011", "GBUPS-GR", "USPS-PM", "EMS-OLD" }, products.Rows.Cast<DataRow>().Select(r => r["product_code"].ToString()).Distinct());
             });
         }
 
