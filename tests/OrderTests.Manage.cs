@@ -12,7 +12,11 @@ using ZalsaFen.Client.Start;
 using ZalsaFen.Common.Constants;
 using ZalsaFen.Library.ControlLib.ExportExcel;
 using ZalsaFen.Views.Tms.CommonPro;
+using ZalsaFen.Common.BusinessControl.BasicControl;
 using ZalsaFen.Common.BusinessControl.Country;
+using ZalsaFen.Common.BusinessControl.Public;
+using ZalsaFen.Common.BusinessControl.Staff;
+using ZalsaFen.Library.ControlLib.DateTimerPicker;
 using ZalsaFen.Library.ControlLib.Button;
 using ZalsaFen.Tests.Support;
 using ZalsaFen.Views.Tms.OrderPro;
@@ -47,6 +51,22 @@ namespace ZalsaFen.Tests
         {
             Field<Control>(frm, "txtHawbCode").Text = numbers;
             Click(frm, "btnFind");
+        }
+
+        /// <summary>
+        /// Finds by the extra conditions: no number, 操作状态 cleared, dates of that type.
+        /// </summary>
+        private static List<string> FindBetween(Form frm, string dateType, DateTime from, DateTime to)
+        {
+            Field<Control>(frm, "txtHawbCode").Text = "";
+            if (!Field<uctrMoreCondition>(frm, "btnMoreCondition").MoreFlag)
+                Ui.Find<UserButton>(Field<Control>(frm, "btnMoreCondition"), "btnMore").PerformClick();
+            Field<ComboBox>(frm, "coboperation_status").SelectedIndex = -1;
+            Field<ComboBox>(frm, "cobDateTimeType").SelectedItem = dateType;
+            Field<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = from;
+            Field<UserDateTimerPicker>(frm, "dtpEndDateTime").Value = to;
+            Click(frm, "btnFind");
+            return Numbers(frm);
         }
 
         private static void Tick(Form frm, params string[] numbers)
@@ -100,6 +120,16 @@ namespace ZalsaFen.Tests
                 Find(frm, "NOSUCH1");
                 Assert.Empty(Numbers(frm));
                 Assert.Equal(2, modal.Messages.Count);
+                // staff of the track (后线客服, 前线客服) and the customer's salesman
+                Find(frm, "SH7001");
+                DataGridViewRow sh7001 = Rows(frm).Single();
+                Assert.Equal(new[] { "李雷", "陈静", "韩梅梅" }, new[] { sh7001.Cells["servicer_name"].Value, ((DataRowView)sh7001.DataBoundItem)["express_servicername"], sh7001.Cells["colexpress_sallername"].Value }.Select(Convert.ToString));
+                Field<uctrlStaff>(frm, "cobchannelservicer").St_id = "3";
+                Assert.Equal(new[] { "SH7001", "SH7002" }, FindBetween(frm, "签入时间", new DateTime(2024, 5, 1), new DateTime(2024, 6, 30)));
+                Field<cobGroupStaffSaller>(frm, "cobSallerid1").SelectedValue = "4";
+                Assert.Equal(new[] { "SH7001" }, FindBetween(frm, "签入时间", new DateTime(2024, 5, 1), new DateTime(2024, 6, 30)));
+                Field<ComboBox>(frm, "forecast_og").Text = "Los Angeles";
+                Assert.Empty(FindBetween(frm, "签入时间", new DateTime(2024, 5, 1), new DateTime(2024, 6, 30)));
             });
         }
 
@@ -176,6 +206,11 @@ namespace ZalsaFen.Tests
                 Note(modal, "重复下单");
                 Click(frm, "btnInvalidExpress");
                 Assert.Equal("E", Stored("3006", "operation_status"));
+                Assert.Equal(new[] { "SH902001" }, FindBetween(frm, "退货时间", new DateTime(2024, 5, 10), new DateTime(2024, 5, 11)));
+                Field<uctrlStaff>(frm, "cobExpress_servicerid").St_id = "7";
+                Assert.Equal(new[] { "SH7001", "SH7002", "SH7005" }, FindBetween(frm, "签入时间", new DateTime(2024, 5, 1), new DateTime(2024, 6, 30)));
+                Field<cobProductGroup>(frm, "cobproductgroup_code").SelectedValue = "AM";
+                Assert.Equal(new[] { "SH7002", "SH7005" }, FindBetween(frm, "签入时间", new DateTime(2024, 5, 1), new DateTime(2024, 6, 30)));
             });
         }
 
@@ -229,6 +264,9 @@ namespace ZalsaFen.Tests
                 modal.Reply = DialogResult.Yes;
                 Click(frm, "btnVerify");
                 Assert.Equal("Y", Stored("3009", "return_status_audit_state"));
+                Assert.Equal("退件在仓", Rows(frm)[0].Cells["colreturnstatus_code"].FormattedValue);
+                Field<ComboBox>(frm, "cobReturnstatus").SelectedItem = "退件出库";
+                Assert.Equal(new[] { "OR3010", "OR3013" }, FindBetween(frm, "到货时间", new DateTime(2024, 6, 1), new DateTime(2024, 6, 30)));
             });
         }
 

@@ -252,6 +252,9 @@ namespace ZalsaFen.Tests
                 Assert.Equal(219.5m, Prop(acme, "getincome"));
                 Assert.Equal(40m, Prop(acme, "getpayment"));
                 Assert.Equal(179.5m, Prop(acme, "getGrossProfit"));
+                Ui.Find<ComboBox>(frm, "cbbName").SelectedItem = "业务员";
+                Ui.Pump();
+                Assert.Contains(Rows(frm, "dgvResult"), r => Convert.ToString(r.Cells["colChange"].Value) == "韩梅梅");
                 Assert.Empty(modal.Messages);
             });
         }

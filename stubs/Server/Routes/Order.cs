@@ -375,17 +375,19 @@ namespace ZalsaFen.StubServer.Routes
             string history = Engine.Str(cond, "History_Code");
             Dictionary<string, string> fields = new Dictionary<string, string>
             {
-                ["TMSID"] = "tms_id", ["BS_ID"] = "bs_id", ["Customer_ID"] = "customer_id", ["seller_id"] = "seller_id",
+                ["TMSID"] = "tms_id", ["BS_ID"] = "bs_id", ["Customer_ID"] = "customer_id", ["seller_id"] = "express_sallerid",
                 ["Product_Code"] = "product_code", ["productgroup_code"] = "productgroup_code", ["Server_id"] = "server_id",
                 ["Server_Channelid"] = "server_channelid", ["Checkin_Cargotype"] = "checkin_cargotype",
                 ["Destination_Countrycode"] = "destination_countrycode", ["Departbatch_labelcode"] = "departbatch_labelcode",
                 ["Operation_Status"] = "operation_status", ["transferstatus_code"] = "transferstatus_code",
                 ["documentarystatus_code"] = "documentarystatus_code", ["return_status_audit_state"] = "return_status_audit_state",
-                ["OG_ID"] = "checkin_og_id"
+                ["returnstatus_code"] = "returnstatus_code", ["OG_ID"] = "checkin_og_id", ["forecast_ogid"] = "forecast_og_id",
+                ["Express_Servicerid"] = "customer_service_id", ["Channel_Servicerid"] = "channel_service_id"
             };
             List<string> childForecast = List(cond, "child_forecast_number_list").ToList(), childTrack = List(cond, "child_track_number_list").ToList();
             DataTable pieces = store.Table("bsn_cargovolume");
-            string dateColumn = Engine.Str(cond, "DateTimeType") == "DD" ? "departure_date" : Engine.Str(cond, "DateTimeType") == "AA" ? "checkin_date" : "arrival_date";
+            string dateType = Engine.Str(cond, "DateTimeType");
+            string dateColumn = dateType == "DD" ? "departure_date" : dateType == "AA" ? "return_time" : dateType == "QR" ? "checkin_date" : "arrival_date";
             return joined.Rows.Cast<DataRow>()
                 .Where(r => fields.All(f => Engine.Str(cond, f.Key) == "" || OneOf(Value(r, f.Value), Engine.Str(cond, f.Key))))
                 .Where(r => hawbcode == "" || Numbers.Any(n => Engine.Same(Value(r, n), hawbcode)))
@@ -401,9 +403,8 @@ namespace ZalsaFen.StubServer.Routes
         }
 
         /// <summary>
-        /// The businesses (rows of Joined, which name their server) with their income and payment
-        /// totals (RMB) and the name of their salesman, typed as the vouching screens sum and group
-        /// them.
+        /// The businesses (rows of Joined, which name their server and salesman) with their income
+        /// and payment totals (RMB), typed as the vouching screens sum and group them.
         /// </summary>
         private static DataTable Vouching(Store store, IEnumerable<DataRow> rows)
         {
@@ -418,7 +419,7 @@ namespace ZalsaFen.StubServer.Routes
                 return result;
             foreach (DataColumn c in list[0].Table.Columns)
                 result.Columns.Add(c.ColumnName, typed.TryGetValue(c.ColumnName, out Type t) ? t : typeof(string));
-            foreach (string name in new[] { "income", "getpayment", "express_sallername", "checkin_st_id", "checkout_st_id" })
+            foreach (string name in new[] { "income", "getpayment", "checkin_st_id", "checkout_st_id" })
                 if (!result.Columns.Contains(name))
                     result.Columns.Add(name, typed.TryGetValue(name, out Type t) ? t : typeof(string));
             foreach (DataRow bs in list)
@@ -438,7 +439,6 @@ namespace ZalsaFen.StubServer.Routes
                 string bs_id = Value(bs, "bs_id");
                 row["income"] = Income(store, bs_id);
                 row["getpayment"] = Engine.Sum(store.Table("bsn_payment").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Engine.Same(Value(r, "bs_id"), bs_id)), "pm_amount_rmb");
-                row["express_sallername"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(bs, "seller_id")), "st_name");
                 result.Rows.Add(row);
             }
             return result;
@@ -467,7 +467,9 @@ namespace ZalsaFen.StubServer.Routes
 
         /// <summary>
         /// Every business with the names the screens show beside its codes; serve_hawbcode is the
-        /// server's number as the screens name it.
+        /// server's number as the screens name it. Its salesman is its customer's
+        /// (express_sallerid), its product group its product's, and its staff are those of its
+        /// track (tak_trackbusiness): customer_service_id 前线客服, channel_service_id 后线客服.
         /// </summary>
         private static DataTable Joined(Store store)
         {
@@ -475,7 +477,8 @@ namespace ZalsaFen.StubServer.Routes
             DataTable joined = business.Clone();
             Ensure(joined, "serve_hawbcode", "customer_code", "customer_name", "customer_channelname", "product_cnname", "server_channel_cnname", "server_channel_formal_code", "servicer_name", "server_id",
                 "country_cnname", "country_enname", "operationstatus_cnname", "transferstatus_cnname", "checkin_cargotype_cnname", "checkout_cargotype_cnname", "cargo_type_cnname", "checkin_og_name",
-                "paymentmode_cnname", "checkin_st_name", "checkout_st_name", "entry_st_name", "city_enname", "server_name", "forecast_og_name");
+                "paymentmode_cnname", "checkin_st_name", "checkout_st_name", "entry_st_name", "city_enname", "server_name", "forecast_og_name", "productgroup_code",
+                "express_sallerid", "express_sallername", "customer_service_id", "channel_service_id");
             // Stored columns that a business may lack; the detail screen reads every one of them.
             Ensure(joined, "customer_channelcode", "shipper_pieces", "datasource_cnname", "lastoperate_og_name", "latestremark", "latestremarktime", "seller_name", "express_servicername",
                 "holding", "tariffno", "battery_cnname", "track_status_cnname", "last_track", "arrivalbatch_labelcode", "channel_hawbcode", "entry_date", "booking_sign", "booking_code",
@@ -489,14 +492,15 @@ namespace ZalsaFen.StubServer.Routes
                 foreach (DataColumn col in business.Columns)
                     row[col.ColumnName] = bs[col];
                 row["serve_hawbcode"] = Value(bs, "server_hawbcode");
-                Copy(row, store.Table("csi_customer"), "customer_id", Value(bs, "customer_id"), "customer_code", "customer_name");
-                Copy(row, store.Table("csi_productkind"), "product_code", Value(bs, "product_code"), "product_cnname");
+                Copy(row, store.Table("csi_customer"), "customer_id", Value(bs, "customer_id"), "customer_code", "customer_name", "express_sallerid", "express_sallername");
+                row["seller_name"] = row["express_sallername"];
+                Copy(row, store.Table("csi_productkind"), "product_code", Value(bs, "product_code"), "product_cnname", "productgroup_code");
+                Copy(row, store.Table("tak_trackbusiness"), "bs_id", Value(bs, "bs_id"), "customer_service_id", "channel_service_id");
                 DataRow channel = Engine.Find(store.Table("csi_servechannel"), "server_channelid", Value(bs, "server_channelid"));
                 if (channel != null && Value(bs, "server_channelid") != "")
                 {
                     row["server_channel_cnname"] = Value(channel, "server_channel_cnname");
                     row["server_channel_formal_code"] = Value(channel, "formal_code");
-                    row["servicer_name"] = Value(channel, "server_shortname");
                     row["server_id"] = Value(channel, "server_id");
                 }
                 row["server_name"] = Value(Engine.Find(store.Table("csi_server"), "server_id", Value(row, "server_id")), "server_shortname");
@@ -520,6 +524,8 @@ namespace ZalsaFen.StubServer.Routes
                 row["customer_channelname"] = Value(customerChannel, "customer_shortname");
                 foreach (string who in new[] { "checkin", "checkout", "entry" })
                     row[who + "_st_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(bs, who + "_st_id")), "st_name");
+                row["express_servicername"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(row, "customer_service_id")), "st_name");
+                row["servicer_name"] = Value(Engine.Find(store.Table("hmr_staff"), "st_id", Value(row, "channel_service_id")), "st_name");
                 DataRow city = Engine.Find(store.Table("idd_city"), "city_id", Value(bs, "destination_cityid"));
                 row["city_enname"] = Value(city, "city_enname");
                 foreach (string og in new[] { "checkin", "forecast" })
