@@ -70,11 +70,13 @@ namespace ZalsaFen.Tests
             DataRow returned = Issue("1");
             Assert.Equal("R", returned["transferstatus_code"]);
             Assert.Equal("Damaged box", returned["return_note"]);
+            Assert.Equal("A", returned["returnstatus_code"]);
 
             service.RevocationExpressReturn("901", SystemUser.User_ID, "Sent by mistake");
             DataRow revoked = Issue("1");
             Assert.Equal("S", revoked["transferstatus_code"]);
             Assert.Equal(DBNull.Value, revoked["return_time"]);
+            Assert.Equal(DBNull.Value, revoked["returnstatus_code"]);
         }
 
         [Fact]

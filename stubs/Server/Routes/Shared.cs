@@ -39,6 +39,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Set(bs, "transferstatus_code", code);
                 Engine.Set(bs, "return_note", Engine.Str(args, "note"));
                 Engine.Set(bs, "return_time", Engine.Now);
+                Engine.Set(bs, "returnstatus_code", "A");
                 Engine.Set(bs, "st_id_return", Engine.Str(args, "user_id"));
                 Log(store, bs, "退件(" + code + "): " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
                 return null;
@@ -54,6 +55,7 @@ namespace ZalsaFen.StubServer.Routes
                 Engine.Set(bs, "transferstatus_code", NotReturned);
                 Engine.Set(bs, "return_note", null);
                 Engine.Set(bs, "return_time", null);
+                Engine.Set(bs, "returnstatus_code", null);
                 Log(store, bs, "撤销退件: " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
                 return null;
             });
