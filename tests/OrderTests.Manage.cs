@@ -361,6 +361,7 @@ namespace ZalsaFen.Tests
                 });
                 Click(frm, "btnModifytransferstatus_cnname");
                 Assert.Equal("D", Stored("3013", "transferstatus_code"));
+                Assert.Equal("B", Stored("3013", "returnstatus_code"));
                 Assert.Equal("D", ((DataRowView)Rows(frm)[0].DataBoundItem)["transferstatus_code"].ToString());
             });
         }

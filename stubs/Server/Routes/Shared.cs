@@ -36,10 +36,12 @@ namespace ZalsaFen.StubServer.Routes
                     throw new ArgumentException("退件类型无效: " + code);
                 if (Value(bs, "return_status_audit_state") == "Y")
                     throw new InvalidOperationException("退件已审核，不能修改: " + Value(bs, "shipper_hawbcode"));
+                // a new return is in the warehouse (A 退件在仓); a change of its type keeps where it is
+                if (Value(bs, "transferstatus_code") == "" || Value(bs, "transferstatus_code") == NotReturned)
+                    Engine.Set(bs, "returnstatus_code", "A");
                 Engine.Set(bs, "transferstatus_code", code);
                 Engine.Set(bs, "return_note", Engine.Str(args, "note"));
                 Engine.Set(bs, "return_time", Engine.Now);
-                Engine.Set(bs, "returnstatus_code", "A");
                 Engine.Set(bs, "st_id_return", Engine.Str(args, "user_id"));
                 Log(store, bs, "退件(" + code + "): " + Engine.Str(args, "note"), Engine.Str(args, "user_id"));
                 return null;
