@@ -266,13 +266,9 @@ namespace ZalsaFen.StubServer.Routes
                     && (Engine.Int(cond, "exception_type") == 0 || Engine.Same(r["exception_type"], Engine.Int(cond, "exception_type")))
                     && (Engine.IsEmpty(cond?["is_bill"]) || Engine.Same(r["is_bill"], cond["is_bill"])));
             }
-            if (!Engine.IsEmpty(cond?["express_sallerid"]))
-            {
-                List<string> sellers = new List<string> { Engine.Str(cond, "express_sallerid") };
-                if ((bool?)cond["gp_leader"] == true)
-                    sellers.AddRange(store.Table("hmr_staff").Rows.Cast<DataRow>().Where(s => s.Table.Columns.Contains("gp_id") && Engine.Same(s["gp_id"], cond["gp_id"])).Select(s => Engine.Text(s["st_id"])));
+            List<string> sellers = Sellers(store, cond);
+            if (sellers.Count > 0)
                 rows = rows.Where(r => sellers.Any(s => Engine.Same(r["express_sallerid"], s)));
-            }
             DataTable result = Engine.ToTable(table, rows);
             foreach (string c in new[] { "audit_status_name", "exception_type_name", "is_bill_name" })
                 if (!result.Columns.Contains(c))

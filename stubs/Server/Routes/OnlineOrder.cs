@@ -512,14 +512,7 @@ namespace ZalsaFen.StubServer.Routes
             // the channels by their formal code, the code csd_order keeps as service_type_code
             List<string> channels = (d?["serverchannel_id"] as JArray ?? new JArray())
                 .Select(id => Name(m_store, "csi_servechannel", "server_channelid", Engine.Text(id), "formal_code")).ToList();
-            // the salesman, with his group's when a group leader picks himself (as Bills' UninvoiceRows)
-            List<string> sellers = new List<string>();
-            if (!Engine.IsEmpty(d?["express_sallerid"]))
-            {
-                sellers.Add(Engine.Str(d, "express_sallerid"));
-                if ((bool?)d["gp_leader"] == true)
-                    sellers.AddRange(m_store.Table("hmr_staff").Rows.Cast<DataRow>().Where(s => s.Table.Columns.Contains("gp_id") && Engine.Same(s["gp_id"], d["gp_id"])).Select(s => Engine.Text(s["st_id"])));
-            }
+            List<string> sellers = Sellers(m_store, d);
             List<JObject> rows = new List<JObject>();
             foreach (DataRow c in Rows(cancels))
             {

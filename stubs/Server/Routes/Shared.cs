@@ -178,6 +178,21 @@ namespace ZalsaFen.StubServer.Routes
             return Engine.Find(store.Table("bsn_business"), "bs_id", bs_id) ?? throw new KeyNotFoundException("运单不存在: " + bs_id);
         }
 
+        /// <summary>
+        /// The salesmen a query's 业务员 (express_sallerid) names: that staff, with his group's
+        /// (gp_id) when a group leader (gp_leader) picks himself; none when it names no one.
+        /// </summary>
+        internal static List<string> Sellers(Store store, JToken cond)
+        {
+            List<string> sellers = new List<string>();
+            if (Engine.IsEmpty(cond?["express_sallerid"]))
+                return sellers;
+            sellers.Add(Engine.Str(cond, "express_sallerid"));
+            if ((bool?)cond["gp_leader"] == true)
+                sellers.AddRange(store.Table("hmr_staff").Rows.Cast<DataRow>().Where(s => s.Table.Columns.Contains("gp_id") && Engine.Same(s["gp_id"], cond["gp_id"])).Select(s => Engine.Text(s["st_id"])));
+            return sellers;
+        }
+
         internal static void Log(Store store, DataRow bs, string note, string user_id)
         {
             Engine.Insert(store.Table("bsn_operationlog"), new JObject
