@@ -69,9 +69,17 @@ namespace ZalsaFen.Tests
                     }
                     using (frmServicePaymentReviewManager review = BillTests.Open(new frmServicePaymentReviewManager()))
                     {
-                        Ui.Find<UserTextBox>(review, "txtsc_transactionno").Text = "FK20261201001";
+                        // the default range (the last 7 days) holds the request just made
                         BillTests.Click(review, "btnFind");
                         DataGridView grid = Ui.Find<DataGridView>(review, "dgvResult");
+                        Assert.Contains("FK20261201001", BillTests.Column(grid, "colsc_transactionno"));
+                        // an end date takes in that whole day: FK20261206001 was applied for on 12-07 10:00
+                        Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(review, "dtpStartDateTime").Value = new DateTime(2026, 12, 7);
+                        Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(review, "dtpEndDateTime").Value = new DateTime(2026, 12, 7);
+                        BillTests.Click(review, "btnFind");
+                        Assert.Equal(new[] { "FK20261206001" }, BillTests.Column(grid, "colsc_transactionno"));
+                        Ui.Find<UserTextBox>(review, "txtsc_transactionno").Text = "FK20261201001";
+                        BillTests.Click(review, "btnFind");
                         Assert.Equal(new[] { "E" }, BillTests.Column(grid, "colspr_reviewState"));
                         modal.On<frmExtraActionApplicatioNote>(note => { Ui.Find<UserTextBox>(note, "txtnote").Text = "ok"; BillTests.Click(note, "btnSave"); });
                         grid.CurrentCell = grid.Rows[0].Cells["colsc_transactionno"];

@@ -221,6 +221,11 @@ namespace ZalsaFen.Tests
                     // by 预报时间 (the business's arrival_date) and 客户代码 (the business's customer)
                     Ui.Find<ZalsaFen.Views.Tms.CommonPro.PublicUserControl.WayBillCodeUserControl>(frm, "utb_Number").Text = "";
                     BillTests.Click(frm, "btnMore");
+                    // 所属机构 as it opens (Headquarters) takes in Headquarters' own bills
+                    Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "creStartDateTime").Value = new DateTime(2026, 11, 1);
+                    Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "creEndDateTime").Value = new DateTime(2026, 12, 31);
+                    BillTests.Click(frm, "btnFind");
+                    Assert.Equal(new[] { "DHL-2026-11", "DHL-2026-12" }, BillTests.Column(grid, "colservebill_name"));
                     Ui.Find<tvwOrganization>(frm, "tvwOrganization").SelectedIndex = -1;
                     Ui.Find<ComboBox>(frm, "bcb_DateType").SelectedIndex = 2;
                     Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "creStartDateTime").Value = new DateTime(2026, 11, 1);

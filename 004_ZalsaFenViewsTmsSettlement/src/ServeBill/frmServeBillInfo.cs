@@ -43,7 +43,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
         {
             cobcurrency_code.SelectedValue = "RMB"; //默认币种为RMB
             tvwOrganization.SelectedValue = SystemUser.OG_ID;//所属机构默认为登陆人员的机构
-            dtpservebill_date.Value = DateTime.UtcNow;//账单日期默认当天
+            dtpservebill_date.Value = DateTime.Now;//账单日期默认当天
 
             //缓存服务商产品对应单位种类信息
             channelRuleDT = CacheService.GetCacheTable("pbr_serverrule");//获取缓存数据

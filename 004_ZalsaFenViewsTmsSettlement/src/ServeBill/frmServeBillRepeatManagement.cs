@@ -197,12 +197,12 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     }
                     if (!string.IsNullOrEmpty(tvwOrganization.SelectedValue))
                     {
-                        // This matches the selected organisation and its direct children only. For
-                        // example, selecting 10 yields 10 plus rows whose og_id_farther is 10, but
-                        // not their children. The filter stays on the shared table's DefaultView.
-                        this.organization.DefaultView.RowFilter = string.Format("og_id = {0} OR og_id_farther ={0}", tvwOrganization.SelectedValue);
+                        // This sends the selected organisation and its direct charging-point children
+                        // only. For example, selecting 10 yields 10 plus rows whose og_id_farther is
+                        // 10, but not their children. The filter stays on the shared table's DefaultView.
+                        this.organization.DefaultView.RowFilter = string.Format("og_id_farther ={0}", tvwOrganization.SelectedValue);
                         DataTable filteredOrganization = this.organization.DefaultView.ToTable();
-                        entity.og_id = new List<int>();
+                        entity.og_id = new List<int> { Convert.ToInt32(tvwOrganization.SelectedValue) };
                         filteredOrganization.AsEnumerable().ToList().ForEach(c =>
                         {
                             entity.og_id.Add(Convert.ToInt32(c["og_id"]));

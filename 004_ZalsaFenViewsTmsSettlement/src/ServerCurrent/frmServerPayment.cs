@@ -99,7 +99,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
             }
 
             //单据号/收据号
-            this.txtsc_transactionno.Text = "SP" + System.DateTime.UtcNow.ToString("yyyyMMdd") + GetReceivbless();
+            this.txtsc_transactionno.Text = "SP" + System.DateTime.Now.ToString("yyyyMMdd") + GetReceivbless();
             //付款日期
             this.dtpsc_transactiondate.Value = m_BasicDataDelegateService.GetSystemDateTime();
             // The latest selectable moment is one second before the next server-side midnight. Any
@@ -152,8 +152,8 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
             string result = string.Empty;
             ReceivablesQueryParam receivablesQueryParam = new ReceivablesQueryParam();
 
-            receivablesQueryParam.starttime = System.DateTime.UtcNow.ToString(ZalsaFen.Common.Constants.BasicConstant.FORMAT_START_DATETIME_MODEL);
-            receivablesQueryParam.endtime = System.DateTime.UtcNow.ToString(ZalsaFen.Common.Constants.BasicConstant.FORMAT_END_DATETIME_MODEL);
+            receivablesQueryParam.starttime = System.DateTime.Now.ToString(ZalsaFen.Common.Constants.BasicConstant.FORMAT_START_DATETIME_MODEL);
+            receivablesQueryParam.endtime = System.DateTime.Now.ToString(ZalsaFen.Common.Constants.BasicConstant.FORMAT_END_DATETIME_MODEL);
             receivablesQueryParam.tms_id = SystemUser.Tms_id;
             receivablesQueryParam.datetime_type = "create_time";
 

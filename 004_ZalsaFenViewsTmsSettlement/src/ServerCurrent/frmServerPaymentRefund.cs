@@ -66,9 +66,9 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
                 cobft_code.SelectedIndex = 0;
             }
 
-            // The date part and the count in GetReceivbless both use the UTC day, so the prefix
-            // and the sequence refer to the same day.
-            this.txtsc_transactionno.Text = "SP" + DateTime.UtcNow.ToString("yyyyMMdd") + GetReceivbless();
+            // The date part and the count in GetReceivbless both use the local (Beijing) day, so
+            // the prefix and the sequence refer to the same day.
+            this.txtsc_transactionno.Text = "SP" + DateTime.Now.ToString("yyyyMMdd") + GetReceivbless();
             this.dtpsc_transactiondate.Value = m_BasicDataDelegateService.GetSystemDateTime();
             // Dates after the end of the system day (23:59:59) cannot be picked. This uses the
             // time from the basic data service, not the local clock.
@@ -103,8 +103,8 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
 
             // 按当天已有记录数生成流水号
             ReceivablesQueryParam paramQuery = new ReceivablesQueryParam();
-            paramQuery.starttime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-            paramQuery.endtime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+            paramQuery.starttime = DateTime.Now.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
+            paramQuery.endtime = DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
             paramQuery.tms_id = SystemUser.Tms_id;
             paramQuery.datetime_type = "create_time";
             DataTable dt = m_ServerCurrentDelegateService.QueryServerCurrent(paramQuery);

@@ -39,6 +39,8 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
         private void frmModifyServerPaymentCurrencyrate_Load(object sender, EventArgs e)
         {
             this.cobDateTimeType.SelectedIndex = 0;
+            this.dtpStartDateTime.Value = DateTime.Parse(DateTime.Now.AddDays(-7).ToString(BasicConstant.FORMAT_START_DATETIME_MODEL));
+            this.dtpEndDateTime.Value = DateTime.Parse(DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL));
         }
 
         private void btnFind_Click(object sender, EventArgs e)
@@ -78,7 +80,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
                     // index 0, so a selection always exists.
                     p_Stm_servicepaymentreviewCondition.datetime_type = this.cobDateTimeType.SelectedIndex == 0 ? "spr_applydate" : "spr_reviewdata";
                     p_Stm_servicepaymentreviewCondition.starttime = this.dtpStartDateTime.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                    p_Stm_servicepaymentreviewCondition.endtime = this.dtpEndDateTime.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                    p_Stm_servicepaymentreviewCondition.endtime = this.dtpEndDateTime.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                 }
                 DataTable dtResult = m_ServerCurrentDelegateService.QueryServicePaymentReview(p_Stm_servicepaymentreviewCondition);
                 // A null table, no rows or no columns all count as an empty result. The grid then
@@ -127,15 +129,15 @@ namespace ZalsaFen.Views.Tms.Settlement.ServerCurrent
                         this.Cursor = Cursors.WaitCursor;
                         DataRow row = (dgvResult.CurrentRow.DataBoundItem as DataRowView).Row;
                         // The request is identified by spr_id and receipt number taken from the
-                        // bound row. The review time is stamped in UTC and the reviewer is the
-                        // signed-in user.
+                        // bound row. The review time is stamped in local (Beijing) time and the
+                        // reviewer is the signed-in user.
                         Stm_servicepaymentreviewTR p_Stm_servicepaymentreviewTR = new Stm_servicepaymentreviewTR()
                         {
                             spr_id = row["spr_id"].ToString(),
                             spr_reviewState = strSpr_reviewState,
                             sc_transactionno = row["sc_transactionno"].ToString(),
                             spr_reviewer = SystemUser.User_ID,
-                            spr_reviewdata = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                            spr_reviewdata = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
                             spr_note = f.Content
                         };
                         // The review record is written before the payment is deleted. The delete
