@@ -95,6 +95,12 @@ namespace ZalsaFen.Tests
                     Assert.Equal(2, codes.Count);
                     Assert.Equal(codes[0], codes[1]);
                     Assert.Empty(modal.Messages);
+
+                    // an existing return's 登记时间 is shown as stored
+                    Ui.Find<UserTextBox>(frm, "utb_server_hawbcode").Text = "LX921001CN";
+                    Ui.Find<UserButton>(frm, "btn_submit").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(new DateTime(2026, 12, 1, 11, 0, 0), Ui.Find<DataGridView>(frm, "GvResult").Rows[0].Cells["colcreatetime"].Value);
                 }
             }));
             GetOrderReturnByPagingResponseData stored = Returns("server_hawbcode_old", "LX923001CN").Single();
@@ -162,8 +168,16 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserTextBox>(frm, "utxtlabelfee").Text = "20";
                     Click(frm, "btnSave_Click");
                     Assert.Equal(new[] { "标签费用差异较大，是否确认操作" }, modal.Messages);
+
+                    // a buyer return is checked against its own forecast and registered
+                    modal.Messages.Clear();
+                    Scan(frm, "LX930001CN");
+                    Ui.Find<UserTextBox>(frm, "utb_real_weight").Text = "2.4";
+                    Click(frm, "btnSave_Click");
+                    Assert.Empty(modal.Messages);
                 }
             });
+            Assert.Equal("PREF930", Returns("server_hawbcode_old", "LX930001CN").Single().refer_hawbcode_old);
             GetOrderReturnByPagingResponseData stored = Returns("server_hawbcode_old", "LX927001CN").Single();
             Assert.Equal(20m, stored.labelfee);
             Assert.Equal(2.6m, stored.weight_new);

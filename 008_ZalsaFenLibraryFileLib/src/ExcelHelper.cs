@@ -150,9 +150,9 @@ namespace ZalsaFen.Library.FileLib
                     }
                     else if (j == 3)
                     {
-                        // The print time is written in UTC using the current culture's default
-                        // format.
-                        cell.SetCellValue(DateTime.UtcNow.ToString());
+                        // The print time is written in local time using the current culture's
+                        // default format.
+                        cell.SetCellValue(DateTime.Now.ToString());
                     }
                 }
                 startIndex++;
@@ -1535,7 +1535,7 @@ namespace ZalsaFen.Library.FileLib
                         //
                         cell2 = row1.CreateCell(3);
                         cell2.CellStyle = style;
-                        cell2.SetCellValue(DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss"));
+                        cell2.SetCellValue(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                         break;
                     case 3:
                         cell2 = row1.CreateCell(0);

@@ -60,8 +60,8 @@ namespace ZalsaFen.Library.ControlLib.DataGridViewDateTime
         {
             get
             {
-                // New rows start at the current UTC time, not local time.
-                return System.DateTime.UtcNow;
+                // New rows start at the current local time.
+                return System.DateTime.Now;
             }
         }
 

@@ -208,9 +208,9 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 row.Cells[this.colserver_hawbcode.Index].Value = responseReturn.Data.OrderReturn.server_hawbcode_old;
 
                 row.Cells[this.colchannel.Index].Value = responseReturn.Data.channel_code;
-                // Converted for display. New rows use DateTime.Now, so the time column is local
-                // time on every path.
-                row.Cells[this.colcreatetime.Index].Value = responseReturn.Data.OrderReturn.createtime.ToLocalTime(); ;
+                // Shown as stored. New rows use DateTime.Now, so the time column is local time on
+                // every path.
+                row.Cells[this.colcreatetime.Index].Value = responseReturn.Data.OrderReturn.createtime; ;
                 row.Cells[this.colcreator.Index].Value = responseReturn.Data.OrderReturn.creator;
 
 
@@ -240,8 +240,8 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             {
                 // 其次根据跟踪号取得预报信息
                 this.processMonitor.Start();
-                // Forecast orders are searched only within the last 180 days, counted in UTC.
-                GetForecastOrderInfoByNumberResponse response = this.OrderManageService.GetForecastOrderInfoByNumber( new GetForecastOrderInfoByNumberRequest { Data = new GetForecastOrderInfoByNumberRequestData { cre_begin_Time = DateTime.UtcNow.AddDays( -180 ) , cre_end_Time = DateTime.UtcNow , server_hawbcode = hawbcode } , RequestId = this.monitorRequestId } );
+                // Forecast orders are searched only within the last 180 days.
+                GetForecastOrderInfoByNumberResponse response = this.OrderManageService.GetForecastOrderInfoByNumber( new GetForecastOrderInfoByNumberRequest { Data = new GetForecastOrderInfoByNumberRequestData { cre_begin_Time = DateTime.Now.AddDays( -180 ) , cre_end_Time = DateTime.Now , server_hawbcode = hawbcode } , RequestId = this.monitorRequestId } );
                 this.processMonitor.Stop();
                 // hawbdata stays a default instance unless a forecast order is taken from the
                 // response or the dialog.

@@ -370,7 +370,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                                 LocationId = Convert.ToInt32(locationId),
                                 OrderRuturnId = updateLocationList[i],
                                 PutawayBy = SystemUser.User_Code,
-                                PutawayTime = DateTime.UtcNow
+                                PutawayTime = DateTime.Now
                             }
                         });
                         if (result.Result == BasicResult.Ok)

@@ -396,7 +396,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                        }
                        for (int i = 0; i < updateLocationList.Count; i++)
                        {
-                           // Moves send PutawayTime in UTC. First putaways send no time.
+                           // Moves send PutawayTime in local time. First putaways send no time.
                            var response = service.UpdateReturnPutaway(new Entity.Service.AfterSale.UpdateReturnPutawayRequest
                            {
                                Data = new Entity.Dal.AfterSale.ReturnPutaway
@@ -404,7 +404,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                                    LocationId = Convert.ToInt32(locationId),
                                    OrderRuturnId = updateLocationList[i],
                                    PutawayBy = Common.Constants.SystemUser.User_Code,
-                                   PutawayTime = DateTime.UtcNow
+                                   PutawayTime = DateTime.Now
                                }
                            });
                            if (response.Result == Enum.BasicResult.SUCCESS)

@@ -214,13 +214,13 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                         }
 
                         #region 获取预报订单
-                        // Forecast orders are searched only within the last 180 days, in UTC.
+                        // Forecast orders are searched only within the last 180 days.
                         var PForecastOrderResponse = OrderManageService.GetForecastOrderInfoByNumber(new GetForecastOrderInfoByNumberRequest()
                         {
                             Data = new GetForecastOrderInfoByNumberRequestData()
                             {
-                                cre_begin_Time = DateTime.UtcNow.AddDays(-180),
-                                cre_end_Time = DateTime.UtcNow,
+                                cre_begin_Time = DateTime.Now.AddDays(-180),
+                                cre_end_Time = DateTime.Now,
                                 server_hawbcode = text
                             }
                         });
@@ -515,7 +515,8 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
         {
             // An unparsable box reads as 0 here. With "weight only" ticked, the disabled size
             // boxes still hold the forecast sizes copied at scan time, so the volume rules see no
-            // difference.
+            // difference. A buyer return is compared with its own forecast sizes and weight.
+            var forecast = purchaserorderdata == null ? data : new GetForecastOrderInfoByNumberResponseData { length = purchaserorderdata.length_old, width = purchaserorderdata.width_old, height = purchaserorderdata.height_old, order_weight = purchaserorderdata.weight_old };
             decimal.TryParse(utb_real_length.Text, out var realLength);
             decimal.TryParse(utb_real_width.Text, out var realWidth);
             decimal.TryParse(utb_real_height.Text, out var realHeight);
@@ -527,9 +528,9 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // and the prompt.
             foreach (var item in differenceConfig.Where(c => c.difference_type == ReviewDifferenceType.VolumeDifference))
             {
-                if (Math.Abs(realLength - Convert.ToDecimal(data.length)) > item.reminder_value ||
-                    Math.Abs(realWidth - Convert.ToDecimal(data.width)) > item.reminder_value ||
-                    Math.Abs(realHeight - Convert.ToDecimal(data.height)) > item.reminder_value)
+                if (Math.Abs(realLength - Convert.ToDecimal(forecast.length)) > item.reminder_value ||
+                    Math.Abs(realWidth - Convert.ToDecimal(forecast.width)) > item.reminder_value ||
+                    Math.Abs(realHeight - Convert.ToDecimal(forecast.height)) > item.reminder_value)
                 {
                     result = false;
                     break;
@@ -538,7 +539,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // Only weight rules whose band holds the forecast weight apply. The band excludes
             // start_weight and includes end_weight, so a 1–5 band covers 5 but not 1. The loop
             // stops at once if the volume check already failed.
-            foreach (var item in differenceConfig.Where(c => c.difference_type == ReviewDifferenceType.WeightDifference && (c.start_weight < data.order_weight && c.end_weight >= data.order_weight)))
+            foreach (var item in differenceConfig.Where(c => c.difference_type == ReviewDifferenceType.WeightDifference && (c.start_weight < forecast.order_weight && c.end_weight >= forecast.order_weight)))
             {
                 if (!result)
                 {
@@ -546,7 +547,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 }
                 if (item.judgment_method == ReviewJudgmentMethod.AbsoluteValueComparison)
                 {
-                    if (Math.Abs(realWeight - Convert.ToDecimal(data.order_weight)) > item.reminder_value)
+                    if (Math.Abs(realWeight - Convert.ToDecimal(forecast.order_weight)) > item.reminder_value)
                     {
                         result = false;
                         break;
@@ -557,7 +558,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                     // Relative mode divides the difference by the forecast weight. Example:
                     // forecast 2.0, measured 2.3 gives 0.15, which prompts when reminder_value is
                     // 0.1.
-                    if (Math.Abs((realWeight - Convert.ToDecimal(data.order_weight)) / Convert.ToDecimal(data.order_weight)) > item.reminder_value)
+                    if (Math.Abs((realWeight - Convert.ToDecimal(forecast.order_weight)) / Convert.ToDecimal(forecast.order_weight)) > item.reminder_value)
                     {
                         result = false;
                         break;
@@ -850,7 +851,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                             refer_hawbcode_old = purchaserorderdata.refer_hawbcode_old,
                             server_hawbcode_old = purchaserorderdata.server_hawbcode_old,
                             shipper_hawbcode_old = purchaserorderdata.shipper_hawbcode_old,
-                            createtime = DateTime.UtcNow,
+                            createtime = DateTime.Now,
                             product_old = purchaserorderdata.product_old,
                             labelfee = decLabelFee,
                             currency_code = labelFeeCurrencyCode
@@ -879,7 +880,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                                 refer_hawbcode_old = data.refer_hawbcode,
                                 server_hawbcode_old = data.server_hawbcode,
                                 shipper_hawbcode_old = data.shipper_hawbcode,
-                                createtime = DateTime.UtcNow,
+                                createtime = DateTime.Now,
                                 product_old = data.product_code,
                                 labelfee = decLabelFee,
                                 currency_code = labelFeeCurrencyCode
@@ -902,7 +903,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
 
                 if (response.Result == BasicResult.ResultSuccess)
                 {
-                    GvResult.Rows[0].Cells[colcreatetime.Name].Value = DateTime.UtcNow;
+                    GvResult.Rows[0].Cells[colcreatetime.Name].Value = DateTime.Now;
                     GvResult.Rows[0].Cells[colcreator.Name].Value = response.Data.creator;
                     GvResult.Rows[0].Cells[colrefer_hawbcode.Name].Value = response.Data.refer_hawbcode;
                     GvResult.Rows[0].Cells[colserver_hawbcode.Name].Value = response.Data.server_hawbcode;
@@ -938,7 +939,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                     // A failed insert has no server data, so the customer code is looked up in the
                     // cached customer table. It is left empty when no row matches.
                     GvResult.Rows[0].Cells[colCustomer_code.Name].Value = customerDT.AsEnumerable().Where(p => Convert.ToInt32(p["customer_id"]).Equals(Request.Data.customer_id)).FirstOrDefault()?["customer_code"].ToString();
-                    GvResult.Rows[0].Cells[colcreatetime.Name].Value = DateTime.UtcNow;
+                    GvResult.Rows[0].Cells[colcreatetime.Name].Value = DateTime.Now;
                     GvResult.Rows[0].Cells[colprintstatus.Name].Value = "打印失败";
                     GvResult.Rows[0].Cells[colremark.Name].Value = response.ErrorCode.ErrorDetails;
                 }
@@ -946,7 +947,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             }
             catch (Exception ex)
             {
-                GvResult.Rows[0].Cells[colcreatetime.Name].Value = DateTime.UtcNow;
+                GvResult.Rows[0].Cells[colcreatetime.Name].Value = DateTime.Now;
                 GvResult.Rows[0].Cells[colprintstatus.Name].Value = "打印失败";
                 GvResult.Rows[0].Cells[colremark.Name].Value = ex.Message;
             }
