@@ -116,6 +116,9 @@ namespace ZalsaFen.Tests
                 using (Modal modal = new Modal())
                 using (frmIssueManagent frm = Open())
                 {
+                    // The screen opens on the last 7 days.
+                    Assert.Equal(DateTime.Today.AddDays(-7), Ui.Find<UserDateTimerPicker>(frm, "dtpStart").Value.Date);
+                    Assert.Equal(DateTime.Today, Ui.Find<UserDateTimerPicker>(frm, "dtpEnd").Value.Date);
                     Ui.Find<UserComboBox>(frm, "cobissue_status").SelectedValue = "C";
                     Ui.Find<UserDateTimerPicker>(frm, "dtpStart").Value = new DateTime(2024, 6, 1);
                     Ui.Find<UserDateTimerPicker>(frm, "dtpEnd").Value = new DateTime(2024, 6, 30, 12, 0, 0);
@@ -126,6 +129,13 @@ namespace ZalsaFen.Tests
                     Assert.True(Tool(frm, "btnUnclose").Enabled);
                     Assert.False(Tool(frm, "btnFeedback").Enabled);
                     Assert.Empty(modal.Messages);
+
+                    // The end day counts whole: SH7003 was created 2024-06-06 11:00.
+                    Ui.Find<UserComboBox>(frm, "cobissue_status").SelectedValue = "";
+                    Ui.Find<UserDateTimerPicker>(frm, "dtpStart").Value = new DateTime(2024, 6, 6);
+                    Ui.Find<UserDateTimerPicker>(frm, "dtpEnd").Value = new DateTime(2024, 6, 6);
+                    Find(frm, "");
+                    Assert.Equal(new[] { "7006" }, Column(frm, "issue_id"));
                 }
             });
         }
@@ -180,8 +190,8 @@ namespace ZalsaFen.Tests
                     Ui.Pump();
                     Assert.Equal("O", Issue("SH7002", "7002")["issue_status"]);
 
-                    Find(frm, "SH7002");
-                    Tick(frm, "7002");
+                    Find(frm, "SH7002 SH7006");
+                    Tick(frm, "7002", "7005");
                     modal.On<frmIssueClose>(dlg =>
                     {
                         Ui.Find<UserTextBox>(dlg, "txtmessage_content").Text = "已放货结案";
@@ -191,9 +201,10 @@ namespace ZalsaFen.Tests
                     Tool(frm, "btnClose").PerformClick();
                     Ui.Pump();
                     Assert.Equal("C", Issue("SH7002", "7002")["issue_status"]);
+                    Assert.Equal(0, Grid(frm).Rows.Count);
 
-                    Find(frm, "SH7002");
-                    Tick(frm, "7002");
+                    Find(frm, "SH7002 SH7006");
+                    Tick(frm, "7002", "7005");
                     Assert.True(Tool(frm, "btnUnclose").Enabled);
                     modal.On<frmOperateNote>(dlg =>
                     {
@@ -204,7 +215,7 @@ namespace ZalsaFen.Tests
                     Tool(frm, "btnUnclose").PerformClick();
                     Ui.Pump();
                     Assert.Equal(new[] { CsUi.Msg("10002"), CsUi.Msg("10002"), CsUi.Msg("10002") }, modal.Messages);
-                    Assert.Equal(new[] { "已放货" }, Column(frm, "issue_status_cnname"));
+                    Assert.Equal(new[] { "已放货", "已放货" }, Column(frm, "issue_status_cnname"));
                 }
             });
             List<string> codes = m_Service.FindIssueResponse("7002").Rows.Cast<DataRow>().Select(r => r["issue_response_code"].ToString()).ToList();

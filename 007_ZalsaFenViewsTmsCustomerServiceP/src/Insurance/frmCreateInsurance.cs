@@ -62,7 +62,7 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Insurance
         {
             try
             {
-                string strRate = objCurrencyRateDelegateService.QueryCurrencyRateValue("USD", DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
+                string strRate = objCurrencyRateDelegateService.QueryCurrencyRateValue("USD", DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
                 // If the rate text does not parse, TryParse sets dCurrencyRate to 0, not back to
                 // 1.0, so percentage premiums then show as 0RMB. If the service call throws, the
                 // initial 1.0 is kept.

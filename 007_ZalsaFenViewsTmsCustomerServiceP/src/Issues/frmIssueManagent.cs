@@ -53,6 +53,8 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
             // BasicConstant.SYMBOL_NONE, which matches none of the date branches in the query
             // builder.
             this.cobDateType.SelectedValue = "CA";
+            dtpStart.Value = DateTime.Parse(DateTime.Now.AddDays(-7).ToString(BasicConstant.FORMAT_START_DATETIME_MODEL));
+            dtpEnd.Value = DateTime.Parse(DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL));
             this.cobst_id_unholdassigned.SelectedIndex = -1;
             this.coboperation_status.SelectedIndex = 0;
         }
@@ -135,32 +137,27 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
                     if (dateType.Equals("CA"))
                     {
                         conditionDic.isu_createdate_start = this.dtpStart.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                        // The end date is moved back 8 hours before it is formatted with the
-                        // end-of-day pattern. If the picker's time of day is before 08:00, the
-                        // date part falls on the previous day. For example, 06:21 minus 8 hours is
-                        // 22:21 on the day before. The start date is formatted without any shift.
-                        // The other four date types below use the same pattern.
-                        conditionDic.isu_createdate_end = this.dtpEnd.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                        conditionDic.isu_createdate_end = this.dtpEnd.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                     }
                     else if (dateType.Equals("UL"))
                     {
                         conditionDic.isu_unholddate_start = this.dtpStart.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                        conditionDic.isu_unholddate_end = this.dtpEnd.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                        conditionDic.isu_unholddate_end = this.dtpEnd.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                     }
                     else if (dateType.Equals("RL"))
                     {
                         conditionDic.isu_releasedate_start = this.dtpStart.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                        conditionDic.isu_releasedate_end = this.dtpEnd.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                        conditionDic.isu_releasedate_end = this.dtpEnd.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                     }
                     else if (dateType.Equals("CL"))
                     {
                         conditionDic.isu_closedate_start = this.dtpStart.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                        conditionDic.isu_closedate_end = this.dtpEnd.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                        conditionDic.isu_closedate_end = this.dtpEnd.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                     }
                     else if (dateType.Equals("CK"))
                     {
                         conditionDic.checkin_date_start = this.dtpStart.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                        conditionDic.checkin_date_end = this.dtpEnd.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                        conditionDic.checkin_date_end = this.dtpEnd.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                     }
                 }
 
@@ -437,7 +434,11 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
                 var frmIssueClose = new frmIssueClose(liCustomerIssuesRecordParam);
                 if (frmIssueClose.ShowDialog() == DialogResult.Yes)
                 {
-                    this.dgvResult.Rows.Remove(this.dgvResult.CurrentRow);
+                    foreach (DataGridViewRow dr in this.dgvResult.GetSelectRows())
+                    {
+                        this.dgvResult.Rows.Remove(dr);
+                    }
+
                     if (this.dgvResult.Rows.Count > 0)
                     {
                         this.dgvResult.CurrentCell = this.dgvResult.Rows[0].Cells[0];

@@ -288,11 +288,11 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
                 DataGridView dgv = (DataGridView)sender;
                 double hour = 0;
                 DateTime dt;
-                // The age is the hours between the parsed creation time and DateTime.UtcNow. An
+                // The age is the hours between the parsed creation time and DateTime.Now. An
                 // unparsable date leaves the age at 0, so re-forecast stays disabled.
                 if (DateTime.TryParse(dgv.Rows[dgvResult.CurrentCell.RowIndex].Cells["ops_create_date"].Value.ToString(), out dt))
                 {
-                    hour = (DateTime.UtcNow - dt).TotalHours;
+                    hour = (DateTime.Now - dt).TotalHours;
                 }
                 // Re-forecast is offered only for 预报中 or 换号失败 rows older than one hour. For
                 // example, a row created 90 minutes ago gives 1.5 and qualifies.
@@ -355,7 +355,7 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
                     DateTime dt;
                     if (DateTime.TryParse(l.Cells["ops_create_date"].Value.ToString(), out dt))
                     {
-                        hour = (DateTime.UtcNow - dt).TotalHours;
+                        hour = (DateTime.Now - dt).TotalHours;
                     }
                     // The same one-hour and status rule as the button enabling is applied again
                     // per row. Rows that fail it are silently dropped from the batch.

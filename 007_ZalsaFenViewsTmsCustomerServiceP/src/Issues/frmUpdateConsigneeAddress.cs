@@ -195,9 +195,9 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Issues
             opsModel.ops_status = "0";
             opsModel.release_status = 0;
             opsModel.ops_note = "";
-            // Stored in UTC, formatted with the shared datetime pattern so it matches other
+            // Stored in local time, formatted with the shared datetime pattern so it matches other
             // timestamps written through the service.
-            opsModel.ops_update_time = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            opsModel.ops_update_time = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
 
 
             // Order, booking and issue updates go out in one call; a null booking model means only

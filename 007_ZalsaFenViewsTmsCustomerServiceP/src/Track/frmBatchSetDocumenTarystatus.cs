@@ -77,7 +77,7 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Track
                     this.Cursor = Cursors.WaitCursor;
 
                     ///更改跟单状态
-                    m_CustomerServiceDelegateService.EditDocumentary(SystemUser.User_ID, DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL), this.txtNote.Text.Trim().ToString(), this.cobDocumentaryStatus.SelectedValue.ToString(), this.m_ListTbs_id);
+                    m_CustomerServiceDelegateService.EditDocumentary(SystemUser.User_ID, DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL), this.txtNote.Text.Trim().ToString(), this.cobDocumentaryStatus.SelectedValue.ToString(), this.m_ListTbs_id);
 
                     MessageTool.Show("10008");
                     // On a modal dialog, setting DialogResult closes it and hands OK to the

@@ -86,8 +86,8 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Track
             // SelectedIndex check above has already returned.
             info.track_status = (cobTrackingStatus.SelectedItem as DataRowView).Row[0].ToString();
             info.track_link = (cobTrackingStatus.SelectedItem as DataRowView).Row[1].ToString();
-            // The time is stored as a UTC string, not local time.
-            info.create_date = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss");
+            // The time is stored as a local time string.
+            info.create_date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             info.create_st_id = SystemUser.User_ID;
             if (state == 0)
             {
