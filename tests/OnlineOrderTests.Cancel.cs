@@ -79,6 +79,11 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "韩梅梅", "韩梅梅" }, OnlineUi.Column(frm, "dgvResult", "sale_name"));
                     Assert.Empty(modal.Messages);
 
+                    // a number + Enter searches as 查询 does
+                    OnlineUi.Numbers(frm, "txtHawbCode", "OL6004");
+                    OnlineUi.Enter(frm, "txtHawbCode");
+                    Assert.Equal(new[] { "OL6004" }, OnlineUi.Column(frm, "dgvResult", "shipper_hawbcode"));
+
                     // the five requests' orders are on DHLEXP, of customer C001 (salesman 4 韩梅梅)
                     Assert.Equal(0, ByConditions(frm, "SFEXP", "4"));
                     Assert.Equal(0, ByConditions(frm, "DHLEXP", "5"));
@@ -177,7 +182,8 @@ namespace ZalsaFen.Tests
                 using (frmCancelOrderRefundManagent frm = OnlineUi.Open(new frmCancelOrderRefundManagent()))
                 {
                     OnlineUi.Numbers(frm, "txtHawbCode", "OL6006");
-                    OnlineUi.Click(frm);
+                    OnlineUi.Enter(frm, "txtHawbCode");
+                    Assert.Equal(new[] { "OL6006" }, OnlineUi.Column(frm, "dgvResult", "shipper_hawbcode"));
                     Tick(frm, "shipper_hawbcode", "OL6006");
                     Audit(modal, "", "ubt_Pass");
                     OnlineUi.Tool(frm, "tsb_Refund");

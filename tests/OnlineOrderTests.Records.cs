@@ -52,6 +52,18 @@ namespace ZalsaFen.Tests
             Get<WayBillCodeUserControl>(frm, box).txtSearch.Text = text;
         }
 
+        /// <summary>
+        /// Presses Enter in the box (in a number box's text field).
+        /// </summary>
+        public static void Enter(Form frm, string box)
+        {
+            Control input = Get<Control>(frm, box);
+            if (input is WayBillCodeUserControl numbers)
+                input = numbers.txtSearch;
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Enter) });
+            Ui.Pump();
+        }
+
         public static void Click(Form frm, string button = "btnFind")
         {
             Get<UserButton>(frm, button).PerformClick();
@@ -137,7 +149,7 @@ namespace ZalsaFen.Tests
                 using (Modal modal = new Modal())
                 using (frmGetApiCallRecordInfo frm = OnlineUi.Open(new frmGetApiCallRecordInfo()))
                 {
-                    OnlineUi.Get<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = DateTime.UtcNow.Date.AddDays(-91);
+                    OnlineUi.Get<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = DateTime.Today.AddDays(-91);
                     OnlineUi.Click(frm);
 
                     Assert.Equal(new[] { "查询起始时间不能早于当前时间90天，请重新选择！" }, modal.Messages);
@@ -217,6 +229,21 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "OL6006" }, OnlineUi.Column(frm, "dgvResult", "shipper_hawbcode"));
                     Assert.Equal(new[] { "已拦截" }, OnlineUi.Column(frm, "dgvResult", "intercept_status_name"));
                     Assert.Equal(new[] { "欠费拦截" }, OnlineUi.Column(frm, "dgvResult", "intercept_type_name"));
+
+                    // after paging to page 2 of the two intercepts, a number + Enter starts at page 1
+                    OnlineUi.Get<TextBox>(frm, "tb_Number").Text = "";
+                    Ui.Find<UserButton>(OnlineUi.Get<Control>(frm, "btnMoreCondition"), "btnMore").PerformClick();
+                    OnlineUi.Dates(frm, "creStartDateTime", "creEndDateTime");
+                    ZalsaFen.Library.ControlLib.DataGridView.PageControl pager = OnlineUi.Get<ZalsaFen.Library.ControlLib.DataGridView.PageControl>(frm, "pageControl1");
+                    pager.PageSize = 1;
+                    OnlineUi.Click(frm);
+                    Ui.Find<UserButton>(pager, "btnNext").PerformClick();
+                    Ui.Pump();
+                    Assert.Equal(2, pager.PageCurrent);
+                    OnlineUi.Get<TextBox>(frm, "tb_Number").Text = "OL6006";
+                    OnlineUi.Enter(frm, "tb_Number");
+                    Assert.Equal(new[] { "OL6006" }, OnlineUi.Column(frm, "dgvResult", "shipper_hawbcode"));
+                    Assert.Empty(modal.Messages);
                 }
             });
         }

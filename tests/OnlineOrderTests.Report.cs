@@ -5,7 +5,9 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using OfficeOpenXml;
 using Xunit;
+using ZalsaFen.Library.ControlLib.DateTimerPicker;
 using ZalsaFen.Library.ControlLib.ExportExcel;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Library.FileLib;
@@ -48,6 +50,14 @@ namespace ZalsaFen.Tests
                 using (Modal modal = new Modal())
                 using (frmExamineCanCel frm = OnlineUi.Open(new frmExamineCanCel()))
                 {
+                    // opens on the last 7 days; a one-day range on the requests' creation day finds them
+                    Assert.Equal(DateTime.Today.AddDays(-7), OnlineUi.Get<UserDateTimerPicker>(frm, "dtpStartDateTime").Value.Date);
+                    Assert.Equal(DateTime.Today, OnlineUi.Get<UserDateTimerPicker>(frm, "dtpEndDateTime").Value.Date);
+                    Ui.Find<ZalsaFen.Library.ControlLib.Button.UserButton>(OnlineUi.Get<Control>(frm, "btnMoreCondition"), "btnMore").PerformClick();
+                    OnlineUi.Get<UserDateTimerPicker>(frm, "dtpStartDateTime").Value = OnlineUi.Get<UserDateTimerPicker>(frm, "dtpEndDateTime").Value = new DateTime(2026, 12, 7);
+                    OnlineUi.Click(frm);
+                    Assert.Contains("OL6013", OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
+
                     OnlineUi.Numbers(frm, "txtHawbCode", "OL6013,OL6001");
                     OnlineUi.Click(frm);
                     Assert.Equal(new[] { "OL6013" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
@@ -149,6 +159,22 @@ namespace ZalsaFen.Tests
                     Assert.EndsWith("查询出数据量：2", modal.Messages.Single());
                     DataGridView grid = OnlineUi.Get<DataGridView>(frm, "dgvResult");
                     Assert.Equal(new[] { "OL6001 韩梅梅", "OL6009 王芳" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colshipper_hawbcode"].Value + " " + r.Cells["SalePersonName"].Value).OrderBy(s => s));
+
+                    // the import-mode export keeps 邮件包裹类型
+                    string sheet = Path.Combine(dir, "export.xlsx");
+                    modal.On<frmExportExcel>(f =>
+                    {
+                        Ui.Find<TextBox>(f, "txtFilePath").Text = sheet;
+                        Ui.Find<Button>(f, "btnExport").PerformClick();
+                    });
+                    OnlineUi.Tool(frm, "tsb_GetOnlineOrderList");
+                    using (ExcelPackage package = new ExcelPackage(new FileInfo(sheet)))
+                    {
+                        ExcelWorksheet ws = package.Workbook.Worksheets[1];
+                        List<string> headers = Enumerable.Range(1, ws.Dimension.End.Column).Select(c => Convert.ToString(ws.Cells[1, c].Value)).ToList();
+                        Assert.Contains("邮件包裹类型", headers);
+                        Assert.Equal("包裹", Convert.ToString(ws.Cells[2, headers.IndexOf("邮件包裹类型") + 1].Value));
+                    }
                 }
             });
         }

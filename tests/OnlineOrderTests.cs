@@ -343,6 +343,13 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "OL6005", "OL6004", "OL6014" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
                     Assert.Equal(2, pager.PageCurrent);
                     Assert.Empty(modal.Messages);
+
+                    // 收货仓库 → 全选 is no filter: the same rows are listed
+                    Label all = (Label)typeof(ZalsaFen.Library.ControlLib.ComboBox.ComBoxCheck).GetField("lbSelectAll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(OnlineUi.Get<Control>(frm, "tvwcheckin_og"));
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(all, new object[] { EventArgs.Empty });
+                    OnlineUi.Click(frm);
+                    Assert.Equal(new[] { "OL6002", "OL6001", "OL6003" }, OnlineUi.Column(frm, "dgvResult", "colshipper_hawbcode"));
+                    Assert.Empty(modal.Messages);
                 }
             });
         }

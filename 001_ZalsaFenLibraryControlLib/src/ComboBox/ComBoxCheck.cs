@@ -391,8 +391,8 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
         {
             get
             {
-                // True only when nothing is ticked; a fully ticked list returns false.
-                if (this.CheckedItems.Count == 0)
+                // True when nothing or every item is ticked.
+                if (this.CheckedItems.Count == 0 || this.CheckedItems.Count == this.Items.Count)
                 {
                     return true;
                 }

@@ -217,6 +217,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.CannelOrder
             this.txtHawbCode.Name = "txtHawbCode";
             this.txtHawbCode.Size = new System.Drawing.Size(293, 28);
             this.txtHawbCode.TabIndex = 191;
+            this.txtHawbCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tb_Number_KeyDown);
             // 
             // cobReviewer
             // 

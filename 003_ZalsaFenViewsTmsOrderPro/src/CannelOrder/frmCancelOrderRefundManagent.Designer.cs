@@ -605,6 +605,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.CannelOrder
             this.txtHawbCode.Name = "txtHawbCode";
             this.txtHawbCode.Size = new System.Drawing.Size(293, 28);
             this.txtHawbCode.TabIndex = 192;
+            this.txtHawbCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tb_Number_KeyDown);
             // 
             // comccustomer
             // 

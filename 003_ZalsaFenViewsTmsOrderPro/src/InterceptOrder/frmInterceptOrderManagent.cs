@@ -116,9 +116,8 @@ namespace ZalsaFen.Views.Tms.OrderPro.InterceptOrder
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // Enter reruns the search on the pager's current page, while the Find button
-                // always restarts at page 1.
-                Query(pageControl1.PageSize, pageControl1.PageCurrent);
+                // Enter and the Find button both start again at page 1.
+                Query(pageControl1.PageSize, 1);
             }
         }
 

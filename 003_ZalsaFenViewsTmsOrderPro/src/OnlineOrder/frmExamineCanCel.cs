@@ -101,10 +101,9 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                         return;
                     }
                     _condition.StratDateTime = this.dtpStartDateTime.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                    // The end value is shifted back 8 hours before formatting. A picker time of
-                    // 08:11:53 becomes 00:11:53 on the same day, while a time before 08:00 moves
-                    // to the previous calendar day.
-                    _condition.EndDateTime = this.dtpEndDateTime.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                    // The end value is formatted as the end of its day, so the whole end date is
+                    // included whatever the picker's time of day.
+                    _condition.EndDateTime = this.dtpEndDateTime.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                 }
 
                 _condition.Customer_ID = this.txtcustomer.CustomerID;
@@ -178,6 +177,9 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             // collapsed.
             panCondition.Height = 47;
             cobproductKind.SelectedIndex = -1;
+            // The default range covers the last seven days.
+            dtpStartDateTime.Value = DateTime.Parse(DateTime.Now.AddDays(-7).ToString(BasicConstant.FORMAT_START_DATETIME_MODEL));
+            dtpEndDateTime.Value = DateTime.Parse(DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL));
             // Index 1 is "创建时间".
             this.cobDateTimeType.SelectedIndex = 1;
             if (this.cobHawbCodeType.Items.Count > 0)

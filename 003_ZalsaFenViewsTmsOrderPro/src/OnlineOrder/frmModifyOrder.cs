@@ -354,12 +354,12 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                 });
             }
 
-            // The log records the reason text with a UTC timestamp and the current user.
+            // The log records the reason text with a local (Beijing) timestamp and the current user.
             Order_logTR logtr = new Order_logTR()
             {
                 ref_id = m_order_id,
                 log_content = "修改原因：" + txtReviseCause.Text,
-                create_time = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                create_time = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
                 op_user_id = SystemUser.User_ID,
                 is_showtocustomer = 1
             };

@@ -493,7 +493,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                             tr.creater_id = SystemUser.User_ID;
                             tr.order_id = item.order_id.ToString();
                             string orderstr;
-                            orderstr = DateTime.UtcNow.Date.ToString("yyMMdd");
+                            orderstr = DateTime.Now.Date.ToString("yyMMdd");
                             if (!string.IsNullOrEmpty(item.refer_hawbcode.ToString().Trim()))
                                 tr.refer_hawbcode = item.refer_hawbcode.ToString();
                             tr.shipper_hawbcode = item.shipper_hawbcode.ToString();

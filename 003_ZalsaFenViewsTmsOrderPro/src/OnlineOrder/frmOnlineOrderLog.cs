@@ -79,14 +79,14 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // The remark is sent as typed, even when blank. The time is taken in UTC, not local
+            // The remark is sent as typed, even when blank. The time is taken in local (Beijing)
             // time, and stored as a string in the shared datetime format.
             string result = m_OrderDelegateService.AddOrder_Log(new Order_logTR
             {
                 ref_id = m_order_id,
                 log_content = utxtremark.Text,
                 op_user_id = SystemUser.User_ID,
-                create_time = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                create_time = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
                 system = "tcms"
             });
             // Only a non-empty result from the service triggers a reload; an empty or null result

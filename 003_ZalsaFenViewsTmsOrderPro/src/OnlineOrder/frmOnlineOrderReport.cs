@@ -486,7 +486,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                                 case "cut_sing_note":
                                     dtbExport.Columns[col.ToString()].ColumnName = "欠费拦截备注";
                                     break;
-                                case "mail_cargo_type":
+                                case "mail_cargo_type_name":
                                     dtbExport.Columns[col.ToString()].ColumnName = "邮件包裹类型";
                                     break;
                                 case "order_pieces":

@@ -56,9 +56,9 @@ namespace  ZalsaFen.Views.Tms.OrderPro.TMS
                 MessageTool.Show("10015");
                 return;
             }
-            // The 90-day limit compares the start date with today's UTC date. If today is day 100,
+            // The 90-day limit compares the start date with today's local date. If today is day 100,
             // a start on day 9 gives -91 and is rejected, while day 10 gives -90 and passes.
-            if (dtpStartDateTime.Value.Date.Subtract(DateTime.UtcNow.Date).Days < -90)
+            if (dtpStartDateTime.Value.Date.Subtract(DateTime.Now.Date).Days < -90)
             {//为减轻数据库压力，加此判断;
                 MessageTool.Show("查询起始时间不能早于当前时间90天，请重新选择！");
                 return;

@@ -74,7 +74,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.TMS
                 MessageTool.Show("10015", false);
                 dtpStartDateTime.Focus();
             }
-            else if (dtpStartDateTime.Value.Date.Subtract(DateTime.UtcNow.Date).Days < -90)
+            else if (dtpStartDateTime.Value.Date.Subtract(DateTime.Now.Date).Days < -90)
             {
                 MessageTool.Show("查询起始时间不能早于当前时间90天，请重新选择！", false);
                 dtpStartDateTime.Focus();

@@ -71,7 +71,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.TMS
             }
             // Only the start date is limited. A start 91 days back gives -91 and is rejected,
             // while exactly 90 days back still passes.
-            if (dtpStartDateTime.Value.Date.Subtract(DateTime.UtcNow.Date).Days < -90)
+            if (dtpStartDateTime.Value.Date.Subtract(DateTime.Now.Date).Days < -90)
             {
                 MessageTool.Show("查询起始时间不能早于当前时间90天，请重新选择！", false, 0); 
                 dtpStartDateTime.Focus();
