@@ -164,6 +164,14 @@ namespace ZalsaFen.Tests
                 Assert.Equal(new[] { "OR3001", "OR3002" }, Export(frm, modal, "tsbExport", "运单号").OrderBy(n => n));
                 Assert.Equal(new[] { "OR3001-1", "OR3002-1", "OR3002-2" }, Export(frm, modal, "btnExportCargoVolume", "子运单号").OrderBy(n => n));
                 Assert.Equal(new[] { "导出成功，共 2 行！", "导出成功，共 3 行！" }, modal.Messages);
+                // the export takes the number type and the default 收货仓库 with its children, as 查询 does
+                Field<ComboBox>(frm, "cobHawbCodeType").SelectedIndex = 1;
+                Field<Control>(frm, "txtHawbCode").Text = "OR3001-1";
+                Assert.Equal(new[] { "OR3001" }, Export(frm, modal, "tsbExport", "运单号"));
+                Field<ComboBox>(frm, "cobHawbCodeType").SelectedIndex = 0;
+                List<string> found = FindBetween(frm, "到货时间", new DateTime(2024, 6, 1), new DateTime(2024, 6, 30));
+                Assert.NotEmpty(found);
+                Assert.Equal(found, Export(frm, modal, "tsbExport", "运单号"));
             });
         }
 

@@ -104,6 +104,14 @@ namespace ZalsaFen.Tests
                 Assert.Equal("0.1", Ui.Find<Label>(frm, "labTotalVolumeWeight2").Text);
                 Assert.Empty(modal.Messages);
             });
+            // OR3001 is checked in but not departed: its null dates show blank, the other fields fill
+            OpenWith<frmOrderDetailInfo>("mnuOrderDetailInfo", "3001", (frm, modal) =>
+            {
+                Assert.Empty(modal.Messages);
+                Assert.Equal("", Ui.Find<UserTextBox>(frm, "txtdeparture_date").Text);
+                Assert.Equal("OR3001", Ui.Find<UserTextBox>(frm, "txtshipper_hawbcode").Text);
+                Assert.Equal(new DateTime(2024, 6, 3, 2, 0, 0, DateTimeKind.Utc).ToLocalTime().ToString(), Ui.Find<UserTextBox>(frm, "txtcheckin_date").Text);
+            });
         }
     
         [Fact]
@@ -228,25 +236,37 @@ namespace ZalsaFen.Tests
         [Fact]
         public void SingleAdjustment_AddsTheIncomeEnteredAndCloses()
         {
+            Action<frmSingleVoteAdjust, string, string> add = (frm, kind, amount) =>
+            {
+                ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["btnAddIn"].PerformClick();
+                DataGridView income = Ui.Find<DataGridView>(frm, "dgvIncome");
+                DataGridViewRow row = income.Rows[income.Rows.Count - 1];
+                object[] kinds = income.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colfk_name"].Value).ToArray();
+                income.CurrentCell = row.Cells["colic_amount_rmb"];
+                income.BeginEdit(true);
+                income.EditingControl.Text = amount;
+                income.EndEdit();
+                // The fee kinds are set after the amount (Mono's combo cells drop their values when
+                // another cell is edited).
+                for (int i = 0; i < kinds.Length; i++)
+                    income.Rows[i].Cells["colfk_name"].Value = kinds[i];
+                row.Cells["colfk_name"].Value = kind;
+                Save(frm);
+            };
             OpenWith<frmSingleVoteAdjust>("mnuSingleVoteAdjust", "3006", (frm, modal) =>
             {
                 Assert.Equal("OR3006", Ui.Find<UserTextBox>(frm, "txtHawbCode").Text);
-                ((ToolStrip)Ui.Find<Control>(frm, "toolStrip1")).Items["btnAddIn"].PerformClick();
-                DataGridView income = Ui.Find<DataGridView>(frm, "dgvIncome");
-                income.CurrentCell = income.Rows[0].Cells["colic_amount_rmb"];
-                income.BeginEdit(true);
-                income.EditingControl.Text = "35";
-                income.EndEdit();
-                // The fee kind is chosen after the amount (Mono's combo cell drops its value when
-                // another cell is edited).
-                income.Rows[0].Cells["colfk_name"].Value = "F1";
-                Save(frm);
+                add(frm, "F1", "35");
                 Assert.Equal(new[] { "修改成功！" }, modal.Messages);
                 DataRow fee = new ZalsaFen.Client.ServicesInterface.Charge.ChargeDelegateService().FindBusinessIncome("3006").Rows.Cast<DataRow>().Single();
                 Assert.Equal("F1", fee["fk_code"]);
                 Assert.Equal(35m, Convert.ToDecimal(fee["ic_amount_rmb"]));
                 Assert.True(frm.IsDisposed);
             });
+            // Adjusting again posts only the fee added then, not the stored F1 35 once more.
+            OpenWith<frmSingleVoteAdjust>("mnuSingleVoteAdjust", "3006", (frm, modal) => add(frm, "E1", "5"));
+            Assert.Equal(new[] { "F1 35", "E1 5" }, new ZalsaFen.Client.ServicesInterface.Charge.ChargeDelegateService().FindBusinessIncome("3006").Rows.Cast<DataRow>()
+                .Select(r => r["fk_code"] + " " + Convert.ToDecimal(r["ic_amount_rmb"])));
         }
     }
 }

@@ -50,12 +50,12 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 return;
             }
             AddressValidationRequestData requestData = GetRequestData();
-            // Each click gets a new RequestId, and RequestTime is stamped in UTC.
+            // Each click gets a new RequestId, and RequestTime is stamped in local time.
             AddressValidationRequest addressRequest = new AddressValidationRequest()
             {
                 Data = requestData,
                 RequestId = Guid.NewGuid().ToString(),
-                RequestTime = DateTime.UtcNow
+                RequestTime = DateTime.Now
             };
 
             AddressValidationResponse response = operationService.AddressValidation(addressRequest);

@@ -65,10 +65,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         txtcustomer_code.Text = m_DataRow["customer_code"].ToString();
                         txtcustomer_name.Text = m_DataRow["customer_name"].ToString();
                         txtarrivalbatch_labelcode.Text = m_DataRow["arrivalbatch_labelcode"].ToString();
-                        // Convert.ToDateTime throws on a DBNull date. The catch then shows the
-                        // dialog, and every field assigned after the failing line keeps its
-                        // previous text. The same applies to the other shifted dates.
-                        txtarrival_date.Text = Convert.ToDateTime(m_DataRow["arrival_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
+                        txtarrival_date.Text = m_DataRow["arrival_date"] == DBNull.Value ? string.Empty : Convert.ToDateTime(m_DataRow["arrival_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
                         txtproduct_cnname.Text = m_DataRow["product_cnname"].ToString();
                         txtcheckin_cargotype_cnname.Text = m_DataRow["checkin_cargotype_cnname"].ToString();
                         txtrefer_hawbcode.Text = m_DataRow["refer_hawbcode"].ToString();
@@ -89,7 +86,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         txtserver_channel_formal_code.Text = m_DataRow["server_channel_formal_code"].ToString();
                         txtserver_channel_cnname.Text = m_DataRow["server_channel_cnname"].ToString();
                         txtdepartbatch_labelcode.Text = m_DataRow["departbatch_labelcode"].ToString();
-                        txtdeparture_date.Text = Convert.ToDateTime(m_DataRow["departure_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
+                        txtdeparture_date.Text = m_DataRow["departure_date"] == DBNull.Value ? string.Empty : Convert.ToDateTime(m_DataRow["departure_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
                         txtserve_hawbcode.Text = m_DataRow["serve_hawbcode"].ToString();
                         txtchannel_hawbcode.Text = m_DataRow["channel_hawbcode"].ToString();
                         txtcheckout_cargotype_cnname.Text = m_DataRow["checkout_cargotype_cnname"].ToString();
@@ -102,13 +99,13 @@ namespace ZalsaFen.Views.Tms.OrderPro
                             txtserver_chargeweight.ForeColor = System.Drawing.Color.Red;
                         }
                         txtcheckin_st_name.Text = m_DataRow["checkin_st_name"].ToString();
-                        txtcheckin_date.Text = Convert.ToDateTime(m_DataRow["checkin_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
+                        txtcheckin_date.Text = m_DataRow["checkin_date"] == DBNull.Value ? string.Empty : Convert.ToDateTime(m_DataRow["checkin_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
                         txtentry_st_name.Text = m_DataRow["entry_st_name"].ToString();
                         // entry_date is shown as stored, without the TimeDiffer shift applied to
                         // the other dates.
                         txtentry_date.Text = m_DataRow["entry_date"].ToString();
                         txtcheckout_st_name.Text = m_DataRow["checkout_st_name"].ToString();
-                        txtcheckout_date.Text = Convert.ToDateTime(m_DataRow["checkout_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
+                        txtcheckout_date.Text = m_DataRow["checkout_date"] == DBNull.Value ? string.Empty : Convert.ToDateTime(m_DataRow["checkout_date"]).AddHours(BasicConstant.TimeDiffer).ToString();
                         // Flags are compared to an exact "Y". A null value (empty after ToString),
                         // "N" or "y" all show as unchecked.
                         cobbooking_sign.Checked = m_DataRow["booking_sign"].ToString() == "Y";

@@ -285,7 +285,6 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 condition.Express_Servicerid = cobExpress_servicerid.SelectedValue;
                 condition.Channel_Servicerid = cobchannelservicer.SelectedValue;
                 condition.transferstatus_code = cobtransStatus1.SelectedValue;
-                // Only Query sends seller_id; the export condition does not set it.
                 condition.seller_id = cobSallerid1.SelectedValue;
                 condition.documentarystatus_code = cobDocumentaryStatus.SelectedValue;
                 condition.productgroup_code = cobproductgroup_code.SelectedValue;
@@ -724,11 +723,9 @@ namespace ZalsaFen.Views.Tms.OrderPro
         /// <returns></returns>
         private ZalsaFen.Client.ServicesQuote.ExpressExportService.ExpressExportCondition GetExportDataCondition()
         {
-            // Builds the condition for the export buttons and differs from Query. cobHawbCodeType
-            // is ignored, no page size or page is set, and dates come from the picker Value.
-            // Organization comes from GetOg_id(), and the forecast warehouse and salesperson are
-            // not applied. Returns null after showing a message when validation fails, so callers
-            // must check for null.
+            // Builds the condition for the export buttons as Query does, except that no page size
+            // or page is set and dates come from the picker Value. Returns null after showing a
+            // message when validation fails, so callers must check for null.
             if (!btnMoreCondition.MoreFlag && string.IsNullOrWhiteSpace(txtHawbCode.Text))
             {
                 MessageTool.Show("10303", false);
@@ -744,15 +741,25 @@ namespace ZalsaFen.Views.Tms.OrderPro
             {
                 List<string> ListWayBillCode = txtHawbCode.ListWayBillCode;
 
-                // One code goes to HawbCode as trimmed text; several go to HawbCodeList, always as
-                // main waybill numbers.
-                if (ListWayBillCode.Count > 1)
+                // The code type is mapped as in Query.
+                if (cobHawbCodeType.SelectedIndex == 0)
                 {
                     condition.HawbCodeList = ListWayBillCode;
                 }
-                else
+                else if (cobHawbCodeType.SelectedIndex == 1)
                 {
-                    condition.HawbCode = txtHawbCode.Text.Trim();
+                    condition.child_forecast_number_list = ListWayBillCode;
+                }
+                else if (cobHawbCodeType.SelectedIndex == 2)
+                {
+                    condition.child_track_number_list = ListWayBillCode;
+                }
+                else if (cobHawbCodeType.SelectedIndex == 3)
+                {
+                    if (ListWayBillCode.Count > 1)
+                        condition.History_Code_List = ListWayBillCode;
+                    else
+                        condition.History_Code = txtHawbCode.Text.Trim();
                 }
 
             }
@@ -785,14 +792,27 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     condition.StratDateTime = dtpStartDateTime.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                     condition.EndDateTime = dtpEndDateTime.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                 }
-                // Unlike Query, an empty status is passed through as is, so the export does not
-                // exclude status E.
-                condition.Operation_Status = coboperation_status.SelectedValue;
+                // As in Query, an empty status leaves out status E.
+                if (string.IsNullOrWhiteSpace(coboperation_status.Text))
+                {
+                    condition.Operation_status_unequals = "E";
+                }
+                else
+                {
+                    condition.Operation_Status = coboperation_status.SelectedValue;
+                }
                 //货物类型
                 condition.Checkin_Cargotype = cobcargotype.SelectedValue;
 
-                // Uses coborganization.GetOg_id() instead of the node expansion that Query uses.
-                condition.OG_ID = coborganization.GetOg_id();
+                // The warehouses are expanded to their nodes' ids, as in Query.
+                if (!string.IsNullOrEmpty(coborganization.Text) && coborganization.SelectedValue != null)
+                {
+                    condition.OG_ID = string.Join<Int32>(",", GetOg_IdStr(coborganization.TreeView, coborganization.Text));
+                }
+                if (!string.IsNullOrEmpty(forecast_og.Text) && forecast_og.SelectedValue != null)
+                {
+                    condition.forecast_ogid = string.Join<Int32>(",", GetOg_IdStr(forecast_og.TreeView, forecast_og.Text));
+                }
 
                 condition.Customer_ID = txtcustomer.CustomerID;
 
@@ -810,6 +830,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 condition.Express_Servicerid = cobExpress_servicerid.SelectedValue;
                 condition.Channel_Servicerid = cobchannelservicer.SelectedValue;
                 condition.transferstatus_code = cobtransStatus1.SelectedValue;
+                condition.seller_id = cobSallerid1.SelectedValue;
                 condition.documentarystatus_code = cobDocumentaryStatus.SelectedValue;
                 condition.productgroup_code = cobproductgroup_code.SelectedValue;
                 condition.Server_id = txtserver_id.SelectedValue; //服务商

@@ -72,9 +72,9 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         modTR.server_chargeweight = returns.server_chargeweight;
                     }
 
-                    // The note passed here is the current UTC time followed by a fixed suffix,
+                    // The note passed here is the current local time followed by a fixed suffix,
                     // which marks the update as coming from this screen.
-                    m_ExpressExportDelegateService.UpdateBusiness(modTR, null, para, SystemUser.User_ID, DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL) + ":单票调整修改!");
+                    m_ExpressExportDelegateService.UpdateBusiness(modTR, null, para, SystemUser.User_ID, DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL) + ":单票调整修改!");
 
 
                     //2016-11-17 专用单号规则
@@ -450,12 +450,14 @@ namespace ZalsaFen.Views.Tms.OrderPro
             for (int i = 0; i < dtIncome.Rows.Count; i++)
             {
                 AddDataGridViewRow(dtIncome.Rows[i]["fk_code"].ToString(), dtIncome.Rows[i]["fk_code"].ToString(), dtIncome.Rows[i]["ic_amount_rmb"].ToString(), dgvIncome);
+                dgvIncome.Rows[dgvIncome.Rows.Count - 1].Tag = dtIncome.Rows[i];
             }
             dgvPayment.Rows.Clear();
             dtPayment = m_ChargeDelegateService.FindBusinessPayment(m_Row["bs_id"].ToString());
             for (int i = 0; i < dtPayment.Rows.Count; i++)
             {
                 AddDataGridViewRow(dtPayment.Rows[i]["fk_code"].ToString(), dtPayment.Rows[i]["fk_code"].ToString(), dtPayment.Rows[i]["pm_amount_rmb"].ToString(), dgvPayment);
+                dgvPayment.Rows[dgvPayment.Rows.Count - 1].Tag = dtPayment.Rows[i];
             }
         }
 
@@ -534,10 +536,14 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 {
                     // Rows are read top-down and the loop stops at the first row with no fee kind
                     // or no positive amount, so later rows are skipped. An amount that is not a
-                    // number throws and ends the whole save. Every qualifying row is inserted
-                    // again on each save, including rows that were loaded from existing fees.
+                    // number throws and ends the whole save. Rows loaded from the stored fees
+                    // (tagged in GetIncomeAndPayment) are skipped; only rows added here are posted.
                     for (int i = 0; i < dgvIncome.Rows.Count; i++)
                     {
+                        if (dgvIncome.Rows[i].Tag != null)
+                        {
+                            continue;
+                        }
                         if (dgvIncome.Rows[i].Cells["colfk_name"].Value == null || string.IsNullOrEmpty(dgvIncome.Rows[i].Cells["colfk_name"].Value.ToString()))
                         {
                             break;
@@ -563,6 +569,10 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 {
                     for (int i = 0; i < dgvPayment.Rows.Count; i++)
                     {
+                        if (dgvPayment.Rows[i].Tag != null)
+                        {
+                            continue;
+                        }
                         if (dgvPayment.Rows[i].Cells["colfk_name_Payment"].Value == null || string.IsNullOrEmpty(dgvPayment.Rows[i].Cells["colfk_name_Payment"].Value.ToString()))
                         {
                             break;

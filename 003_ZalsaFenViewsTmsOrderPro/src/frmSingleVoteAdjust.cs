@@ -489,10 +489,9 @@ namespace ZalsaFen.Views.Tms.OrderPro
                             businessTR.server_chargeweight = checkouCargo.server_chargeweight;
                         }
                     }
-                    // The note is the UTC time in the shared datetime format followed by a fixed
-                    // label. Because it is built from DateTime.UtcNow, it records UTC and not the
-                    // desk's local time.
-                    m_ExpressExportDelegateService.UpdateBusiness(businessTR, newCargoList, newCheckoutCargoList, ZalsaFen.Common.Constants.SystemUser.User_ID, DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL) + ":单票调整修改!");
+                    // The note is the local (Beijing) time in the shared datetime format followed
+                    // by a fixed label.
+                    m_ExpressExportDelegateService.UpdateBusiness(businessTR, newCargoList, newCheckoutCargoList, ZalsaFen.Common.Constants.SystemUser.User_ID, DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL) + ":单票调整修改!");
                     // The product and country history is written only after UpdateBusiness returns
                     // without throwing. An exception there skips this call.
                     UpdateProductA();
