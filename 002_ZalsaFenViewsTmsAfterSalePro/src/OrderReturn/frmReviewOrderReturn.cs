@@ -516,7 +516,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // An unparsable box reads as 0 here. With "weight only" ticked, the disabled size
             // boxes still hold the forecast sizes copied at scan time, so the volume rules see no
             // difference. A buyer return is compared with its own forecast sizes and weight.
-            var forecast = purchaserorderdata == null ? data : new GetForecastOrderInfoByNumberResponseData { length = purchaserorderdata.length_old, width = purchaserorderdata.width_old, height = purchaserorderdata.height_old, order_weight = purchaserorderdata.weight_old };
+            var data = purchaserorderdata == null ? this.data : new GetForecastOrderInfoByNumberResponseData { length = purchaserorderdata.length_old, width = purchaserorderdata.width_old, height = purchaserorderdata.height_old, order_weight = purchaserorderdata.weight_old };
             decimal.TryParse(utb_real_length.Text, out var realLength);
             decimal.TryParse(utb_real_width.Text, out var realWidth);
             decimal.TryParse(utb_real_height.Text, out var realHeight);
@@ -528,9 +528,9 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // and the prompt.
             foreach (var item in differenceConfig.Where(c => c.difference_type == ReviewDifferenceType.VolumeDifference))
             {
-                if (Math.Abs(realLength - Convert.ToDecimal(forecast.length)) > item.reminder_value ||
-                    Math.Abs(realWidth - Convert.ToDecimal(forecast.width)) > item.reminder_value ||
-                    Math.Abs(realHeight - Convert.ToDecimal(forecast.height)) > item.reminder_value)
+                if (Math.Abs(realLength - Convert.ToDecimal(data.length)) > item.reminder_value ||
+                    Math.Abs(realWidth - Convert.ToDecimal(data.width)) > item.reminder_value ||
+                    Math.Abs(realHeight - Convert.ToDecimal(data.height)) > item.reminder_value)
                 {
                     result = false;
                     break;
@@ -539,7 +539,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // Only weight rules whose band holds the forecast weight apply. The band excludes
             // start_weight and includes end_weight, so a 1–5 band covers 5 but not 1. The loop
             // stops at once if the volume check already failed.
-            foreach (var item in differenceConfig.Where(c => c.difference_type == ReviewDifferenceType.WeightDifference && (c.start_weight < forecast.order_weight && c.end_weight >= forecast.order_weight)))
+            foreach (var item in differenceConfig.Where(c => c.difference_type == ReviewDifferenceType.WeightDifference && (c.start_weight < data.order_weight && c.end_weight >= data.order_weight)))
             {
                 if (!result)
                 {
@@ -547,7 +547,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 }
                 if (item.judgment_method == ReviewJudgmentMethod.AbsoluteValueComparison)
                 {
-                    if (Math.Abs(realWeight - Convert.ToDecimal(forecast.order_weight)) > item.reminder_value)
+                    if (Math.Abs(realWeight - Convert.ToDecimal(data.order_weight)) > item.reminder_value)
                     {
                         result = false;
                         break;
@@ -558,7 +558,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                     // Relative mode divides the difference by the forecast weight. Example:
                     // forecast 2.0, measured 2.3 gives 0.15, which prompts when reminder_value is
                     // 0.1.
-                    if (Math.Abs((realWeight - Convert.ToDecimal(forecast.order_weight)) / Convert.ToDecimal(forecast.order_weight)) > item.reminder_value)
+                    if (Math.Abs((realWeight - Convert.ToDecimal(data.order_weight)) / Convert.ToDecimal(data.order_weight)) > item.reminder_value)
                     {
                         result = false;
                         break;
