@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -14,6 +16,7 @@ using ZalsaFen.Library.ControlLib.ComboBox;
 using ZalsaFen.Library.ControlLib.DataGridView;
 using ZalsaFen.Library.ControlLib.TextBox;
 using ZalsaFen.Tests.Support;
+using ZalsaFen.Views.Tms.SalePro.BusinessFee;
 using ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff;
 using ZalsaFen.Views.Tms.Settlement.Receivables;
 
@@ -40,6 +43,7 @@ namespace ZalsaFen.Tests
                     Assert.Equal("操作成功！", modal.Messages.Last());
                     DataRow refund = m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = "RF202405200001" }).Rows.Cast<DataRow>().Single();
                     Assert.Equal(-500m, Convert.ToDecimal(refund["sc_currentamount"]));
+                    Assert.Matches(@"^AC\d{12}$", Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text);
 
                     modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
                     Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = "RF202405200002";
@@ -64,20 +68,36 @@ namespace ZalsaFen.Tests
                     Assert.Equal(new[] { "韩梅梅", "王芳" }, customers.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colexpress_sallername"].Value)));
                     Assert.Equal(new[] { "财务", "刘洋" }, customers.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colexpress_dunnername"].Value)));
                     Select(customers, "customer_code", "C001");
-                    Click(frm, "btnFind2");
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(customers, new object[] { new DataGridViewCellEventArgs(0, 0) });
                     UserDataGridView businesses = Ui.Find<UserDataGridView>(frm, "dgvResult2");
                     Assert.Equal(new[] { "SH910101", "SH910102" }, Column(businesses, "shipper_hawbcode"));
 
+                    string title = null;
+                    List<string> fees = null;
+                    modal.On<frmBusinessIncomeInfo>(f =>
+                    {
+                        title = f.Text;
+                        fees = Ui.Find<DataGridView>(f, "dgvResult").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colfk_code"].Value + " " + Convert.ToDecimal(r.Cells["colic_amount_rmb"].Value)).ToList();
+                        f.Close();
+                    });
+                    Tool(frm, "btnFeeInfo");
+                    Assert.Contains("LX910101CN", title);
+                    Assert.Equal(new[] { "E1 100", "F1 20" }, fees);
+
                     foreach (DataGridViewRow row in businesses.Rows)
                         row.Cells["colselect"].Value = true;
+                    Select(customers, "customer_code", "C002");
+                    string customer = null;
                     modal.On<frmReceipts>(r =>
                     {
+                        customer = Ui.Find<uctrlCustomer>(r, "txtcustomer").SelectedValue;
                         Assert.Equal(200.5m, Ui.Find<NumericUpDown>(r, "txtsc_currentamount").Value);
                         Pick(Ui.Find<UserComboBox>(r, "cobba_id"), "ba_id", "1");
                         Click(r, "btnSave");
                     });
                     modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
                     Tool(frm, "btnNewCashReceipts");
+                    Assert.Equal("C001", customer);
 
                     Assert.Empty(Column(businesses, "shipper_hawbcode"));
                     DataRow receipt = m_Service.QueryReceivables(new ReceivablesQueryParam { customer_id = "1", sc_writeoffsign = "Y" }).Rows.Cast<DataRow>().Single();

@@ -178,7 +178,6 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             this.dgvResult.TabIndex = 30;
             this.dgvResult.VisibleSelectColumn = false;
             this.dgvResult.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResult_CellDoubleClick);
-            this.dgvResult.SelectionChanged += new System.EventHandler(this.dgvResult_SelectionChanged);
             // 
             // toolStrip1
             // 

@@ -438,13 +438,6 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             }
             this.labMessage.Text = string.Format("收款票数：{0}           收款金额：{1}", waybillNum, sumOweAmount);
         }
-       
-        private void dgvResult_SelectionChanged(object sender, EventArgs e)
-        {
-            // Moving the selection alone changes the customer that paging, btnFind2 and cash
-            // collection use, without reloading the lower grid.
-            SelectionDataRow = DataGridViewTools.GetCurrRow(dgvResult);
-        }
 
     }
 }

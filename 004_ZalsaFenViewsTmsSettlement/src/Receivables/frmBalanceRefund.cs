@@ -355,8 +355,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         private void GenerateRemark()
         {
             // Rewrites the whole note on every tracked change, so manual edits to it are lost. The
-            // date is the current UTC time, not the picked refund date.
-            txtsc_note.Text = string.Format("余额退款：客户:{0}，金额:{1},日期:{2}", txtcustomer.CustomerName, txtsc_currentamount.Value.ToString(), DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
+            // date is the current time, not the picked refund date.
+            txtsc_note.Text = string.Format("余额退款：客户:{0}，金额:{1},日期:{2}", txtcustomer.CustomerName, txtsc_currentamount.Value.ToString(), DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
         }
         /// <summary>
         /// 是否为数字
@@ -391,13 +391,13 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
 
             BusinessQuoteDelegateService service = new BusinessQuoteDelegateService();
             ZalsaFen.Client.ServicesQuote.BusinessQuoteService.VirtualBusinessParam model = new ZalsaFen.Client.ServicesQuote.BusinessQuoteService.VirtualBusinessParam();
-            model.arrival_date = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            model.arrival_date = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             model.checkin_og_id = SystemUser.OG_ID;
             model.customer_code = this.txtcustomer.SelectedValue;
             model.customer_id = txtcustomer.CustomerID;
             model.note = this.txtsc_note.Text.Trim();
             model.st_id = SystemUser.User_ID;
-            model.shipper_hawbcode = "YETK" + DateTime.UtcNow.ToString("yyyyMMddHHmmsss");
+            model.shipper_hawbcode = "YETK" + DateTime.Now.ToString("yyyyMMddHHmmsss");
             model.tms_id = SystemUser.Tms_id;
             model.money = this.txtsc_currentamount.Value.ToString();
             string bl_id = service.CreateShipperCurrentBusiness(model);
@@ -489,6 +489,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     // Runs only after a successful save. On an exception the form keeps its input
                     // so the user can retry.
                     Reset();
+                    ckbAutoCode_CheckedChanged(null, null);
                 }
             }
             catch (Exception ex)
@@ -553,14 +554,14 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             string decideName = string.Empty;
             ReceivablesQueryParam model = new ReceivablesQueryParam();
-            model.starttime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-            model.endtime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+            model.starttime = DateTime.Now.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
+            model.endtime = DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
             model.tms_id = SystemUser.Tms_id;
             model.datetime_type = "create_time";
             DataTable tableData = m_ReceivablesDelegateService.QueryReceivables(model);
             if (tableData != null && tableData.Rows.Count > 0)
             {
-                // The sequence is the number of receivables created today in UTC for this tms,
+                // The sequence is the number of receivables created today for this tms,
                 // plus one. For example, 41 rows give "0042". Past 9999 it grows to five digits.
                 decideName = (tableData.Rows.Count + 1).ToString("0000");
             }
@@ -581,7 +582,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         private void ckbAutoCode_CheckedChanged(object sender, EventArgs e)
         {
             if (ckbAutoCode.Checked)
-                txtsc_transactionno.Text = "AC" + DateTime.UtcNow.ToString("yyyyMMdd") + GetReceivbless();
+                txtsc_transactionno.Text = "AC" + DateTime.Now.ToString("yyyyMMdd") + GetReceivbless();
             else
             {
                 txtsc_transactionno.Text = "";
