@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using ZalsaFen.Client.ServicesInterface.Settlement;
 using ZalsaFen.Client.ServicesQuote.SettlementService;
 using ZalsaFen.Common.BusinessControl.Customer;
 using ZalsaFen.Common.Constants;
@@ -49,6 +50,14 @@ namespace ZalsaFen.Tests
         [Fact]
         public void Applications_OpenOnThePendingOnesWithApproveAndRejectEnabled()
         {
+            // a receipt of today on ICBC01 with a pending change to CCB01
+            string no = "BK" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string sc_id = m_Service.SaveReceivables(new ReceivablesParam
+            {
+                tms_id = SystemUser.Tms_id, og_id = SystemUser.OG_ID, customer_id = "2", ba_id = "1", ck_code = "RMB", sc_currencyrate = "1", sc_currentamount = "250",
+                ft_code = "F01", fm_code = "PS", sm_code = "EE", sc_transactionno = no, sc_transactiondate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), st_id_create = SystemUser.User_ID
+            });
+            m_Service.CreateExtraActionApplication(new Stm_extraactionapplicationTR { tms_id = SystemUser.Tms_id, sc_id = sc_id, eaa_code = "B", eaa_value = "3", eaa_content = "paid to CCB", st_id_create = SystemUser.User_ID });
             Ui.Run(() =>
             {
                 using (Modal modal = new Modal())
@@ -61,6 +70,16 @@ namespace ZalsaFen.Tests
                     Assert.All(Column(grid, "eas_code"), c => Assert.Equal("C", c));
                     Select(grid, "eaa_id", "1");
                     Assert.True(Descendants(frm).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == "btnPass").Enabled);
+
+                    // approved as found, with no number typed: both flow entries carry the receipt's number
+                    Select(grid, "eaa_id", LastApplication(no, "B")["eaa_id"].ToString());
+                    modal.On<frmExtraActionApplicatioNote>(n =>
+                    {
+                        Ui.Find<UserTextBox>(n, "txtnote").Text = "bank ok";
+                        Click(n, "btnSave");
+                    });
+                    Tool(frm, "btnPass");
+                    Assert.Equal(new[] { no, no }, new[] { "1", "3" }.Select(ba => new BankAccountDelegateService().QueryBankBlotters(ba).Rows[0]["sc_transactionno"].ToString()));
                 }
             });
         }

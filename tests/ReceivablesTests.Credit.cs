@@ -181,6 +181,7 @@ namespace ZalsaFen.Tests
                     Ui.Pump();
                     Form frm = FromMenu(main, modal, "mnuCustomerBarterCreditEdit", "cca_id", "5");
                     Assert.IsType<frmCustomerBarterCreditEdit>(frm);
+                    Assert.Equal(new DateTime(2099, 3, 31), Ui.Find<UserDateTimerPicker>(frm, "dtpcca_enddate").Value);
                     Ui.Find<UserNumericUpDown>(frm, "txtcca_total").Value = 2500m;
                     Ui.Find<UserDateTimerPicker>(frm, "dtpcca_enddate").Value = new DateTime(2099, 12, 31);
                     Click(frm, "btnSave");
@@ -256,6 +257,7 @@ namespace ZalsaFen.Tests
                     Assert.Equal("审核不通过", Field<Control>(frm, "ulblstatusname_val").Text);
                     Assert.Equal("TF20240401001", Field<Control>(frm, "ulblaccount_flow_val").Text);
                     Assert.Equal("wrong account", Field<Control>(frm, "ulblhandel_note_val").Text);
+                    Assert.Equal("2024-04-02 10:00:00", Field<Control>(frm, "ulblhandel_date_val").Text);
                     Assert.Equal("ZHANG WEI", Field<Control>(frm, "ulblba_name_val").Text);
                     Assert.Empty(modal.Messages);
                     main.Close();

@@ -189,6 +189,13 @@ namespace ZalsaFen.Tests
                         Assert.Equal("C001", saved["customer_code"]);
                         FindNotices(frm, transactionno: no);
                         Assert.Equal(new[] { no }, Column(Ui.Find<UserDataGridView>(frm, "dgvResult"), "sc_transactionno"));
+
+                        // the form stays open for the next one: a hand-written number is kept
+                        Ui.Find<CheckBox>(notice, "ckbAutoCode").Checked = false;
+                        Ui.Find<UserTextBox>(notice, "txtsc_transactionno").Text = "SJ556677";
+                        modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
+                        FillReceipt(notice, "C002", 700m, "1");
+                        Assert.Equal(700m, Convert.ToDecimal(Notice("SJ556677")["sc_currentamount"]));
                     }
                     finally
                     {
@@ -276,11 +283,14 @@ namespace ZalsaFen.Tests
                 {
                     modal.On<frmReceiptsConfrim>(c => Click(c, "btnSave"));
                     Ui.Find<UserTextBox>(frm, "txtNote").Text = "large wire";
+                    Ui.Find<CheckBox>(frm, "ckbAutoCode").Checked = false;
+                    Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = "SJ778899";
                     FillReceipt(frm, "C004", 60000m, "2");
 
                     Assert.Equal(new[] { "收款数据保存成功！" }, modal.Messages);
                     DataRow notice = m_Service.QueryReceivablesYT(new ReceivablesQueryParam { customer_id = "4", datetime_type = "create_time", starttime = DateTime.UtcNow.AddHours(7).ToString("yyyy-MM-dd HH:mm:ss") }).Rows.Cast<DataRow>().Single();
                     Assert.Equal("待审核", notice["status"]);
+                    Assert.Equal("SJ778899", notice["sc_transactionno"]);
                     Assert.Empty(m_Service.QueryReceivables(new ReceivablesQueryParam { sc_transactionno = notice["sc_transactionno"].ToString() }).Rows);
                 }
             });

@@ -60,9 +60,8 @@ namespace ZalsaFen.Views.Tms.Settlement.BarterCredit
                     // Shows the raw quota, even when it is zero or negative.
                     lbDisposableAmount.Text = "可支配额度：" + decTempMaxCreditQuota.ToString();
 
-                    // The stored end date is shifted forward 8 hours for display. The save sends
-                    // GetBeiJingTime rather than Value.
-                    dtpcca_enddate.Value = m_Row.cca_enddate.AddHours(8);
+                    // The save sends GetBeiJingTime rather than Value.
+                    dtpcca_enddate.Value = m_Row.cca_enddate.AddHours(BasicConstant.TimeDiffer);
                     // This must come after Maximum is set. A NumericUpDown throws if Value exceeds
                     // Maximum, and the designer default of 99999 would reject larger totals.
                     txtcca_total.Value = m_Row.cca_total;

@@ -72,13 +72,11 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             ulbhandling_fee_val.Text = sourcemodel.handling_fee.ToString();//手续费
             ulbunderparty_val.Text = sourcemodel.underparty_name;//手续费承担方
             ulblmatchck_code_val.Text = sourcemodel.actual_money_sum.ToString();//实到金额
-            // The stored time is moved forward a fixed eight hours before formatting, so 02:00 is
-            // shown as 10:00. A null arrival date shows an empty label.
-            ulblmatchcurrencyrate_val.Text = sourcemodel.collection_date.HasValue ? sourcemodel.collection_date.Value.AddHours(8).ToString(BasicConstant.FORMAT_DATETIME_MODEL) : string.Empty;//到账日期
+            // A null arrival date shows an empty label.
+            ulblmatchcurrencyrate_val.Text = sourcemodel.collection_date.HasValue ? sourcemodel.collection_date.Value.AddHours(BasicConstant.TimeDiffer).ToString(BasicConstant.FORMAT_DATETIME_MODEL) : string.Empty;//到账日期
             ulblhandel_name_val.Text = sourcemodel.handel_name;//审核人
-            // The same eight-hour shift is applied as for the arrival date. handel_date is not
-            // nullable here, so it is always formatted.
-            ulblhandel_date_val.Text = sourcemodel.handel_date.AddHours(8).ToString(BasicConstant.FORMAT_DATETIME_MODEL); ;//审核时间
+            // handel_date is not nullable here, so it is always formatted.
+            ulblhandel_date_val.Text = sourcemodel.handel_date.AddHours(BasicConstant.TimeDiffer).ToString(BasicConstant.FORMAT_DATETIME_MODEL); ;//审核时间
             ulblhandel_note_val.Text = sourcemodel.handel_note;//审核备注
 
             //存放转转账凭证的图片

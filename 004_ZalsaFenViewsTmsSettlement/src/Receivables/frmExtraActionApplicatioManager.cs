@@ -80,9 +80,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     condition.st_name_create = txtst_name_create.Text.Trim();
                     condition.datetime_type = cobDateTimeType.SelectedIndex == 0 ? "eaa_createdate" : "eaa_approvedate";
                     condition.starttime = dtpStartDateTime.Value.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-                    // The end value is moved back 8 hours before formatting, so a picked time of
-                    // 07:30 becomes 23:30 of the day before.
-                    condition.endtime = dtpEndDateTime.Value.AddHours(-8).ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+                    condition.endtime = dtpEndDateTime.Value.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
                 }
                 DataTable dtResult = m_ReceivablesDelegateService.FindExtraActionApplication(condition);
                 // An empty result shows message 10001 and leaves the grid empty with both buttons
@@ -157,8 +155,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     ba_id = newba_id;
                 }
                 string bsb_memo;
-                bsb_memo = string.Format("收款管理修改银行账号：{0},修改前银行:{1},修改后银行{2},修改金额：{3}", DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL), newba_id, valuenew, amount);
-                m_BankAccountDelegateService.AddBankSurplus(SystemUser.Tms_id, ba_id, ck_code, amount, txtsc_transactionno.Text.Trim(), "C", "", bsb_memo, SystemUser.User_ID);
+                bsb_memo = string.Format("收款管理修改银行账号：{0},修改前银行:{1},修改后银行{2},修改金额：{3}", DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL), newba_id, valuenew, amount);
+                m_BankAccountDelegateService.AddBankSurplus(SystemUser.Tms_id, ba_id, ck_code, amount, row["sc_transactionno"].ToString(), "C", "", bsb_memo, SystemUser.User_ID);
             }
         }
         #endregion

@@ -68,7 +68,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         eaa_code = "B",//【B】修改收款银行
                         eaa_value = this.cbbEndBank.SelectedValue,//修改后银行卡的ID
                         eaa_content = this.txteaa_content.Text.Trim(),//申请备注
-                        eaa_approvedate = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                        eaa_approvedate = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL),
                         st_id_create = SystemUser.User_ID,
                         eaa_instructions = string.Format("客户:{0}({1})原收款银行:{2},申请修改收款银行为 : {3}",
                         m_Row["customer_shortname"].ToString(),

@@ -407,13 +407,13 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             // The note is rebuilt on every change of customer, amount, currency, date, settlement
             // mode or hand number, so manual edits to it are overwritten. The refund note stamps
-            // the current UTC time, not the picker date.
+            // the current time, not the picker date.
             if (!string.IsNullOrEmpty(yeState))
             {
                 this.txtsc_note.Text = string.Format("余额退款：客户:{0}，金额:{1},日期:{2}",
                         this.txtcustomer.CustomerName,
                         this.txtsc_currentamount.Value.ToString(),
-                        DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
+                        DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL));
             }
             else if (!string.IsNullOrWhiteSpace(this.txtcustomer.CustomerID)
                 && !string.IsNullOrWhiteSpace(this.cobck_code.SelectedValue))
@@ -468,14 +468,14 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             BusinessQuoteDelegateService m_BusinessQuoteDelegateService = new BusinessQuoteDelegateService();
             VirtualBusinessParam pr = new VirtualBusinessParam();
-            pr.arrival_date = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            pr.arrival_date = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             pr.checkin_og_id = SystemUser.OG_ID;
             pr.customer_code = txtcustomer.SelectedValue;
             pr.customer_id = txtcustomer.CustomerID;
             pr.note = txtsc_note.Text.Trim();
             pr.st_id = SystemUser.User_ID;
             // "sss" still prints seconds as two digits, so the code is YETK followed by 14 digits.
-            pr.shipper_hawbcode = "YETK" + DateTime.UtcNow.ToString("yyyyMMddHHmmsss");
+            pr.shipper_hawbcode = "YETK" + DateTime.Now.ToString("yyyyMMddHHmmsss");
             pr.tms_id = SystemUser.Tms_id;
             pr.money = txtsc_currentamount.Value.ToString();
             string strResult=m_BusinessQuoteDelegateService.CreateShipperCurrentBusiness(pr);
@@ -668,9 +668,9 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             string autoCodeNum = string.Empty;
             ReceivablesQueryParam param = new ReceivablesQueryParam();
             //当前日期的开始时间
-            param.starttime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
+            param.starttime = DateTime.Now.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
             //当期日期的结束时间
-            param.endtime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+            param.endtime = DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
             param.tms_id = SystemUser.Tms_id;
             param.datetime_type = "create_time";
             DataTable dt = m_ReceivablesDelegateService.QueryReceivables(param);
@@ -678,7 +678,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             {
                 // Today's receipt count plus one, padded to four digits. For example, 12 rows give
                 // "0013" and an empty result gives "0001"; from 9999 rows on the result has five
-                // digits. "Today" is the UTC day.
+                // digits.
                 autoCodeNum = (dt.Rows.Count + 1).ToString("0000");
             }
             else
@@ -714,7 +714,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             oi.CustomerCode2 = dt.Rows[0]["客户编码"].ToString();
             oi.Transactionno = this.txtsc_transactionno.Text.Trim();
             oi.CreateUser = SystemUser.User_Name;
-            oi.CreateDate = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            oi.CreateDate = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             oi.ProductCnname = dt.Rows[0]["渠道"].ToString();
 
             oi.ProductTotal = dt.Rows[0]["总票数"].ToString();

@@ -224,8 +224,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         sysFtpOperation.quote_id = "";
                         sysFtpOperation.chargetype_id = this.cbbCharge.SelectedValue.ToString();
                         sysFtpOperation.ftp_config_id = this.cbbServer.SelectedValue.ToString();
-                        // The creation time is stored in UTC, not local time.
-                        sysFtpOperation.create_date = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+                        sysFtpOperation.create_date = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                         sysFtpOperation.create_user = SystemUser.User_ID;
                         sysFtpOperation.remark = "";
                         BusinessQuoteDelegateService delegateService = new BusinessQuoteDelegateService();

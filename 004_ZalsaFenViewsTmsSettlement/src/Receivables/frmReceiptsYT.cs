@@ -425,9 +425,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     }
                     else
                     {
-                        objRecevables.sc_transactionno = CurrentReceiptsType.ToString();
+                        objRecevables.sc_transactionno = m_SettlementDelegateService.QueryNewReceiveNo(new ReceivablesParam { sc_transactionno = m_CurrentReceiptsType.ToString() });
                     }
-                    objRecevables.sc_transactionno = m_SettlementDelegateService.QueryNewReceiveNo(new ReceivablesParam { sc_transactionno = m_CurrentReceiptsType.ToString() });
                     // 收款数额是否大于授权金额
                     var Auditquota = m_SettlementDelegateService.GetAuditQuota();
                     var id = string.Empty;
@@ -442,7 +441,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         // 保存收款信息
                         id = m_SettlementDelegateService.SaveReceivablesYT(objRecevables);
                         m_ReceivablesDelegateService.SaveReceivables(objRecevables);
-                        m_SettlementDelegateService.ModifyStateYT(id, System.DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss"), SystemUser.User_ID);
+                        m_SettlementDelegateService.ModifyStateYT(id, System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), SystemUser.User_ID);
                         m_SettlementDelegateService.ModifyShippercurrent(id, "", id);
                     }
 
@@ -503,21 +502,21 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         }
 
         /// <summary>
-        /// Builds a four-digit sequence from today's UTC receipts for this tms.
+        /// Builds a four-digit sequence from today's receipts for this tms.
         /// </summary>
         private string GetReceivbless()
         {
             string code = string.Empty;
             ReceivablesQueryParam queryParam = new ReceivablesQueryParam();
-            queryParam.starttime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-            queryParam.endtime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+            queryParam.starttime = DateTime.Now.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
+            queryParam.endtime = DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
             queryParam.tms_id = SystemUser.Tms_id;
             queryParam.datetime_type = "create_time";
             DataTable dt = m_ReceivablesDelegateService.QueryReceivablesYT(queryParam);
             if (dt != null && dt.Rows.Count > 0)
             {
 
-                // The count of today's UTC-created receipts plus one, padded to four digits. For
+                // The count of today's receipts plus one, padded to four digits. For
                 // example, 12 rows gives "0013", and no rows gives "0001".
                 code = (dt.Rows.Count + 1).ToString("0000");
             }
@@ -645,7 +644,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             orderInfoItem.CustomerCode2 = this.txtcustomer.CustomerCode;
             orderInfoItem.Transactionno = this.txtsc_transactionno.Text.Trim();
             orderInfoItem.CreateUser = SystemUser.User_Name;
-            orderInfoItem.CreateDate = System.DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            orderInfoItem.CreateDate = System.DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             // Only the first row is read, and these Chinese column names must match what
             // SelectPrintParameterValue returns.
             orderInfoItem.ProductCnname = dt.Rows[0]["渠道"].ToString();
@@ -875,7 +874,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         objSys_ftp_operationTR.quote_id = sc_id;
                         objSys_ftp_operationTR.chargetype_id = this.cbbCharge.SelectedValue.ToString();
                         objSys_ftp_operationTR.ftp_config_id = this.cbbServer.SelectedValue.ToString();
-                        objSys_ftp_operationTR.create_date = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+                        objSys_ftp_operationTR.create_date = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                         objSys_ftp_operationTR.create_user = SystemUser.User_ID;
                         objSys_ftp_operationTR.remark = "";
                         BusinessQuoteDelegateService objBusinessQuoteDelegateService = new BusinessQuoteDelegateService();

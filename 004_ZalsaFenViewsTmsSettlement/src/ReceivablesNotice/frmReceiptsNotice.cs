@@ -376,13 +376,10 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
                         }
                         else
                         {
-                            // With auto numbering, only the type code (CA or PS) is sent as a
-                            // prefix.
-                            p.sc_transactionno = CurrentReceiptsType.ToString();
+                            // With auto numbering, the service issues the next number for the
+                            // current receipt type code (CA or PS).
+                            p.sc_transactionno = m_SettlementDelegateService.QueryNewReceiveNo(new ZalsaFen.Client.ServicesQuote.SettlementService.ReceivablesParam() { sc_transactionno = m_CurrentReceiptsType.ToString() });
                         }
-                        // Whichever branch ran above, the number sent to SaveReceivablesYT is the
-                        // one QueryNewReceiveNo returns for the current receipt type code.
-                        p.sc_transactionno = m_SettlementDelegateService.QueryNewReceiveNo(new ZalsaFen.Client.ServicesQuote.SettlementService.ReceivablesParam() { sc_transactionno = m_CurrentReceiptsType.ToString() });
                         string sc_id = m_SettlementDelegateService.SaveReceivablesYT(p);
                         MessageTool.Show("10008", false);
                         //执行保存委托获取settlement_receivables产生主键
@@ -546,8 +543,8 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
         {
             string str = string.Empty;
             ZalsaFen.Client.ServicesQuote.SettlementService.ReceivablesQueryParam condition = new ZalsaFen.Client.ServicesQuote.SettlementService.ReceivablesQueryParam();
-            condition.starttime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
-            condition.endtime = DateTime.UtcNow.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
+            condition.starttime = DateTime.Now.ToString(BasicConstant.FORMAT_START_DATETIME_MODEL);
+            condition.endtime = DateTime.Now.ToString(BasicConstant.FORMAT_END_DATETIME_MODEL);
             condition.tms_id = SystemUser.Tms_id;
             condition.datetime_type = "create_time";
 
@@ -556,12 +553,11 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
             {
                 // The sequence is the count of today's rows plus one, padded to 4 digits. For
                 // example, 7 rows give "AC" + yyyyMMdd + "0008". From 10000 on the width grows.
-                // The day is taken in UTC.
-                str = "AC" + DateTime.UtcNow.ToString("yyyyMMdd") + (dt.Rows.Count + 1).ToString("0000");
+                str = "AC" + DateTime.Now.ToString("yyyyMMdd") + (dt.Rows.Count + 1).ToString("0000");
             }
             else
             {
-                str = "AC" + DateTime.UtcNow.ToString("yyyyMMdd") + "0001";
+                str = "AC" + DateTime.Now.ToString("yyyyMMdd") + "0001";
             }
             return str;
         }
@@ -591,7 +587,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
             OrderInfo.CustomerCode2 = txtcustomer.CustomerCode;
             OrderInfo.Transactionno = txtsc_transactionno.Text.Trim();
             OrderInfo.CreateUser = SystemUser.User_Name;
-            OrderInfo.CreateDate = DateTime.UtcNow.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
+            OrderInfo.CreateDate = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             // Only the first row is used, and it must have these named columns.
             OrderInfo.ProductCnname = dt.Rows[0]["渠道"].ToString();
             OrderInfo.ProductTotal = dt.Rows[0]["总票数"].ToString();

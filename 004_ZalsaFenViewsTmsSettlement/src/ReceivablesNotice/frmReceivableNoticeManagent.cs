@@ -445,9 +445,9 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
                 var reValue = m_ReceivablesDelegateService.SaveReceivables(receivablesParam);
                 // Runs once per selected row, after SaveReceivables and before
                 // ModifyShippercurrent. reValue from the save is the only thing that ties the new
-                // receivable to this row's id. The audit time is written as a UTC string in
+                // receivable to this row's id. The audit time is written as a string in
                 // "yyyy-MM-dd HH:mm:ss" form.
-                server.ModifyStateYT(dr["id"].ToString(), DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss"), SystemUser.User_ID);
+                server.ModifyStateYT(dr["id"].ToString(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), SystemUser.User_ID);
                 server.ModifyShippercurrent(reValue, "", dr["id"].ToString());
             }            
             MessageTool.Show("审核成功!");
