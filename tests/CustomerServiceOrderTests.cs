@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
@@ -83,12 +82,6 @@ namespace ZalsaFen.Tests
         {
             string count = "";
             return m_Service.FindOrder_processing(new Order_processingCondition { shipper_hawbcode = hawbcode }, ref count).Rows[0];
-        }
-
-        private static void PressEnter(Control control)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(Keys.Enter) });
-            Ui.Pump();
         }
         #endregion
 
@@ -237,7 +230,7 @@ namespace ZalsaFen.Tests
                 {
                     UserTextBox hawb = Ui.Find<UserTextBox>(frm, "txtHawb");
                     hawb.Text = "SH7001";
-                    PressEnter(hawb);
+                    Ui.Enter(hawb);
                     Assert.Equal("C001(Acme)", Ui.Find<UserTextBox>(frm, "txtCustomer_name").Text);
                     Assert.Equal("35.5", Ui.Find<UserTextBox>(frm, "txtInvoice_totalcharge").Text);
 
@@ -266,7 +259,7 @@ namespace ZalsaFen.Tests
                 {
                     UserTextBox hawb = Ui.Find<UserTextBox>(frm, "txtHawb");
                     hawb.Text = "SH7002";
-                    PressEnter(hawb);
+                    Ui.Enter(hawb);
                     CsUi.Press(CsUi.Button(frm, "btnSave"));
                     Ui.Pump();
 
@@ -286,7 +279,7 @@ namespace ZalsaFen.Tests
                         CsUi.Press(CsUi.Button(dlg, "btnOK"));
                     });
                     hawb.Text = "REF7005";
-                    PressEnter(hawb);
+                    Ui.Enter(hawb);
                     Assert.Equal("C004(Mingtai)", Ui.Find<UserTextBox>(frm, "txtCustomer_name").Text);
                     Assert.Equal("德国", Ui.Find<UserTextBox>(frm, "txtCountry_cnname").Text);
                 }

@@ -60,8 +60,7 @@ namespace ZalsaFen.Tests
             Control input = Get<Control>(frm, box);
             if (input is WayBillCodeUserControl numbers)
                 input = numbers.txtSearch;
-            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(input, new object[] { new KeyEventArgs(Keys.Enter) });
-            Ui.Pump();
+            Ui.Enter(input);
         }
 
         public static void Click(Form frm, string button = "btnFind")

@@ -62,15 +62,6 @@ namespace ZalsaFen.Tests
             Ui.Pump();
         }
 
-        /// <summary>
-        /// Enter in a box whose KeyDown handler works on it.
-        /// </summary>
-        private static void Enter(Control box)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-            Ui.Pump();
-        }
-
         private static object Prop(object item, string name)
         {
             return item.GetType().GetProperty(name).GetValue(item);
@@ -105,7 +96,7 @@ namespace ZalsaFen.Tests
             {
                 UserTextBox number = Ui.Find<UserTextBox>(frm, "txtTransportNumber");
                 number.Text = "TR7001";
-                Enter(number);
+                Ui.Enter(number);
                 // None of its 3 boxes was signed before, so all 3 count for this sign-in.
                 Assert.Equal(new[] { "签收成功，拦截1票，已签收0票！" }, modal.Messages);
                 Assert.Equal("3", Ui.Find<Label>(frm, "lblsignCount").Text);
@@ -114,9 +105,9 @@ namespace ZalsaFen.Tests
                 Assert.Equal(ZalsaFen.Common.Constants.SystemUser.User_Code, row.Cells["colSigner"].Value);
 
                 modal.Messages.Clear();
-                Enter(number);
+                Ui.Enter(number);
                 number.Text = "TR7002";
-                Enter(number);
+                Ui.Enter(number);
                 Assert.Equal(new[] { "单号重复！", "转运单已签收: TR7002" }, modal.Messages);
                 Assert.Single(Rows(frm, "dgvResult"));
             });
@@ -287,12 +278,12 @@ namespace ZalsaFen.Tests
             {
                 UserTextBox number = Field<UserTextBox>(frm, "txtHawbCode");
                 number.Text = "OR3005";
-                Enter(number);
+                Ui.Enter(number);
                 Assert.Equal(new[] { "请选择退件类型！" }, modal.Messages);
 
                 Field<ZalsaFen.Library.ControlLib.RadioButton.UserRadioButtonList>(frm, "rblRetrunType").SelectedValue = "D";
                 Field<UserTextBox>(frm, "txtreturn_note").Text = "客户要求退回仓库";
-                Enter(number);
+                Ui.Enter(number);
                 Assert.Equal("保存成功！", Field<Label>(frm, "labMessage").Text);
                 Assert.Equal("", number.Text);
                 DataRow bs = new ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService().FindExpressByID("3005").Rows[0];

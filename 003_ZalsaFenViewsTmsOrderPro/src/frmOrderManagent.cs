@@ -137,6 +137,39 @@ namespace ZalsaFen.Views.Tms.OrderPro
         }
 
         /// <summary>
+        /// Sends the entered numbers in the field that cobHawbCodeType names; Query and the
+        /// export condition both use it.
+        /// </summary>
+        private void SetHawbCodes(ZalsaFen.Client.ServicesQuote.ExpressExportService.ExpressExportCondition condition)
+        {
+            List<string> ListWayBillCode = txtHawbCode.ListWayBillCode;
+            // The index order must match the items of cobHawbCodeType: 0 main number, 1 child
+            // number, 2 child tracking number, 3 history number. Reordering those items
+            // changes which field is searched.
+            if (cobHawbCodeType.SelectedIndex == 0)
+            {
+                condition.HawbCodeList = ListWayBillCode;
+            }
+            else if (cobHawbCodeType.SelectedIndex == 1)
+            {
+                condition.child_forecast_number_list = ListWayBillCode;
+            }
+            else if (cobHawbCodeType.SelectedIndex == 2)
+            {
+                condition.child_track_number_list = ListWayBillCode;
+            }
+            else if (cobHawbCodeType.SelectedIndex == 3)
+            {
+                // A single history code is sent as the trimmed raw text, not from the parsed
+                // list. Two or more codes go through History_Code_List.
+                if (ListWayBillCode.Count > 1)
+                    condition.History_Code_List = ListWayBillCode;
+                else
+                    condition.History_Code = txtHawbCode.Text.Trim();
+            }
+        }
+
+        /// <summary>
         /// Searches page icurrentpage (starting at 1) with page size ipagesize and binds the
         /// result. It is also called by the pager.
         /// </summary>
@@ -165,31 +198,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
             // all ignored.
             if (!string.IsNullOrWhiteSpace(txtHawbCode.Text))
             {
-                List<string> ListWayBillCode = txtHawbCode.ListWayBillCode;
-                // The index order must match the items of cobHawbCodeType: 0 main number, 1 child
-                // number, 2 child tracking number, 3 history number. Reordering those items
-                // changes which field is searched.
-                if (cobHawbCodeType.SelectedIndex == 0)
-                {
-                    condition.HawbCodeList = ListWayBillCode;
-                }
-                else if (cobHawbCodeType.SelectedIndex == 1)
-                {
-                    condition.child_forecast_number_list = ListWayBillCode;
-                }
-                else if (cobHawbCodeType.SelectedIndex == 2)
-                {
-                    condition.child_track_number_list = ListWayBillCode;
-                }
-                else if (cobHawbCodeType.SelectedIndex == 3)
-                {
-                    // A single history code is sent as the trimmed raw text, not from the parsed
-                    // list. Two or more codes go through History_Code_List.
-                    if (ListWayBillCode.Count > 1)
-                        condition.History_Code_List = ListWayBillCode;
-                    else
-                        condition.History_Code = txtHawbCode.Text.Trim();
-                }
+                SetHawbCodes(condition);
 
             }
             else
@@ -739,28 +748,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
             if (!string.IsNullOrWhiteSpace(txtHawbCode.Text))
             {
-                List<string> ListWayBillCode = txtHawbCode.ListWayBillCode;
-
-                // The code type is mapped as in Query.
-                if (cobHawbCodeType.SelectedIndex == 0)
-                {
-                    condition.HawbCodeList = ListWayBillCode;
-                }
-                else if (cobHawbCodeType.SelectedIndex == 1)
-                {
-                    condition.child_forecast_number_list = ListWayBillCode;
-                }
-                else if (cobHawbCodeType.SelectedIndex == 2)
-                {
-                    condition.child_track_number_list = ListWayBillCode;
-                }
-                else if (cobHawbCodeType.SelectedIndex == 3)
-                {
-                    if (ListWayBillCode.Count > 1)
-                        condition.History_Code_List = ListWayBillCode;
-                    else
-                        condition.History_Code = txtHawbCode.Text.Trim();
-                }
+                SetHawbCodes(condition);
 
             }
             else

@@ -48,6 +48,15 @@ namespace ZalsaFen.Tests.Support
             for (int i = 0; i < 5; i++) Application.DoEvents();
         }
 
+        /// <summary>
+        /// Presses Enter in the box: its KeyDown handlers run, then the form's events.
+        /// </summary>
+        public static void Enter(Control box)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Pump();
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).First();
