@@ -86,6 +86,15 @@ namespace ZalsaFen.Tests
                 Assert.Equal("FT901", order.FirstTrackingNumber);
                 Assert.Equal("C002", order.TcmsCustomerCode);
                 Assert.Equal("已关联", order.Status_CN);
+
+                // 签收时间 in Beijing time, as TR7002 was signed at 2024-06-02 09:00
+                Ui.Find<UserTextBox>(frm, "txtTransportNumber").Text = "";
+                Ui.Find<UserButton>(frm, "btnMore").PerformClick();
+                Ui.Find<CheckBox>(frm, "ckbTime").Checked = true;
+                Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "dtpbq_applicationdate_start").Value = new DateTime(2024, 6, 2, 8, 0, 0);
+                Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "dtpbq_applicationdate_end").Value = new DateTime(2024, 6, 2, 10, 0, 0);
+                Click(frm, "btnFind");
+                Assert.Equal("TR7002", ((GetAllTransportOrdersReponseDataItem)Rows(frm, "dgvResult").Single().DataBoundItem).TranSportNumber);
             });
         }
 

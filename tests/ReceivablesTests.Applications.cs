@@ -134,6 +134,7 @@ namespace ZalsaFen.Tests
 
                     Assert.Equal("R", Applications("PS202404020001").Rows.Cast<DataRow>().Single(r => r["eaa_id"].ToString() == "3")["eas_code"]);
                     Assert.Equal("2", Row("3")["ba_id"].ToString());
+                    Assert.All(new[] { "1", "2" }, ba => Assert.DoesNotContain("PS202404020001", new BankAccountDelegateService().QueryBankBlotters(ba).Rows.Cast<DataRow>().Select(r => r["sc_transactionno"].ToString())));
                 }
             });
         }

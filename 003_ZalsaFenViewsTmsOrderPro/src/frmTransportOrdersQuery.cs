@@ -185,10 +185,9 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         MessageTool.Show(MessageTool.getMessageContent("10015"));
                         return null;
                     }
-                    // Both bounds are sent as UTC. On a UTC+8 machine, 08:00 local is sent as
-                    // 00:00.
-                    request.signInDateBegin = dtpbq_applicationdate_start.Value.ToUniversalTime();
-                    request.signInDateEnd = dtpbq_applicationdate_end.Value.ToUniversalTime();
+                    // Both bounds are sent as the pickers show them, in Beijing time.
+                    request.signInDateBegin = dtpbq_applicationdate_start.Value;
+                    request.signInDateEnd = dtpbq_applicationdate_end.Value;
                 }
                 if (!string.IsNullOrWhiteSpace(txtFirstTrackingNumber.Text))
                 {

@@ -182,7 +182,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         if (row != null)
                         {
                             //更改银行账号
-                            if (row["eaa_name"] != null && !string.IsNullOrEmpty(row["eaa_name"].ToString()))
+                            if (eas_code == "A" && row["eaa_name"] != null && !string.IsNullOrEmpty(row["eaa_name"].ToString()))
                             {
                                 //获取申请操作类型字典
                                 DataTable sd = CacheService.GetCacheTable("atd_extraactionapplytype", "eaa_code='B' and eaa_name='" + row["eaa_name"] + "'");
@@ -196,8 +196,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                                 }
                             }
                         }
-                        // Shared by approve ("A") and reject ("R"), which differ only in this
-                        // status code.
+                        // Shared by approve ("A") and reject ("R"); only an approved bank change
+                        // posts the two bank-flow entries above.
                         m_ReceivablesDelegateService.UpdateExtraActionApplicationStatus(row["eaa_id"].ToString(), eas_code, SystemUser.User_ID, frm.Content);
                         MessageTool.Show("10008");
                         // Reloads just this request by eaa_id and replaces its grid row, so the
