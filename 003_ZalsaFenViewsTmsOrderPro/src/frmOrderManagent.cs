@@ -137,6 +137,41 @@ namespace ZalsaFen.Views.Tms.OrderPro
         }
 
         /// <summary>
+        /// Sends the operation status and the two warehouses; Query and the export condition
+        /// both use it.
+        /// </summary>
+        private void SetStatusAndWarehouses(ZalsaFen.Client.ServicesQuote.ExpressExportService.ExpressExportCondition condition)
+        {
+            // An empty operation status is not "no filter". It sends Operation_status_unequals
+            // = "E", so rows with status E are left out. Load clears this combo, so the
+            // default search applies this exclusion.
+            if (string.IsNullOrWhiteSpace(coboperation_status.Text))
+            {
+                condition.Operation_status_unequals = "E"; //"全部"一个都不选的情况
+            }
+            else
+            {
+                condition.Operation_Status = coboperation_status.SelectedValue;
+            }
+
+            // The selected organization name is expanded to every matching tree node and sent
+            // as a comma-separated id list. For example, ids 3, 7 and 12 give "3,7,12"; no
+            // match gives an empty string.
+            if (!string.IsNullOrEmpty(coborganization.Text) && coborganization.SelectedValue != null)
+            {
+                var OGID = GetOg_IdStr(coborganization.TreeView, coborganization.Text);
+                condition.OG_ID = string.Join<Int32>(",", OGID);
+            }
+
+            // Same expansion for the forecast warehouse, sent as forecast_ogid.
+            if (!string.IsNullOrEmpty(forecast_og.Text) && forecast_og.SelectedValue != null)
+            {
+                var OGID = GetOg_IdStr(forecast_og.TreeView, forecast_og.Text);
+                condition.forecast_ogid = string.Join<Int32>(",", OGID);
+            }
+        }
+
+        /// <summary>
         /// Sends the entered numbers in the field that cobHawbCodeType names; Query and the
         /// export condition both use it.
         /// </summary>
@@ -236,17 +271,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     condition.StratDateTime = dtpStartDateTime.GetBeiJingTime.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                     condition.EndDateTime = dtpEndDateTime.GetBeiJingTime.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                 }
-                // An empty operation status is not "no filter". It sends Operation_status_unequals
-                // = "E", so rows with status E are left out. Load clears this combo, so the
-                // default search applies this exclusion.
-                if (string.IsNullOrWhiteSpace(coboperation_status.Text))
-                {
-                    condition.Operation_status_unequals = "E"; //"全部"一个都不选的情况
-                }
-                else
-                {
-                    condition.Operation_Status = coboperation_status.SelectedValue;
-                }
+                SetStatusAndWarehouses(condition);
 
                 //货物类型
                 if (!string.IsNullOrWhiteSpace(cobcargotype.Text))
@@ -258,21 +283,6 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
 
                 string OG_ID = string.Empty;
-                // The selected organization name is expanded to every matching tree node and sent
-                // as a comma-separated id list. For example, ids 3, 7 and 12 give "3,7,12"; no
-                // match gives an empty string.
-                if (!string.IsNullOrEmpty(coborganization.Text) && coborganization.SelectedValue != null)
-                {
-                    var OGID = GetOg_IdStr(coborganization.TreeView, coborganization.Text);
-                    condition.OG_ID = string.Join<Int32>(",", OGID);
-                }
-
-                // Same expansion for the forecast warehouse, sent as forecast_ogid.
-                if (!string.IsNullOrEmpty(forecast_og.Text) && forecast_og.SelectedValue != null)
-                {
-                    var OGID = GetOg_IdStr(forecast_og.TreeView, forecast_og.Text);
-                    condition.forecast_ogid = string.Join<Int32>(",", OGID);
-                }
 
                 condition.Customer_ID = txtcustomer.CustomerID;
 
@@ -780,27 +790,9 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     condition.StratDateTime = dtpStartDateTime.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                     condition.EndDateTime = dtpEndDateTime.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
                 }
-                // As in Query, an empty status leaves out status E.
-                if (string.IsNullOrWhiteSpace(coboperation_status.Text))
-                {
-                    condition.Operation_status_unequals = "E";
-                }
-                else
-                {
-                    condition.Operation_Status = coboperation_status.SelectedValue;
-                }
+                SetStatusAndWarehouses(condition);
                 //货物类型
                 condition.Checkin_Cargotype = cobcargotype.SelectedValue;
-
-                // The warehouses are expanded to their nodes' ids, as in Query.
-                if (!string.IsNullOrEmpty(coborganization.Text) && coborganization.SelectedValue != null)
-                {
-                    condition.OG_ID = string.Join<Int32>(",", GetOg_IdStr(coborganization.TreeView, coborganization.Text));
-                }
-                if (!string.IsNullOrEmpty(forecast_og.Text) && forecast_og.SelectedValue != null)
-                {
-                    condition.forecast_ogid = string.Join<Int32>(",", GetOg_IdStr(forecast_og.TreeView, forecast_og.Text));
-                }
 
                 condition.Customer_ID = txtcustomer.CustomerID;
 
