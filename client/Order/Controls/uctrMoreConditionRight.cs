@@ -19,6 +19,8 @@ namespace ZalsaFen.Common.BusinessControl.Public
         {
             btnMore.Name = "btnMore";
             btnMore.Dock = DockStyle.Fill;
+            // Without its image a UserButton keeps the height it is given, so it fills the tall bar.
+            btnMore.HideBackgroundImage = true;
             btnMore.Click += btnMore_Click;
             Controls.Add(btnMore);
             Size = new System.Drawing.Size(28, 106);

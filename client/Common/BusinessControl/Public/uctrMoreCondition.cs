@@ -18,7 +18,8 @@ namespace ZalsaFen.Common.BusinessControl.Public
         public uctrMoreCondition()
         {
             btnMore.Name = "btnMore";
-            btnMore.Dock = DockStyle.Fill;
+            // Docked at the top: UserButton keeps its own height of 28, which a fill would fight.
+            btnMore.Dock = DockStyle.Top;
             btnMore.Click += btnMore_Click;
             Controls.Add(btnMore);
             Size = new System.Drawing.Size(106, 28);
