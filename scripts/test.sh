@@ -8,7 +8,8 @@ export MONO_IOMAP=all
 # the users' time zone: Beijing time, as the server keeps its times
 export TZ=Asia/Shanghai
 log=$(mktemp)
-xvfb-run -a dotnet test tests/ZalsaFen.Tests.csproj --no-build -nologo 2>&1 | tee "$log"
+# a test that hangs outside the screens is ended and named, so the run ends
+xvfb-run -a dotnet test tests/ZalsaFen.Tests.csproj --no-build -nologo --blame-hang-timeout 15m --blame-hang-dump-type none 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 line=$(grep -E "Failed: *[0-9]+, *Passed: *[0-9]+" "$log" | tail -n 1)
 passed=$(sed -E 's/.*Passed: *([0-9]+).*/\1/' <<<"$line")

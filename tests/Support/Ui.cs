@@ -16,26 +16,43 @@ namespace ZalsaFen.Tests.Support
     public static class Ui
     {
         private static readonly BlockingCollection<Action> s_queue = new BlockingCollection<Action>();
+        private static readonly Thread s_thread;
+        private static bool s_lost;
 
         static Ui()
         {
-            Thread thread = new Thread(() => { foreach (Action a in s_queue.GetConsumingEnumerable()) a(); }) { IsBackground = true, Name = "ui" };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
+            s_thread = new Thread(() =>
+            {
+                foreach (Action a in s_queue.GetConsumingEnumerable())
+                {
+                    try { a(); }
+                    catch (ThreadAbortException) { Thread.ResetAbort(); }
+                }
+            }) { IsBackground = true, Name = "ui" };
+            s_thread.SetApartmentState(ApartmentState.STA);
+            s_thread.Start();
         }
 
         public static void Run(Action action)
         {
+            if (s_lost)
+                throw new TimeoutException("The UI thread is still held by an earlier test.");
             ExceptionDispatchInfo error = null;
-            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            s_queue.Add(() =>
             {
-                s_queue.Add(() =>
-                {
-                    try { action(); }
-                    catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
-                    finally { done.Set(); }
-                });
-                done.Wait();
+                try { action(); }
+                catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
+                finally { done.Set(); }
+            });
+            // A screen that never gives the thread back fails its test with the stack where it
+            // stood, and the run goes on.
+            if (!done.Wait(TimeSpan.FromMinutes(3)))
+            {
+                s_thread.Abort();
+                s_lost = !done.Wait(TimeSpan.FromMinutes(1));
+                if (s_lost)
+                    throw new TimeoutException("The UI thread did not come back.");
             }
             error?.Throw();
         }
@@ -72,6 +89,9 @@ namespace ZalsaFen.Tests.Support
         private readonly System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer { Interval = 30 };
         private readonly List<KeyValuePair<Type, Action<Form>>> m_handlers = new List<KeyValuePair<Type, Action<Form>>>();
         private readonly HashSet<Form> m_done = new HashSet<Form>();
+        // Handlers are posted through this window of the Modal's own, which lives as long as it
+        // does: a post to the dialog's window is dropped when that window is not there to take it.
+        private readonly Control m_poster = new Control();
 
         public List<string> Messages { get; } = new List<string>();
 
@@ -82,7 +102,16 @@ namespace ZalsaFen.Tests.Support
 
         public Modal()
         {
-            m_timer.Tick += (s, e) => Answer();
+            // Forms left open before it, by an earlier test, are not its to answer.
+            m_done.UnionWith(Application.OpenForms.Cast<Form>());
+            m_poster.CreateControl();
+            m_timer.Tick += (s, e) =>
+            {
+                // A tick that throws never ticks again, so a form list that another thread
+                // changed while it was read is read again at the next tick.
+                try { Answer(); }
+                catch (InvalidOperationException) { }
+            };
             m_timer.Start();
         }
 
@@ -109,7 +138,7 @@ namespace ZalsaFen.Tests.Support
                     Action<Form> drive = m_handlers[index].Value;
                     m_handlers.RemoveAt(index);
                     // Posted, so that the timer ticks again while the handler waits on a dialog of its own.
-                    form.BeginInvoke((Action)(() => drive(form)));
+                    m_poster.BeginInvoke((Action)(() => drive(form)));
                 }
                 else if (name == "frmUserMessageBox" || name == "ExceptionMsg")
                 {
@@ -125,6 +154,7 @@ namespace ZalsaFen.Tests.Support
         {
             m_timer.Stop();
             m_timer.Dispose();
+            m_poster.Dispose();
         }
     }
 }
