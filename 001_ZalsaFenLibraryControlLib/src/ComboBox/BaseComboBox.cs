@@ -221,6 +221,10 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.m_BindForm != null))
+            {
+                this.m_BindForm.Dispose();
+            }
             base.Dispose(disposing);
         }
 
