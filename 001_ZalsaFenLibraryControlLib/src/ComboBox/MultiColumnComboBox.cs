@@ -163,7 +163,7 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
                     }
                     else
                     {
-                        string strMaxText = strText + m_strSplit + strValue;
+                        string strMaxText = strText + m_strSplit + strValue + row.Row.Table.Rows.IndexOf(row.Row).ToString();
                         if (m_Hash.Contains(strMaxText))
                         {
                             if (m_Hash[strMaxText].ToString() == strValue)
