@@ -67,14 +67,14 @@ namespace ZalsaFen.Library.ControlLib.DataGridView
                         {
                             // Only the first row is sampled, so a blank or null first cell leaves
                             // the type check to ValueType alone.
-                            if (objDataGridView.Rows[0].Cells[i].FormattedValue != null && !string.IsNullOrEmpty(objDataGridView.Rows[0].Cells[i].FormattedValue.ToString()))
+                            if (objDataGridView.Rows[0].Cells[i].Value != null && !string.IsNullOrEmpty(objDataGridView.Rows[0].Cells[i].Value.ToString()))
                             {
                                 if (objDataGridView.Columns[i].ValueType != null)
                                 {
                                     // Types are compared by short name only; a mismatch such as a
-                                    // string formatted value in an Int32 column forces the
+                                    // string value in an Int32 column forces the
                                     // "System.String" default.
-                                    if (objDataGridView.Rows[0].Cells[i].FormattedValue.GetType().Name != objDataGridView.Columns[i].ValueType.Name)
+                                    if (objDataGridView.Rows[0].Cells[i].Value.GetType().Name != objDataGridView.Columns[i].ValueType.Name)
                                     {
                                         bValusNotEqualValueType = true;
                                     }
