@@ -81,13 +81,20 @@ namespace ZalsaFen.Library.ControlLib.DataGridViewDateTime
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             DataGridViewDateTimeEditingControl editingControl = this.DataGridView.EditingControl as DataGridViewDateTimeEditingControl;
-            // With a null value, the control keeps its previous format, spin mode and value. A
+            // On Mono the text box cell's base puts its own text box in as the editing control;
+            // that one is left as it is.
+            if (editingControl == null) return;
+            editingControl.CustomFormat = this.m_DateFormat;
+            editingControl.ShowUpDown = this.m_ShowUpDown;
+            // A null or DBNull value starts the control at the default new-row time. A
             // value Convert.ToDateTime cannot convert throws here.
-            if (null != this.Value)
+            if (null != this.Value && !System.Convert.IsDBNull(this.Value))
             {
-                editingControl.CustomFormat = this.m_DateFormat;
-                editingControl.ShowUpDown = this.m_ShowUpDown;
                 editingControl.Value = System.Convert.ToDateTime(this.Value);
+            }
+            else
+            {
+                editingControl.Value = System.Convert.ToDateTime(this.DefaultNewRowValue);
             }
         }
     }
