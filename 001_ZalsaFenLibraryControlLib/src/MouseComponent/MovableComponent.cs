@@ -302,6 +302,7 @@ namespace ZalsaFen.Library.ControlLib.MouseComponent
         /// <param name="value">HandleMove</param>
         public void SetHandleMove(Control control, bool value)
         {
+            if (!this.DesignMode) RegistMouseEvent(m_HandleControl, false);
             // Only exceptions are stored: a control absent from the list counts as true, and the
             // list never holds a duplicate.
             if (value)
@@ -312,6 +313,7 @@ namespace ZalsaFen.Library.ControlLib.MouseComponent
             {
                 if (!m_NoHandleControls.Contains(control)) m_NoHandleControls.Add(control);
             }
+            if (!this.DesignMode) RegistMouseEvent(m_HandleControl, true);
         }
         /// <summary>
         /// 获取HandleMove特性值
