@@ -572,6 +572,7 @@ namespace ZalsaFen.Library.ControlLib.MouseComponent
 		{
 			// Only controls excluded from resizing are stored, so every other control reports true
 			// by default.
+			if(!DesignMode) RegistMouseEvent(m_ResizableControl,false);
 			if(value) //如果可改变大小
 			{
 				// 如果包含在此列表里则删除
@@ -582,6 +583,7 @@ namespace ZalsaFen.Library.ControlLib.MouseComponent
 				// 如果不包含在此列表里则添加
 				if(!this.m_NoHandleControls.Contains(control)) this.m_NoHandleControls.Add(control);
 			}
+			if(!DesignMode) RegistMouseEvent(m_ResizableControl,true);
 		}
 
 		/// <summary>
