@@ -21,7 +21,7 @@ namespace ZalsaFen.Library.ControlLib.TextBox
         private const string m_ChinesePat = "[\\u4e00-\\u9fa5]";
 
         //校验不能输入特殊字符
-        private const string m_SpecialCharPat = "^[a-zA-Z0-9_-\\u4e00-\\u9fa5]+$";
+        private const string m_SpecialCharPat = "^[a-zA-Z0-9_\\-\\u4e00-\\u9fa5]+$";
 
         protected const int WM_CONTEXTMENU = 123;
         protected const int WM_CHAR = 258;
@@ -411,10 +411,11 @@ namespace ZalsaFen.Library.ControlLib.TextBox
             {
                 string strNumber = GetNumber(Text);
                 // Pads or rounds to DecimalDigits on leaving. With DecimalDigits 2, "3.1" becomes
-                // "3.10". decimal.Parse throws if the normalised text is not a number.
-                if (m_iDecimalDigits > 0 && m_DecimalNumberText)
+                // "3.10". Normalised text that is not a number is kept unformatted.
+                decimal decValue;
+                if (m_iDecimalDigits > 0 && m_DecimalNumberText && decimal.TryParse(strNumber, out decValue))
                 {
-                    Text = string.Format("{0:F" + m_iDecimalDigits + "}", decimal.Parse(strNumber));
+                    Text = string.Format("{0:F" + m_iDecimalDigits + "}", decValue);
                 }
                 else
                 {
@@ -571,7 +572,8 @@ namespace ZalsaFen.Library.ControlLib.TextBox
                         Focus();
                         return true;
                     }
-                    decimal decNumber = decimal.Parse(strNumber);
+                    decimal decNumber;
+                    decimal.TryParse(strNumber, out decNumber);
                     // Zero is always refused under CalibrationSize, even when MinDecimal is 0.
                     if (decNumber == decimal.Zero)
                     {
@@ -611,7 +613,8 @@ namespace ZalsaFen.Library.ControlLib.TextBox
                 {
                     return false;
                 }
-                decimal decNumber = decimal.Parse(strNumber);
+                decimal decNumber;
+                decimal.TryParse(strNumber, out decNumber);
                 if (decNumber < MinDecimal)
                 {
                     UserMessageBox.Show(nodeName + " 不能小于 " + MinDecimal.ToString() + "，请重新录入！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, false, 0);
@@ -824,10 +827,10 @@ namespace ZalsaFen.Library.ControlLib.TextBox
                 // selection. Text "12" with the caret at 1 and "5" typed gives "152".
                 strTemp += strText;
                 strTemp += Text.Substring(SelectionStart + SelectionLength);
-                decimal decDecimal = Decimal.Parse(GetNumber(strTemp));
+                decimal decDecimal;
                 // Every intermediate value must fall inside the bounds. With MinDecimal 10, a
                 // first keystroke of "1" gives 1, which is refused.
-                if (decDecimal > m_dlMaxDecimal || decDecimal < m_dlMinDecimal)
+                if (Decimal.TryParse(GetNumber(strTemp), out decDecimal) && (decDecimal > m_dlMaxDecimal || decDecimal < m_dlMinDecimal))
                 {
                     return false;
                 }
