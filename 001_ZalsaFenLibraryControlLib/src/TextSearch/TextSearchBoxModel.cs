@@ -547,7 +547,7 @@ namespace ZalsaFen.Library.ControlLib.TextSearch
                 SelectedRow = SearchDataByDisplay(txtSearch.Text);
                 if (SelectedRow == null) txtSearch.Text = string.Empty;
             }
-            catch (Exception) {
+            finally {
                 OnLeave(e);
             }
         }
