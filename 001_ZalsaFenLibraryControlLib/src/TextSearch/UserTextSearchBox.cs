@@ -7,6 +7,8 @@ namespace ZalsaFen.Library.ControlLib.TextSearch
         private string m_strFilter;
         private string m_strSort;
         private string m_strCD_Code;
+        private System.Data.DataTable m_dtSource;
+        private System.Data.DataTable m_dtFiltered;
 
         [System.ComponentModel.Category("自定义的属性")]
         [System.ComponentModel.Description("设置过滤字符串")]
@@ -36,15 +38,14 @@ namespace ZalsaFen.Library.ControlLib.TextSearch
         private void FilterDataSource()
         {
             if (DataSource == null) return;
-            // A blank filter or sort leaves the view's current expression in place rather than
-            // clearing it.
-            if (!string.IsNullOrWhiteSpace(m_strFilter))
-                DataSource.DefaultView.RowFilter = m_strFilter;
-            if (!string.IsNullOrWhiteSpace(m_strSort))
-                DataSource.DefaultView.Sort = m_strSort;
-            // ToTable copies the filtered, sorted view into a new table, so each later filter or
-            // sort applies to the already reduced rows, not the rows first loaded.
-            DataSource = DataSource.DefaultView.ToTable();
+            if (m_dtSource == null || !ReferenceEquals(DataSource, m_dtFiltered)) m_dtSource = DataSource;
+            // A blank filter or sort clears the view's current expression.
+            m_dtSource.DefaultView.RowFilter = string.IsNullOrWhiteSpace(m_strFilter) ? string.Empty : m_strFilter;
+            m_dtSource.DefaultView.Sort = string.IsNullOrWhiteSpace(m_strSort) ? string.Empty : m_strSort;
+            // ToTable copies the filtered, sorted view into a new table; each later filter or
+            // sort applies to the rows first loaded, kept in m_dtSource.
+            m_dtFiltered = m_dtSource.DefaultView.ToTable();
+            DataSource = m_dtFiltered;
         }
 
         protected override void RefreshDataSource()
