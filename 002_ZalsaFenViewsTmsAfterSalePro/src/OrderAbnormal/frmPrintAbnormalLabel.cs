@@ -93,8 +93,8 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
                 ucbxlocation.DataSource = responseLocation.Data;
                 ucbxlocation.DisplayMember = "location";
                 ucbxlocation.ValueMember = "id";
-                // Both location combos are bound to the same list object.
-                ucbxsmlocation.DataSource = responseLocation.Data;
+                // Each location combo is bound to its own copy of the list.
+                ucbxsmlocation.DataSource = new List<Server.Web.Entity.Dal.AfterSale.Location>(responseLocation.Data);
                 ucbxsmlocation.DisplayMember = "location";
                 ucbxsmlocation.ValueMember = "id";
             }
