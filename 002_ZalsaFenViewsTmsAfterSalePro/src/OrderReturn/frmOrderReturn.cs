@@ -257,6 +257,12 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                         {
                             hawbdata = frm.data;
                         }
+                        else
+                        {
+                            this.utb_server_hawbcode.SelectAll();
+                            this.utb_server_hawbcode.Focus(); //获取焦点
+                            return;
+                        }
                     }
                     else
                     {
