@@ -95,8 +95,9 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
         private void Cam_NewFrame(object obj, NewFrameEventArgs eventArgs)
         {
             //绘图使用
-            bm = (Bitmap)eventArgs.Frame.Clone();
-            userPictureBox1.Image = bm;
+            Bitmap frame = (Bitmap)eventArgs.Frame.Clone();
+            bm = frame;
+            this.BeginInvoke(new Action(() => { userPictureBox1.Image = frame; }));
             // Each frame clones a new Bitmap and drops the reference to the previous one;
             // collecting here keeps those frames from piling up between collections.
             System.GC.Collect();
@@ -131,7 +132,11 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                     MemoryStream stream = ImgCompress.MakeThumbnail(filepath, ImgWidth, ImgHeight, "HW");
                     if (stream != null)
                     {
-                        Image img = Image.FromStream(stream);
+                        Image img;
+                        using (Image src = Image.FromStream(stream))
+                        {
+                            img = new Bitmap(src);
+                        }
                         UserPhotograph uimg = new UserPhotograph();
                         uimg.Name = filename;
                         uimg.ImgData = img;
