@@ -125,8 +125,12 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
         {
             if (GvResult.CurrentRow != null)
             {
-                // Fails if the selected row has no return code, for example a row from a failed
-                // registration.
+                // Does nothing if the selected row has no return code, for example a row from a
+                // failed registration.
+                if (GvResult.CurrentRow.Cells[colreturn_code.Name].Value == null)
+                {
+                    return;
+                }
                 string code = GvResult.CurrentRow.Cells[colreturn_code.Name].Value.ToString();
                 var response = AfterSaleService.GetOrderReturnImage(new Server.Web.Entity.BaseEntity.BasicRequest<string>() { Data = code });
                 if (response.Result == ZalsaFen.Server.Web.Common.Enum.BasicResult.ResultSuccess)
@@ -699,8 +703,14 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 //检测配置
                 if (string.IsNullOrWhiteSpace(objComConfig?.BalanceBaud) || string.IsNullOrWhiteSpace(objComConfig?.BalanceCom))
                 {
-                    MessageBox.Show("配置有误，请重新设置！");
-                    btnBalance.Text = "连接电子称";
+                    // The screen may be closed while the scale is still on; a closed screen gets
+                    // no update.
+                    if (this.IsHandleCreated && !this.IsDisposed)
+                        this.BeginInvoke(new Action(() =>
+                        {
+                            MessageBox.Show("配置有误，请重新设置！");
+                            btnBalance.Text = "连接电子称";
+                        }));
                     IsOpen = false;
                     return;
                 }
@@ -712,11 +722,13 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                     WeightInformationNew w2 = weightReader_com2.ReadInfo();
                     // Each successful read overwrites the weight box, including anything typed
                     // there.
-                    utb_real_weight.Text = w2.WData;
+                    if (this.IsHandleCreated && !this.IsDisposed)
+                        this.BeginInvoke(new Action(() => utb_real_weight.Text = w2.WData));
                 }
                 else
                 {
-                    btnBalance.Text = "连接电子称";
+                    if (this.IsHandleCreated && !this.IsDisposed)
+                        this.BeginInvoke(new Action(() => btnBalance.Text = "连接电子称"));
                     IsOpen = false;
                     break;
                 }
@@ -805,10 +817,10 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 utb_server_hawbcode.SelectAll();
                 return;
             }
-            decimal height = Convert.ToDecimal(utb_real_height.Text);
-            decimal length = Convert.ToDecimal(utb_real_length.Text);
-            decimal width = Convert.ToDecimal(utb_real_width.Text);
-            decimal weight = Convert.ToDecimal(utb_real_weight.Text);
+            decimal.TryParse(utb_real_height.Text, out decimal height);
+            decimal.TryParse(utb_real_length.Text, out decimal length);
+            decimal.TryParse(utb_real_width.Text, out decimal width);
+            decimal.TryParse(utb_real_weight.Text, out decimal weight);
             // A zero in any of the four values makes the product 0, so one check rejects all of
             // them.
             if (height * length * width * weight <= 0)
@@ -893,12 +905,12 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
                 // The total time covers only the insert, the grid update and printing, not the
                 // checks above.
                 runStopwatch.Restart();
-                var response = AfterSaleService.InsertOrderReturn(Request);
                 var row = new DataGridViewRow();
                 row.CreateCells(GvResult);
                 // The new row goes in at the top, and every branch and the catch block fill
                 // Rows[0].
                 GvResult.Rows.Insert(0, row);
+                var response = AfterSaleService.InsertOrderReturn(Request);
                 #region 插入列表信息
 
                 if (response.Result == BasicResult.ResultSuccess)
