@@ -31,17 +31,23 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.ShippingMark
             {
                 return;
             }
+            int boxNumber;
+            if (!int.TryParse(userTextBox1.Text, out boxNumber))
+            {
+                MessageTool.Show("签收数量格式错误！");
+                userTextBox1.Focus();
+                return;
+            }
             using (frmGetPhoto photoView = new frmGetPhoto())
             {
                 if (photoView.ShowDialog() == DialogResult.OK)
                 {
                     IAfterSaleService service = new AfterSaleService();
                     SignMAWBRequest request = new SignMAWBRequest();
-                    // Convert.ToInt32 throws on count text that is not a whole number within Int32
-                    // range.
+                    // The count text was parsed before the photo was taken.
                     request.Data = new SignMAWBRequestData
                     {
-                        BoxNumber = Convert.ToInt32(userTextBox1.Text),
+                        BoxNumber = boxNumber,
                         Image = photoView.image,
                         CustomerCode = txtcustomer.CustomerCode,
                         WAMBNumber = utb_orderNumber.Text
