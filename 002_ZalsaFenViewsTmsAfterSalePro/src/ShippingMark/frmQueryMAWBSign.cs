@@ -108,7 +108,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.ShippingMark
         }
         private void btnFind_Click(object sender, EventArgs e)
         {
-            Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            Query(pageControl1.PageSize, 1);
         }
 
         private void frmQueryMAWBSign_Load(object sender, EventArgs e)
