@@ -224,6 +224,10 @@ namespace ZalsaFen.Views.Tms.OrderPro.CannelOrder
                     // upload_path stays empty unless the upload dialog returns OK.
                     upload_path = Path.Combine("CancelOrderRefund", nowTime.ToString("yyyyMMdd"), identify + ".csv");
                 }
+                else
+                {
+                    return;
+                }
 
                 // This object is serialized as operate_data, so its property names become the JSON
                 // keys the job receives.
