@@ -25,6 +25,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
 
         OrderDelegateService m_OrderDelegateService = new OrderDelegateService();
         string m_order_id = string.Empty;
+        bool m_bFillingRow = false;
 
         /// <summary>
         /// Runs the three loaders in order; each reads m_order_id, which the constructor sets
@@ -143,6 +144,8 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
         private void AddDataGridViewRow(Csd_invoiceTR objTR)
         {
             int row = dgvResult.Rows.Add();
+            m_bFillingRow = true;
+            double dTotal, dQuantity;
 
             dgvResult.Rows[row].Cells[colinvoice_id.Name].Value = !string.IsNullOrEmpty(objTR.invoice_id) ? objTR.invoice_id : "";
             dgvResult.Rows[row].Cells[colinvoice_enname.Name].Value = !string.IsNullOrEmpty(objTR.invoice_enname) ? objTR.invoice_enname : "";
@@ -158,19 +161,18 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                 dgvResult.Rows[row].Cells[colunit_code.Name].Value = "";
 
             // Unit price is derived as total / quantity, shown to 2 places, e.g. 25.00 / 4 = 6.25.
-            // Rows from btnAdd have null fields and get "0.00". Rows read from the database always
-            // carry strings, so they take the division.
-            if (objTR.invoice_totalcharge != null && objTR.invoice_quantity != null)
-                dgvResult.Rows[row].Cells[colinvoice_charge.Name].Value = (double.Parse(objTR.invoice_totalcharge) / double.Parse(objTR.invoice_quantity)).ToString("f2");
+            // Rows with a missing, non-numeric or zero total or quantity get "0.00".
+            if (double.TryParse(objTR.invoice_totalcharge, out dTotal) && double.TryParse(objTR.invoice_quantity, out dQuantity) && dQuantity != 0)
+                dgvResult.Rows[row].Cells[colinvoice_charge.Name].Value = (dTotal / dQuantity).ToString("f2");
             else
                 dgvResult.Rows[row].Cells[colinvoice_charge.Name].Value = "0.00";
 
             dgvResult.Rows[row].Cells[colinvoice_totalcharge.Name].Value = !string.IsNullOrEmpty(objTR.invoice_totalcharge) ? objTR.invoice_totalcharge : "";
-            if (objTR.invoice_totalWeight != null && objTR.invoice_quantity != null)
+            if (double.TryParse(objTR.invoice_totalWeight, out dTotal) && double.TryParse(objTR.invoice_quantity, out dQuantity) && dQuantity != 0)
             {
                 // Unit weight is derived as total weight / quantity, shown to 3 places, e.g. 1.5 /
                 // 4 = 0.375.
-                dgvResult.Rows[row].Cells[colinvoice_weight.Name].Value = (Convert.ToDouble(objTR.invoice_totalWeight) / Convert.ToDouble(objTR.invoice_quantity)).ToString("f3");
+                dgvResult.Rows[row].Cells[colinvoice_weight.Name].Value = (dTotal / dQuantity).ToString("f3");
             }
             else
             {
@@ -182,6 +184,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             dgvResult.Rows[row].Cells[colhs_code.Name].Value = !string.IsNullOrEmpty(objTR.hs_code) ? objTR.hs_code : "";
             dgvResult.Rows[row].Cells[colinvoice_note.Name].Value = !string.IsNullOrEmpty(objTR.invoice_note) ? objTR.invoice_note : "";
             dgvResult.Rows[row].Cells[colinvoice_url.Name].Value = !string.IsNullOrEmpty(objTR.invoice_url) ? objTR.invoice_url : "";
+            m_bFillingRow = false;
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -218,10 +221,11 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             double dInvoice_Quantity = 0;//数量
             // Only edits to quantity, unit price or unit weight recalculate. The two total columns
             // are read-only and are written only here.
-            if (e.ColumnIndex == colinvoice_quantity.Index || e.ColumnIndex == colinvoice_charge.Index || e.ColumnIndex == colinvoice_weight.Index)
+            if (!m_bFillingRow && (e.ColumnIndex == colinvoice_quantity.Index || e.ColumnIndex == colinvoice_charge.Index || e.ColumnIndex == colinvoice_weight.Index))
             {
-                dInvoice_charge = Convert.ToDouble(dgvResult.CurrentRow.Cells[colinvoice_charge.Name].Value);
-                dInvoice_weight = Convert.ToDouble(dgvResult.CurrentRow.Cells[colinvoice_weight.Name].Value);
+                if (!double.TryParse(Convert.ToString(dgvResult.CurrentRow.Cells[colinvoice_charge.Name].Value), out dInvoice_charge)
+                    || !double.TryParse(Convert.ToString(dgvResult.CurrentRow.Cells[colinvoice_weight.Name].Value), out dInvoice_weight))
+                    return;
                 // A blank quantity counts as 0, so both totals become 0.
                 dInvoice_Quantity = string.IsNullOrEmpty(dgvResult.CurrentRow.Cells[colinvoice_quantity.Name].Value.ToString()) ? 0 : Convert.ToDouble(dgvResult.CurrentRow.Cells[colinvoice_quantity.Name].Value);
 
