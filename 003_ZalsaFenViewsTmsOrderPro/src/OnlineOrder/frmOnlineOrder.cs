@@ -148,6 +148,11 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
         }
         private void SetCheckBoxListControl(ZalsaFen.Library.ControlLib.ComboBox.ComBoxCheck control, string DisplayColumn, string ValueColumn, object data)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(() => SetCheckBoxListControl(control, DisplayColumn, ValueColumn, data)));
+                return;
+            }
             control.DataSource = data;
             control.DisplayMember = DisplayColumn;
             control.ValueMember = ValueColumn;
@@ -494,10 +499,10 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                             tr.order_id = item.order_id.ToString();
                             string orderstr;
                             orderstr = DateTime.Now.Date.ToString("yyMMdd");
-                            if (!string.IsNullOrEmpty(item.refer_hawbcode.ToString().Trim()))
+                            if (!string.IsNullOrEmpty(item.refer_hawbcode?.ToString().Trim()))
                                 tr.refer_hawbcode = item.refer_hawbcode.ToString();
                             tr.shipper_hawbcode = item.shipper_hawbcode.ToString();
-                            tr.server_hawbcode = item.server_hawbcode.ToString();
+                            tr.server_hawbcode = item.server_hawbcode?.ToString();
                             Del.DeleteCustomerOrder(tr);
                             sucess++;
                         }
@@ -577,14 +582,18 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
         /// <returns></returns>
         private bool CheckOrderStatus()
         {
-            // CheckOrderStatus returns true only when every checked row has status name 已预报 or
-            // 已收货; no checked rows also returns true. The first other status shows a message and
-            // returns false.
+            // CheckOrderStatus returns true only when every checked row (or, with none checked,
+            // every selected row) has status name 已预报 or 已收货; no such rows also returns true.
+            // The first other status shows a message and returns false.
             if (dgvResult.CurrentRow == null)
             {
                 return false;
             }
             List<DataGridViewRow> dgvRowList = dgvResult.GetSelectRows();
+            if (dgvRowList.Count == 0)
+            {
+                dgvRowList = DataGridViewTools.GetSelectDGVRow(dgvResult) ?? dgvRowList;
+            }
 
             for (int i = 0; i < dgvRowList.Count; i++)
             {
@@ -756,8 +765,8 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             DataTable dtt = new DataTable();
             foreach (DataGridViewRow item in lsit)
             {
-                DataRow row = (item.DataBoundItem as DataRowView).Row;
-                dts = m_OrderDelegateService.FindInvoice(row["order_id"].ToString());
+                GetOnlineOrderByBasicPagingResponseData row = item.DataBoundItem as GetOnlineOrderByBasicPagingResponseData;
+                dts = m_OrderDelegateService.FindInvoice(row.order_id.ToString());
                 dtt.Merge(dts);
             }
             ExcelHelper.ExportCisInvoice(dialog.FileName, HandelTable(dtt));
@@ -766,7 +775,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
 
         /// <summary>
         /// Merges declaration lines that share HS code and English name into one row. The row kept
-        /// is the first after ordering by the unit-price text. Its quantity becomes the group sum,
+        /// is the first after ordering by numeric unit price. Its quantity becomes the group sum,
         /// and its total is recomputed as summed quantity times its unit price; other columns come
         /// from the kept row. Example: (qty 2, total 10) and (qty 3, total 12) give unit prices 5
         /// and 4, and the result is unit 4, qty 5, total 20.
@@ -793,7 +802,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             List<SKUModel> skulist = new List<SKUModel>();
             foreach (var item in lgroup)
             {
-                SKUModel sku = item.ToList().OrderBy(a => a.unitPrice).ToList()[0];
+                SKUModel sku = item.ToList().OrderBy(a => decimal.Parse(a.unitPrice)).ToList()[0];
                 sku.Qty = item.ToList().Sum(a => decimal.Parse(a.Qty)).ToString();
                 sku.Total = (decimal.Parse(sku.Qty) * decimal.Parse(sku.unitPrice)).ToString();
                 skulist.Add(sku);
@@ -842,7 +851,8 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                 if (lsit == null || !(lsit.Count > 0))
                     return;
                 FolderBrowserDialog fbd = new FolderBrowserDialog(); // 选择本地存储位置
-                fbd.ShowDialog();
+                if (fbd.ShowDialog() != DialogResult.OK)
+                    return;
                 m_ListRowCount = lsit.Count;
                 foreach (var item in lsit)
                 {
