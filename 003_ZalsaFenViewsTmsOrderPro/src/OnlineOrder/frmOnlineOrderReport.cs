@@ -125,6 +125,13 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
 
         private void SetCheckBoxListControl(ComBoxCheck control, string DisplayColumn, string ValueColumn, object data)
         {
+            // The lookup task runs off the UI thread, so the control is set on the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(() => SetCheckBoxListControl(control, DisplayColumn, ValueColumn, data)));
+                return;
+            }
+
             // DataSource is assigned before the display and value members.
             control.DataSource = data;
             control.DisplayMember = DisplayColumn;
