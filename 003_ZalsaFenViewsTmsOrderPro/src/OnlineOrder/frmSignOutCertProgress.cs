@@ -81,7 +81,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                     {
                         MessageTool.Show("导出失败，" + failMessages[0]);
                     }
-                    this.Close();
+                    this.Invoke(new Action(() => this.Close()));
                 }
                 catch (Exception ex)
                 {
@@ -129,7 +129,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                     }
                 }
                 //进度 +1  
-                progressBar1.Value += 1;
+                AddProgress(1);
             });
             //延时等于500毫秒这样才能看到进度条的效果 
             await Task.Delay(500);
@@ -138,7 +138,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             {
                 ZipHelper.ZipFiles(downloadRecords.ToArray(), CreatePDFLabelDirectory(), zipPath);
                 //进度 +1  
-                progressBar1.Value += 1;
+                AddProgress(1);
                 await Task.Delay(200);
                 // Temporary PDFs are deleted only after the zip is written.
                 foreach (string item in downloadRecords)
@@ -147,14 +147,25 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                     File.Delete(CreatePDFLabelDirectory() + "\\" + item);
                 }
                 //进度 +1  
-                progressBar1.Value += 1;
+                AddProgress(1);
             }
             else
             {
                 // Adds the zip and delete steps at once so the bar still ends at Maximum, e.g. 5
                 // numbers give Maximum 7.
-                progressBar1.Value += 2;
+                AddProgress(2);
             }           
+        }
+        /// <summary>
+        /// Moves the bar on the form's thread; workers and the steps after the await call this
+        /// off it. Without a window there is no thread to hand over to, so the bar is set here.
+        /// </summary>
+        private void AddProgress(int step)
+        {
+            if (this.InvokeRequired)
+                this.Invoke(new Action(() => progressBar1.Value += step));
+            else
+                progressBar1.Value += step;
         }
         /// <summary>
         /// 创建PDF标签路径
