@@ -267,6 +267,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     }
                     lstHawbCode.Add(hawbCode);
                     lstWeight.Add(weight);
+                    row.Cells[status_code.Name].Value = "正在提交中";
                 }
                 // Lookups, charge calculations and service calls run on a worker thread so the
                 // form stays responsive. Any exception escaping ChangeWeight is swallowed, and the
@@ -314,6 +315,8 @@ namespace ZalsaFen.Views.Tms.OrderPro
             // which stays empty when chkUpdateServerWeight is unchecked.
             for (int i = 0; i < lstHawbCode.Count; i++)
             {
+                try
+                {
                 ZalsaFen.Client.ServicesQuote.ExpressExportService.ExpressExportCondition condition = new Client.ServicesQuote.ExpressExportService.ExpressExportCondition();
                 condition.HawbCode = lstHawbCode[i];
                 condition.TMSID = SystemUser.Tms_id;
@@ -334,9 +337,6 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     // for the order's bs_id, so that table must have at least one row.
                     product.CalculateChargeWeight(dta.Rows[0]["product_code"].ToString(), dta.Rows[0]["destination_countrycode"].ToString(), lstWeight[i], dta.Rows[0]["arrival_date"].ToString()
                         , dt.Rows[0]["involume_length"].ToString(), dt.Rows[0]["involume_width"].ToString(), dt.Rows[0]["involume_height"].ToString());
-                    lstHawbCodea.Add(lstHawbCode[i]);
-                    lstWeighta.Add(lstWeight[i]);
-                    lstChargeWeighta.Add(product.TotalChargeWeight.ToString());
                     if (chkUpdateServerWeight.Checked)
                     {
                         // The shipping charge weight is computed from the server channel rather
@@ -345,6 +345,9 @@ namespace ZalsaFen.Views.Tms.OrderPro
                       , dt.Rows[0]["involume_length"].ToString(), dt.Rows[0]["involume_width"].ToString(), dt.Rows[0]["involume_height"].ToString());
                         lstOutChargeWeighta.Add(channel.TotalChargeWeight.ToString());
                     }
+                    lstHawbCodea.Add(lstHawbCode[i]);
+                    lstWeighta.Add(lstWeight[i]);
+                    lstChargeWeighta.Add(product.TotalChargeWeight.ToString());
                     // i counts every waybill, including unknown ones, so a batch can hold fewer
                     // than ten. For example, with 25 waybills where the 4th is unknown, batches
                     // are sent at i = 9 (9 entries) and i = 19 (10 entries), and the last 5 go
@@ -361,6 +364,11 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 else
                 {
                     SetStatus(lstHawbCode[i], "重量修改失败(运单号不存在)", Color.Red);
+                }
+                }
+                catch (Exception ex)
+                {
+                    SetStatus(lstHawbCode[i], ex.Message, Color.Red);
                 }
             }
             // Sends the remainder that did not fill a batch of ten.
