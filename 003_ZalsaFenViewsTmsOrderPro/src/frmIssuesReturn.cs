@@ -141,7 +141,19 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 exCondition.pagesize = 50;
                 exCondition.currentpage = 1;
                 string outMsg = "";
-                DataTable dt = m_ExpressExportDelegateService.FindExpress(exCondition, ref outMsg);
+                DataTable dt;
+                try
+                {
+                    dt = m_ExpressExportDelegateService.FindExpress(exCondition, ref outMsg);
+                }
+                catch (Exception exp)
+                {
+                    ExceptionMsg em = new ExceptionMsg(exp);
+                    labMessage.Flash(em.MessagesText);
+                    txtHawbCode.Text = "";
+                    txtHawbCode.Focus();
+                    return;
+                }
                 if (dt == null || dt.Rows.Count.Equals(0) || dt.Columns.Count.Equals(0))
                 {
                     labMessage.Flash(MessageTool.getMessageContent("10001"));
@@ -161,8 +173,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     txtHawbCode.Focus();
                     return;
                 }
-                // Only the return call is guarded here. An exception from the lookup above leaves
-                // this handler uncaught.
+                // The return call is guarded here, separately from the lookup above.
                 try
                 {
                     m_ExpressExportDelegateService.ExpressReturn(m_Bs_id, rblRetrunType.SelectedValue, SystemUser.User_ID, txtreturn_note.Text.Trim());
