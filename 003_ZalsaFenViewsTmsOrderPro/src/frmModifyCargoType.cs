@@ -123,6 +123,10 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 {
                     return;
                 }
+                if (m_Row == null && listId == null)
+                {
+                    return;
+                }
                 if (m_Row!=null)
                 {
                     // An empty current type never blocks the save; only an exact match with the
