@@ -601,13 +601,16 @@ namespace ZalsaFen.Views.Tms.OrderPro
                                     //清空
                                     bsidList.Clear();
                                 }
-                                UpdateDataSource(rows[i]["bs_id"].ToString());
                             }
                             // Sends whatever is left after the last full chunk. With fewer than 11
                             // rows this is the only call.
                             if (bsidList.Count > 0)
                             {
                                 m_ExpressExportDelegateService.CancelCheckOutExpresss(bsidList, SystemUser.User_ID, note_Content);
+                            }
+                            for (int i = 0; i < rows.Count; i++)
+                            {
+                                UpdateDataSource(rows[i]["bs_id"].ToString());
                             }
                         }
                     }
@@ -1369,9 +1372,17 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 dtAll.Merge(dtMergeSource);
             }
 
-            ZalsaFen.Library.FileLib.ExcelHelper.ExportCisInvoice(saveFile.FileName, HandelTable(dtAll));
+            try
+            {
+                ZalsaFen.Library.FileLib.ExcelHelper.ExportCisInvoice(saveFile.FileName, HandelTable(dtAll));
 
-            MessageTool.Show("导出清关发票成功!");
+                MessageTool.Show("导出清关发票成功!");
+            }
+            catch (Exception ex)
+            {
+                ExceptionMsg frm = new ExceptionMsg(ex);
+                frm.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -1391,7 +1402,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 model.Total = row["invoice_totalcharge"].ToString();
                 // Unit price is total divided by quantity, e.g. 10 / 4 = 2.5. A zero quantity
                 // throws DivideByZeroException, and an empty or non-numeric value throws
-                // FormatException. Nothing in this path catches either.
+                // FormatException. The export click handler catches either and shows it.
                 model.unitPrice = (decimal.Parse(model.Total) / decimal.Parse(model.Qty)).ToString();
                 model.hsTaxrate = row["HSTaxrate"].ToString();
                 model.certificateRemark = row["CertificateRemark"].ToString();
