@@ -11,6 +11,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
     {
        private  string ShippingMarkNumber;
        private SearchShippingMarksResponse response;
+       private bool isClosing;
         public frmPackageShippingMarkInfo(string ShippingMarkNumber)
         {
             InitializeComponent();
@@ -46,7 +47,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
         private void frmPackageShippingMarkInfo_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            this.Close();
+            if (!isClosing) { isClosing = true; this.Close(); }
         }
         #endregion
     }
