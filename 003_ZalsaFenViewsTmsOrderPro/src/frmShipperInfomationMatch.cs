@@ -111,12 +111,21 @@ namespace ZalsaFen.Views.Tms.OrderPro
         private async void ubt_match_Click(object sender, EventArgs e)
         {
 
+            ubt_match.Enabled = false;
             Stopwatch sw = new Stopwatch();
             sw.Start();
-            await Run();
+            try
+            {
+                await Run();
+            }
+            finally
+            {
+                ubt_match.Enabled = true;
+            }
             sw.Stop();
             // Seconds with two decimals, e.g. 12.345 shows as "12.35".
-            MessageBox.Show("匹配成功，耗时：" + sw.Elapsed.TotalSeconds.ToString("F2"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (ubtResult.Visible)
+                MessageBox.Show("匹配成功，耗时：" + sw.Elapsed.TotalSeconds.ToString("F2"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void ubtResult_Click(object sender, EventArgs e)
@@ -138,7 +147,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 var isOpened = saveFileDialog.ShowDialog();
                 if (isOpened == DialogResult.OK)
                 {
-                    System.IO.File.Copy(bufferPath, saveFileDialog.FileName);
+                    System.IO.File.Copy(bufferPath, saveFileDialog.FileName, true);
                 }
             }
             catch (Exception)
@@ -180,9 +189,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
             {
                 Cursor = Cursors.WaitCursor;
                 ulbSchedule.Visible = true;
-                Task taskReadExcel =  Task.Run(() => {
-                    this.ReadExcel();
-                });
+                Task taskReadExcel =  Task.Run(() => this.ReadExcel());
 
                 Task taskWriteCsv = Task.Run(() => {
                     this.WriteCsv();
@@ -202,6 +209,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 // true and writeQueue is empty, so every matched batch reaches the file before
                 // writeCompleted.
                 queryCompleted = true;
+                await taskReadExcel;
 
                 // WriteCsv reports completion only through writeCompleted. The counts are shown
                 // once the buffer file is fully written, checked every second.
@@ -226,6 +234,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
             finally
             {
+                queryCompleted = true;
                 Cursor = Cursors.Default;
             }
 
@@ -307,6 +316,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
             {
                 if (fileStream != null)
                     fileStream.Close();
+                readCompleted = true;
             }
 
             await Task.Delay(500);
@@ -330,10 +340,11 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     var builder = new System.Text.StringBuilder();
                     while (true)
                     {
-                        // The header line is written once, when the first processed batch arrives.
-                        if (writeQueue.Count > 0)
+                        // The header line is written once, when the first processed batch arrives
+                        // or when querying has ended.
+                        if (writeQueue.Count > 0 || this.queryCompleted)
                         {
-                            sw.WriteLine(string.Join(",", headerList));
+                            sw.WriteLine(string.Join(",", headerList.Select(v => CsvField(v))));
                             break;
                         }
                         else
@@ -349,7 +360,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                             {
                                 // Column 0 (shipper) comes first, then sheet columns 1..n,
                                 // matching the order of headerList.
-                                sw.WriteLine(string.Join(",", workItem[i].ItemArray));
+                                sw.WriteLine(string.Join(",", workItem[i].ItemArray.Select(v => CsvField(v))));
                             }
                         }
 
@@ -359,6 +370,14 @@ namespace ZalsaFen.Views.Tms.OrderPro
             }
 
             writeCompleted = true;
+        }
+
+        private static string CsvField(object value)
+        {
+            string s = value?.ToString() ?? "";
+            if (s.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)
+                s = "\"" + s.Replace("\"", "\"\"") + "\"";
+            return s;
         }
 
         /// <summary>
