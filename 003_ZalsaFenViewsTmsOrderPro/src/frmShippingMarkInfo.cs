@@ -138,6 +138,11 @@ namespace ZalsaFen.Views.Tms.OrderPro
             m_MasterShippingArrivalEnterRemarkRequestData.ArrivalEnterRemark = utxtArrivalEnterRemark.Text.Trim();
             m_MasterShippingArrivalEnterRemarkRequestData.BatchNumber = m_BatchNumber;
             ServiceResponse m_ServiceResponse = new TmsApiMamageService().MasterShippingArrivalEnterRemark(m_MasterShippingArrivalEnterRemarkRequestData);
+            if (m_ServiceResponse == null)
+            {
+                MessageBox.Show(ErrorMessage.SystemDepthError.Message);
+                return;
+            }
             if (m_ServiceResponse.ResponseResult == Client.ServicesQuote.TmsApiMamageService.Result.成功)
             {
                 this.Close();
