@@ -32,9 +32,8 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            // This searches from the pager's current page, not page 1. For example, pressing Find
-            // while on page 3 requests page 3 with the new filters.
-            Query(pageControl1.PageCurrent, pageControl1.PageSize);
+            // A new search always starts from page 1, whatever page the pager is on.
+            Query(1, pageControl1.PageSize);
             ///编辑框的选择文本
             tb_BatchNumber.SelectAll();
             tb_BatchNumber.Focus();
@@ -137,11 +136,20 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     {
                         // CustomerID must parse as an int, or Convert.ToInt32 throws.
                         var dt = GetTmsUserList(Convert.ToInt32(ucbxcustomer.CustomerID));
-                        // A null or empty list adds no CreatedList. A customer with no TMS users
-                        // in the cache is then not filtered at all.
+                        // A null or empty list means no marks can match this customer, so the
+                        // grid is cleared and nothing is requested.
                         if (dt != null && dt.Count > 0)
                         {
                             searchInternalBranchOrderRequest.CreatedList = dt.ToArray();
+                        }
+                        else
+                        {
+                            udgv_Result1.DataSource = null;
+                            pageControl1.Count = 0;
+                            pageControl1.PageCurrent = CurrentPage;
+                            pageControl1.PageControl_Load(null, null);
+                            MessageTool.Show(ErrorMessage.RecordsNoFound.Message);
+                            return;
                         }
                     }
                     // This is set even when nothing is chosen, so index 0 ("全部") is sent as
@@ -353,7 +361,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 }
             }
             // Null means the cache is empty or has no rows for this customer. The caller treats
-            // that as "no customer filter".
+            // that as "no matching marks".
             return null;
         }
         #endregion
@@ -376,12 +384,12 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
         private void tb_BatchNumber_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter runs the same search as Find, on the pager's current page.
+            // Enter runs the same search as Find, from page 1.
             if (e.KeyCode == Keys.Return)
             {
                 //编辑框的选择文本
                 tb_BatchNumber.SelectAll();
-                Query(pageControl1.PageCurrent, pageControl1.PageSize);
+                Query(1, pageControl1.PageSize);
             }
         }
     }
