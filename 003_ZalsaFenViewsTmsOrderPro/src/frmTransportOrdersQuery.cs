@@ -82,9 +82,8 @@ namespace ZalsaFen.Views.Tms.OrderPro
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            // The search runs with the pager's current page, so searching after paging stays on
-            // that page number instead of going back to page 1.
-            Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            // A new search always starts from page 1, whatever page the pager was showing.
+            Query(pageControl1.PageSize, 1);
         }
 
         private void pageControl1_DataBind()
@@ -216,7 +215,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         {
             if (e.KeyCode == Keys.Return)
             {
-                Query(pageControl1.PageSize, pageControl1.PageCurrent);
+                Query(pageControl1.PageSize, 1);
             }
         }
         /// <summary>获取运输总单状态
