@@ -88,7 +88,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 {
                     // If the call fails or throws, the caller gets the empty item created above
                     // rather than null.
-                    result = response.Data.Data.FirstOrDefault();
+                    result = response.Data.Data.FirstOrDefault() ?? result;
                 }
 
             }
