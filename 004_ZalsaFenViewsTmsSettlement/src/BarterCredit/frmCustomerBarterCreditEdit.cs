@@ -118,7 +118,7 @@ namespace ZalsaFen.Views.Tms.Settlement.BarterCredit
                     return;
                 }
 
-                if (dtpcca_enddate.Value < DateTime.Now)
+                if (m_Row.cca_type != Server.Web.Common.Enum.CreditType.预下单 && dtpcca_enddate.Value < DateTime.Now)
                 {
                     MessageTool.Show("10043");
                     return;
