@@ -203,6 +203,9 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             // An empty CustomerID means no customer is chosen, so the name and both balance labels
             // are cleared.
+            dtBalance = null;
+            labCustomerBalance.Text = string.Empty;
+            labPaymentDayBalance.Text = string.Empty;
             if (!string.IsNullOrWhiteSpace(txtcustomer.CustomerID))
             {
                 CustomerAccountBalanceInfoCondition condition = new CustomerAccountBalanceInfoCondition();
@@ -212,12 +215,12 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                 if (freightPaymentDay != null && freightPaymentDay.Rows.Count > 0)
                 {
                     // Cached so a later currency change can refresh the labels without another
-                    // service call. It is replaced only when the query returns rows.
+                    // service call. It stays empty when the query returns no rows.
                     dtBalance = freightPaymentDay;
                     for (int i = 0; i < freightPaymentDay.Rows.Count; i++)
                     {
                         // Every matching row rewrites the labels, so the last match wins. If no
-                        // row matches, the labels keep their previous text.
+                        // row matches, the labels stay empty.
                         if (cobck_code.SelectedValue.ToString() != "" && cobck_code.SelectedValue.ToString().Equals(freightPaymentDay.Rows[i]["currency"].ToString()))
                         {
                             labCustomerBalance.Text = "客户余额：" + freightPaymentDay.Rows[i]["csp_amount"].ToString();
