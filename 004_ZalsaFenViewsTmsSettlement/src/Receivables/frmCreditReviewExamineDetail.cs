@@ -141,7 +141,11 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                                 try
                                 {
                                     PictureBox pciture = new PictureBox();
-                                    var image = Image.FromStream(stream);
+                                    Image image;
+                                    using (var sourceImage = Image.FromStream(stream))
+                                    {
+                                        image = new Bitmap(sourceImage);
+                                    }
                                     pciture.SizeMode = PictureBoxSizeMode.Zoom;
                                     pciture.Image = image;
                                     pciture.Size = new Size(image.Width, image.Height);
