@@ -324,7 +324,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         {
                             if (list.Image != null)
                             {
-                                string extsion = list.FileName.Substring(list.FileName.LastIndexOf("."));
+                                string extsion = list.FileName.LastIndexOf(".") >= 0 ? list.FileName.Substring(list.FileName.LastIndexOf(".")) : string.Empty;
                                 // Each file gets a new GUID name, so repeated downloads into one
                                 // folder do not reuse a name that FileMode.Create would overwrite.
                                 using (FileStream stream = new FileStream(path + Guid.NewGuid().ToString() + extsion, System.IO.FileMode.Create, System.IO.FileAccess.Write))
