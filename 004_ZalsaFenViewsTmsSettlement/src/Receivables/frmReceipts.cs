@@ -72,6 +72,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         public event SaveEventHandler Save;
        
         string ibr_payablefundid = string.Empty;
+        string m_PrintTransactionno = string.Empty;
 
         DataTable dtBalance = null;
         bool m_ReceiptPayment = false;
@@ -278,14 +279,16 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                 condition.customer_id = this.txtcustomer.CustomerID;
                 condition.tms_id = SystemUser.Tms_id;
                 DataTable dtMoney = this.m_CustomerDelegateService.FindCustomerAccountBalanceInfo(condition);
+                dtBalance = dtMoney;
+                this.labCustomerBalance.Text = string.Empty;
+                this.labPaymentDayBalance.Text = string.Empty;
                 if (dtMoney != null && dtMoney.Rows.Count > 0)
                 {
-                    dtBalance = dtMoney;
                     for (int i = 0; i < dtMoney.Rows.Count; i++)
                     {
                         // Every row is scanned and the last one whose currency matches the
-                        // selected currency sets the labels. If none matches, the labels keep
-                        // their previous text.
+                        // selected currency sets the labels. If none matches, the labels stay
+                        // empty.
                         if (this.cobck_code.SelectedValue.ToString() != "" && this.cobck_code.SelectedValue.ToString().Equals(dtMoney.Rows[i]["currency"].ToString()))
                         {
                             this.labCustomerBalance.Text = "客户余额：" + dtMoney.Rows[i]["csp_amount"].ToString() + " (" + dtMoney.Rows[i]["currency"].ToString() + ")";
@@ -299,6 +302,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             {
                 this.txtcustomername.Text = string.Empty;
                 this.labCustomerBalance.Text = string.Empty;
+                this.labPaymentDayBalance.Text = string.Empty;
+                dtBalance = null;
             }
             GenerateRemark();
         }
@@ -598,11 +603,11 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                             string _sc_id = m_ReceivablesDelegateService.SaveReceivables(param);
 
                             MessageTool.Show("10008", false);
+                            // print() reads ibr_payablefundid and the saved number.
+                            ibr_payablefundid = _sc_id;
+                            m_PrintTransactionno = param.sc_transactionno;
                             if (Save != null)		//如果父窗体已经设置事件,则在此处触发
                             {
-                                // print() reads ibr_payablefundid, and in this path it is updated
-                                // only when a handler is attached to Save.
-                                ibr_payablefundid = _sc_id;
                                 Save(_sc_id);
                             }
                             // Reset restores the preset customer and amount when m_Customer_code
@@ -613,6 +618,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         {
                             //收入转收款
                             ibr_payablefundid = m_ReceivablesDelegateService.SaveCashCheckinPayment(param,m_ListBs_id);
+                            m_PrintTransactionno = param.sc_transactionno;
                             // Setting DialogResult on a modal form closes it, so the caller reads
                             // ibr_payablefundid afterwards.
                             this.DialogResult = DialogResult.OK;
@@ -712,7 +718,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             // returned by SelectPrintParameterValue.
             oi.CustomerName = dt.Rows[0]["客户名称"].ToString();
             oi.CustomerCode2 = dt.Rows[0]["客户编码"].ToString();
-            oi.Transactionno = this.txtsc_transactionno.Text.Trim();
+            oi.Transactionno = string.IsNullOrEmpty(m_PrintTransactionno) ? this.txtsc_transactionno.Text.Trim() : m_PrintTransactionno;
             oi.CreateUser = SystemUser.User_Name;
             oi.CreateDate = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             oi.ProductCnname = dt.Rows[0]["渠道"].ToString();
@@ -747,9 +753,15 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
 
         private void btnSaveAndPrint_Click(object sender, EventArgs e)
         {
-            // print() runs after btnSave_Click returns, whichever way it returned, and prints the
-            // id ibr_payablefundid holds at that point.
+            // print() runs only when btnSave_Click stored a new id in ibr_payablefundid.
+            string strLastId = ibr_payablefundid;
+            ibr_payablefundid = string.Empty;
             btnSave_Click(null, null);
+            if (string.IsNullOrEmpty(ibr_payablefundid))
+            {
+                ibr_payablefundid = strLastId;
+                return;
+            }
             print();
         }
 
