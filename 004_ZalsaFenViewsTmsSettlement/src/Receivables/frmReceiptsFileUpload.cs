@@ -113,12 +113,13 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             DataTable dtFileConfig = CacheService.GetCacheTable("sys_ftp_config");
             if (dtFileConfig != null && dtFileConfig.Rows.Count > 0)
             {
+                int index = this.cbbServer.SelectedIndex;
                 // A DBNull cell turns into an empty string through ToString, so a missing column
                 // value leaves the field as "".
-                this.serverHost = string.IsNullOrEmpty(dtFileConfig.Rows[0]["ftp_ip"].ToString()) ? "" : dtFileConfig.Rows[0]["ftp_ip"].ToString();
-                this.userName = string.IsNullOrEmpty(dtFileConfig.Rows[0]["ftp_user_name"].ToString()) ? "" : dtFileConfig.Rows[0]["ftp_user_name"].ToString();
-                this.passWord = string.IsNullOrEmpty(dtFileConfig.Rows[0]["ftp_password"].ToString()) ? "" : dtFileConfig.Rows[0]["ftp_password"].ToString();
-                this.folder = string.IsNullOrEmpty(dtFileConfig.Rows[0]["ftp_folder"].ToString()) ? "" : dtFileConfig.Rows[0]["ftp_folder"].ToString();
+                this.serverHost = string.IsNullOrEmpty(dtFileConfig.Rows[index]["ftp_ip"].ToString()) ? "" : dtFileConfig.Rows[index]["ftp_ip"].ToString();
+                this.userName = string.IsNullOrEmpty(dtFileConfig.Rows[index]["ftp_user_name"].ToString()) ? "" : dtFileConfig.Rows[index]["ftp_user_name"].ToString();
+                this.passWord = string.IsNullOrEmpty(dtFileConfig.Rows[index]["ftp_password"].ToString()) ? "" : dtFileConfig.Rows[index]["ftp_password"].ToString();
+                this.folder = string.IsNullOrEmpty(dtFileConfig.Rows[index]["ftp_folder"].ToString()) ? "" : dtFileConfig.Rows[index]["ftp_folder"].ToString();
             }
         }
         #endregion
@@ -214,7 +215,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                         Sys_ftp_operationTR sysFtpOperation = new Sys_ftp_operationTR();
                         // The name is split at its first dot, so "scan.page1.jpg" gives the name
                         // "scan" and the type and suffix "page1.jpg".
-                        sysFtpOperation.field_name = strFileName.Substring(0, strFileName.IndexOf('.'));
+                        sysFtpOperation.field_name = strFileName.IndexOf('.') >= 0 ? strFileName.Substring(0, strFileName.IndexOf('.')) : strFileName;
                         sysFtpOperation.field_alias = strFileAlias;
                         sysFtpOperation.field_type = strFileName.Substring(strFileName.IndexOf('.') + 1);
                         sysFtpOperation.field_suffix = strFileName.Substring(strFileName.IndexOf('.') + 1);
