@@ -32,6 +32,10 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
     {
         // 主键ID
         private string ibr_payablefundid = string.Empty;
+        // 打印用的客户及单据号
+        private string m_PrintCustomerName = string.Empty;
+        private string m_PrintCustomerCode = string.Empty;
+        private string m_PrintTransactionno = string.Empty;
 
         SettlementDelegateService m_SettlementDelegateService = new SettlementDelegateService();
         public ReceiptsType CurrentReceiptsType
@@ -364,6 +368,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                 }
             }
             #endregion
+            bool saved = false;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -387,7 +392,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                 #region 确认收款交易单号是否正确
                 // The user has to confirm the customer, date, type, currency, amount and number
                 // before anything is saved. Cancelling clears the number field, and returning here
-                // still runs the finally block, which closes the form.
+                // leaves the form open.
                 frmReceiptsConfrim frmReceiptsConfrim = new frmReceiptsConfrim(txtcustomer.CustomerCode, this.dtpsc_transactiondate.Value.ToString(BasicConstant.FORMAT_DATETIME_MODEL), m_CurrentReceiptsType == ReceiptsType.CA ? "现金" : "非现金", cobck_code.SelectedValue, txtsc_currentamount.Value.ToString("f2"), this.txtsc_transactionno.Text.Trim());
                 if (frmReceiptsConfrim.ShowDialog() != DialogResult.OK)
                 {
@@ -470,6 +475,9 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     {
                         MessageTool.Show("收款数据保存成功！");
                     }
+                    m_PrintCustomerName = this.txtcustomer.CustomerName;
+                    m_PrintCustomerCode = this.txtcustomer.CustomerCode;
+                    m_PrintTransactionno = objRecevables.sc_transactionno;
                     // After a new receipt is saved the form is cleared, including amount and
                     // customer.
                     Reset(true);
@@ -484,6 +492,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     this.Close();
                 }
                 ckbAutoCode_CheckedChanged(null, null);
+                saved = true;
             }
             catch (Exception ex)
             {
@@ -494,10 +503,11 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             finally
             {
 
-                // The finally block always closes the form, whether the save succeeded, failed or
-                // was cancelled.
+                // The form is closed only after a successful save; a failed or cancelled save
+                // leaves it open.
                 this.Cursor = Cursors.Default;
-                this.Close();
+                if (saved)
+                    this.Close();
             }
         }
 
@@ -640,9 +650,9 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         private OrderInfoItem GetPrintData(DataTable dt)
         {
             OrderInfoItem orderInfoItem = new OrderInfoItem();
-            orderInfoItem.CustomerName = this.txtcustomer.CustomerName;
-            orderInfoItem.CustomerCode2 = this.txtcustomer.CustomerCode;
-            orderInfoItem.Transactionno = this.txtsc_transactionno.Text.Trim();
+            orderInfoItem.CustomerName = m_PrintCustomerName;
+            orderInfoItem.CustomerCode2 = m_PrintCustomerCode;
+            orderInfoItem.Transactionno = m_PrintTransactionno;
             orderInfoItem.CreateUser = SystemUser.User_Name;
             orderInfoItem.CreateDate = System.DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             // Only the first row is read, and these Chinese column names must match what
@@ -700,7 +710,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             // printed, but the temporary file is still deleted.
             if (!string.IsNullOrEmpty(str))
             {
-                info.Arguments = "/p /h \\" + pdfTemppath + "\"" + "\"" + str + "\"";
+                info.Arguments = "/p /h \"" + pdfTemppath + "\" \"" + str + "\"";
                 pro.StartInfo = info;
                 pro.Start();
                 // Waiting for the print process keeps the PDF on disk until it has been handed
@@ -778,12 +788,13 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
 
             if (dtFtpConfig != null && dtFtpConfig.Rows.Count > 0)
             {
-                // Connection settings always come from the first row of sys_ftp_config. The
-                // cbbServer selection is only written into the operation record.
-                serverHost = string.IsNullOrEmpty(dtFtpConfig.Rows[0]["ftp_ip"].ToString()) ? "" : dtFtpConfig.Rows[0]["ftp_ip"].ToString();
-                userName = string.IsNullOrEmpty(dtFtpConfig.Rows[0]["ftp_user_name"].ToString()) ? "" : dtFtpConfig.Rows[0]["ftp_user_name"].ToString();
-                passWord = string.IsNullOrEmpty(dtFtpConfig.Rows[0]["ftp_password"].ToString()) ? "" : dtFtpConfig.Rows[0]["ftp_password"].ToString();
-                folder = string.IsNullOrEmpty(dtFtpConfig.Rows[0]["ftp_folder"].ToString()) ? "" : dtFtpConfig.Rows[0]["ftp_folder"].ToString();
+                // Connection settings come from the server selected in cbbServer, the one the
+                // operation record names.
+                int index = this.cbbServer.SelectedIndex;
+                serverHost = string.IsNullOrEmpty(dtFtpConfig.Rows[index]["ftp_ip"].ToString()) ? "" : dtFtpConfig.Rows[index]["ftp_ip"].ToString();
+                userName = string.IsNullOrEmpty(dtFtpConfig.Rows[index]["ftp_user_name"].ToString()) ? "" : dtFtpConfig.Rows[index]["ftp_user_name"].ToString();
+                passWord = string.IsNullOrEmpty(dtFtpConfig.Rows[index]["ftp_password"].ToString()) ? "" : dtFtpConfig.Rows[index]["ftp_password"].ToString();
+                folder = string.IsNullOrEmpty(dtFtpConfig.Rows[index]["ftp_folder"].ToString()) ? "" : dtFtpConfig.Rows[index]["ftp_folder"].ToString();
             }
         }
         /// <summary>
