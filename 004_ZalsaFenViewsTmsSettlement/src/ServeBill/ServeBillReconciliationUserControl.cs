@@ -130,6 +130,17 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             this.labDifference.Visible = false;
             this.labDifferenceCount.Visible = false;
         }
+
+        // 在界面线程上执行
+        private void RunOnUi(Action action)
+        {
+            if (this.IsDisposed || !this.IsHandleCreated)
+                return;
+            if (this.InvokeRequired)
+                this.Invoke(action);
+            else
+                action();
+        }
         #endregion
 
         #region 执行自动对账
@@ -153,8 +164,11 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             bool bResult = false;
             try
             {
-                this.Cursor = Cursors.WaitCursor;
-                this.labMessage.Text = "正在预处理中...";
+                RunOnUi(() =>
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    this.labMessage.Text = "正在预处理中...";
+                });
                 // 1.预处理
                 this.m_ServeBillDelegateService.ExecutePrepare(this.m_Servebill_id, SystemUser.User_ID);
                 // 执行对账事件
@@ -164,18 +178,21 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     // in red, and Completed is not raised.
                     Processing(this.m_Servebill_id, this);
                 }
-                this.labMessage.Text = "正在查询数据，时间可能比较久，请耐心等待...";
+                RunOnUi(() => { this.labMessage.Text = "正在查询数据，时间可能比较久，请耐心等待..."; });
                 // 2.获取明细数据
                 this.m_ServiceBillDetailInfo = this.m_ServeBillDelegateService.QueryServeBillHawbNoReconciliation(this.m_Servebill_id);
                 // Empty bill: mark it fixed, fill the bar, raise Completed and return false so
                 // that Reconciliation does not raise Completed a second time.
                 if (this.m_ServiceBillDetailInfo.Rows.Count <= 0)
                 {
-                    this.labMessage.Text = "正在更新服务商账单对账状态";
+                    RunOnUi(() => { this.labMessage.Text = "正在更新服务商账单对账状态"; });
                     this.m_ServeBillDelegateService.ModifyServeBillStatusToFixed(this.m_Servebill_id, SystemUser.User_ID);
-                    this.progressBarReconciliation.Value = this.progressBarReconciliation.Maximum;
-                    this.labMessage.Text = "对账完成";
-                    this.labMessage.ForeColor = Color.Green;
+                    RunOnUi(() =>
+                    {
+                        this.progressBarReconciliation.Value = this.progressBarReconciliation.Maximum;
+                        this.labMessage.Text = "对账完成";
+                        this.labMessage.ForeColor = Color.Green;
+                    });
                     bResult = false;
                     if (Completed != null)
                     {
@@ -219,13 +236,16 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             catch (Exception e)
             {
                 ExceptionMsg msg = new ExceptionMsg(e);
-                this.labMessage.Text = msg.MessagesText;
-                this.labMessage.ForeColor = Color.Red;
+                RunOnUi(() =>
+                {
+                    this.labMessage.Text = msg.MessagesText;
+                    this.labMessage.ForeColor = Color.Red;
+                });
                 bResult = false;
             }
             finally
             {
-                this.Cursor = Cursors.Default;
+                RunOnUi(() => { this.Cursor = Cursors.Default; });
             }
 
             return bResult;
@@ -243,18 +263,21 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             {
                 if (this.m_NormalCollection.Count > 0)
                 {
-                    this.labMessage.Text = "正在提交正常数据";
+                    RunOnUi(() => { this.labMessage.Text = "正在提交正常数据"; });
                     this.m_ServeBillDelegateService.ModifyServeBillHawbCompareSignToPass(this.m_NormalCollection, SystemUser.User_ID);
                     this.m_NormalCollection.Clear();
                 }
                 if (this.m_ListServebilldifferenceTR.Count > 0)
                 {
-                    this.labMessage.Text = "正在提交差异数据";
+                    RunOnUi(() => { this.labMessage.Text = "正在提交差异数据"; });
                     this.m_ServeBillDelegateService.AddServeBillDifference(this.m_ListServebilldifferenceTR);
                     // Counted after submission, so the label shows only differences already sent.
                     this.m_iDifferenceCount += this.m_ListServebilldifferenceTR.Count;
-                    this.labDifference.Visible = this.labDifferenceCount.Visible = true;
-                    this.labDifferenceCount.Text = this.m_iDifferenceCount.ToString();
+                    RunOnUi(() =>
+                    {
+                        this.labDifference.Visible = this.labDifferenceCount.Visible = true;
+                        this.labDifferenceCount.Text = this.m_iDifferenceCount.ToString();
+                    });
                     this.m_ListServebilldifferenceTR.Clear();
                 }
             }
@@ -273,11 +296,12 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 // 总数据笔数
                 int iCount = this.m_ServiceBillDetailInfo.Rows.Count;
                 // 进度
-                this.progressBarReconciliation.Maximum = iCount;
+                RunOnUi(() => { this.progressBarReconciliation.Maximum = iCount; });
+                Exception rowError = null;
                 // 循环对账
                 for (int i = 0; i < iCount; i++)
                 {
-                    this.labMessage.Text = "正在对账中...";
+                    RunOnUi(() => { this.labMessage.Text = "正在对账中..."; });
                     try
                     {
                         // Flush every 1000 rows to limit batch size. For example, rows 0-999 are
@@ -287,12 +311,15 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                         {
                             ProcessingData();
                         }
-                        if (!this.labMessage.Visible)
-                            this.labMessage.Visible = true;
+                        RunOnUi(() =>
+                        {
+                            if (!this.labMessage.Visible)
+                                this.labMessage.Visible = true;
 
-                        this.labMessage.Text = (i + 1) + "/" + iCount;
-                        // Runs from 1 to iCount, which stays within the Maximum set above.
-                        this.progressBarReconciliation.Value = i + 1;
+                            this.labMessage.Text = (i + 1) + "/" + iCount;
+                            // Runs from 1 to iCount, which stays within the Maximum set above.
+                            this.progressBarReconciliation.Value = i + 1;
+                        });
                         // 应付金额
                         decimal decFeeAmount = 0;
                         // 应付重量
@@ -444,19 +471,33 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                         //从列表中删除此账单中已处理过的单号，剩下列表中的账单都是账单明细中没有的单号信息（理论上就不应该存在的单号，但是这种情况却存在）
                         this.m_BusinessPaymentInfo.Remove(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString());
                     }
-                    catch { }
+                    catch (Exception rowEx)
+                    {
+                        if (rowError == null)
+                            rowError = rowEx;
+                    }
                 }
                 // Submits the last partial batch before the bill is marked fixed, so the status
                 // changes only after all rows are sent.
                 ProcessingData();
-                this.labMessage.Text = "正在更新服务商账单对账状态";
+                if (rowError != null)
+                    throw rowError;
+                RunOnUi(() => { this.labMessage.Text = "正在更新服务商账单对账状态"; });
                 this.m_ServeBillDelegateService.ModifyServeBillStatusToFixed(this.m_Servebill_id, SystemUser.User_ID);
+                RunOnUi(() =>
+                {
+                    this.labMessage.Text = "对账完成";
+                    this.labMessage.ForeColor = Color.Green;
+                });
             }
             catch (Exception ex)
             {
                 ExceptionMsg msg = new ExceptionMsg(ex);
-                this.labMessage.Text = msg.MessagesText;
-                this.labMessage.ForeColor = Color.Red;
+                RunOnUi(() =>
+                {
+                    this.labMessage.Text = msg.MessagesText;
+                    this.labMessage.ForeColor = Color.Red;
+                });
             }
             finally
             {
@@ -465,8 +506,6 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 {
                     Completed(this.m_Servebill_id, this);
                 }
-                this.labMessage.Text = "对账完成";
-                this.labMessage.ForeColor = Color.Green;
                 this.m_Thread.Abort();
             }
         }
