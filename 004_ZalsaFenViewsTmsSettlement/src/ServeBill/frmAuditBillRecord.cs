@@ -360,6 +360,11 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
 
                     //数据比较完毕导出文件
                     Export();
+                    if (ErrorCount > 0)
+                    {
+                        MessageTool.Show($"导出不完整，{ErrorCount} 批数据处理失败！");
+                        return;
+                    }
                     MessageTool.Show("导出成功！");
 
                     //更新状态
@@ -694,6 +699,10 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                                 isEnd = true;
                             }
 
+                            // Lines without the 14 template columns, such as blank lines, are skipped.
+                            if (columns.Length < 14)
+                                continue;
+
                             //封装导出表格数据
                             var requestData = new ImportBillStatisticsInput()
                             {
@@ -874,7 +883,10 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     }
                     catch (Exception)
                     {
-                        ErrorCount++;
+                        lock (objLock)
+                        {
+                            ErrorCount++;
+                        }
                     }
                 }
             }
