@@ -98,6 +98,15 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     // unless the upload dialog returns OK.
                     serverPath = System.IO.Path.Combine("ReconciliationDifferences", dt.ToString("yyyyMMdd"), guid + ".csv");
                 }
+                else
+                {
+                    if (File.Exists(fileName))
+                    {
+                        File.Delete(fileName);
+                    }
+                    btnSave.Enabled = true;
+                    return;
+                }
             }
 
             try
