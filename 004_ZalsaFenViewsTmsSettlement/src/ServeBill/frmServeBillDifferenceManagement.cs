@@ -469,7 +469,12 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             {
                 // Hands over the current filters rather than selected rows, so every record
                 // matching them is accepted, across all pages.
-                var selectBatchAcceptDifference = new frmBatchAcceptDifference(m_servebill_id, GetRequestData());//处理差异
+                var request = GetRequestData();
+                if (request == null)
+                {
+                    return;
+                }
+                var selectBatchAcceptDifference = new frmBatchAcceptDifference(m_servebill_id, request);//处理差异
                 if (selectBatchAcceptDifference.ShowDialog() == DialogResult.OK)
                 {
                     this.Query(pageControl1.PageSize, pageControl1.PageCurrent);
