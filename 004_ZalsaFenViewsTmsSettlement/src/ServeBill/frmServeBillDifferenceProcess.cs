@@ -138,6 +138,11 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     // "RMB" from Load.
                     this.labcurrency_code.Text = response.Data.PaymentList?.First().currency_code;
                 }
+                else
+                {
+                    this.txtpm_amount.Text = string.Empty;
+                    this.labsbd_differencecharge.Text = string.Empty;
+                }
                 txtsbd_note.Text = response.Data.ServebillDifference.sbd_note;
               
                 // Only resolve and active records can be acted on. A record with a linked business
@@ -165,6 +170,12 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     txtestimate_chargeweight.Text =response.Data.bsn_business.estimate_chargeweight.ToString();
                     txtcheckout_grossweight.Text =response.Data.bsn_business.checkout_grossweight.ToString();
                     txtcheckout_volumeweight.Text = response.Data.bsn_business.checkout_volumeweight.ToString();
+                }
+                else
+                {
+                    txtestimate_chargeweight.Text = string.Empty;
+                    txtcheckout_grossweight.Text = string.Empty;
+                    txtcheckout_volumeweight.Text = string.Empty;
                 }
                 this.dgvPayment.DataSource = response.Data.PaymentList;
                 // The grid binds to a list, so the single fee record is wrapped in a one-element
