@@ -290,6 +290,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 //最后处理数据
