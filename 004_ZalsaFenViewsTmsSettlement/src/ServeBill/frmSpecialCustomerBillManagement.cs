@@ -107,6 +107,9 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             GetServeBillInvoiceStatisticsByPagingRequestData requestData = GetBilServeBillInvoiceStatisticsByPagingRequestData();
             if (null == requestData)
                 return;
+            // Multi-number searches fetch every entered number on one page, since no pager is shown.
+            if (IsMuitSelect)
+                ipagesize = Math.Max(ipagesize, requestData.invoicenumber.Count);
 
             try
             {
