@@ -91,9 +91,10 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Insurance
             else
             {
                 this.txtFeed.Text = "0RMB";
-                if (!string.IsNullOrEmpty(this.txtValue.Text.Trim()))
+                double dValue;
+                if (double.TryParse(this.txtValue.Text.Trim(), out dValue))
                 {
-                    double dFeed = Convert.ToDouble(this.txtValue.Text.Trim()) * dCurrencyRate * 0.005;
+                    double dFeed = dValue * dCurrencyRate * 0.005;
                     this.txtFeed.Text = string.Format("{0}RMB", Math.Round(dFeed, 2));
                 }
             }
