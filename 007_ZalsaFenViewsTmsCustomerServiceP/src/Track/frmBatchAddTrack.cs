@@ -159,6 +159,7 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Track
                 // above are replaced and only serve the checks.
                 if (dgvResult.Rows.Count > 0)
                 {
+                    ListError = new List<string>();
                     for (int i = 0; i < dgvResult.Rows.Count; i++)
                     {
                         // Cells are read by index, so they rely on the column order in the
@@ -173,8 +174,12 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Track
                         track_status = !string.IsNullOrEmpty(dgvResult.Rows[i].Cells[7].Value.ToString()) ? dgvResult.Rows[i].Cells[7].Value.ToString() : dgvResult.Rows[i].Cells[3].Value.ToString();
                         string track_area_description= dgvResult.Rows[i].Cells[4].Value.ToString();
                         // One call per grid row submits that event for every job in m_ListBs_id.
-                        // ListError takes the list returned by each call in turn.
-                        ListError = this.m_CustomerServiceDelegateService.BatchAddTrackingDetails(SystemUser.Tms_id, this.m_ListBs_id, track_area_description, track_code, dgvResult.Rows[i].Cells[1].Value.ToString(), track_cnname, track_status, SystemUser.User_Name);
+                        // ListError collects the lists returned by all calls.
+                        List<string> rowErrors = this.m_CustomerServiceDelegateService.BatchAddTrackingDetails(SystemUser.Tms_id, this.m_ListBs_id, track_area_description, track_code, dgvResult.Rows[i].Cells[1].Value.ToString(), track_cnname, track_status, SystemUser.User_Name);
+                        if (rowErrors != null)
+                        {
+                            ListError.AddRange(rowErrors);
+                        }
                     }
                     MessageTool.Show("10008");
                     this.DialogResult = DialogResult.OK;
