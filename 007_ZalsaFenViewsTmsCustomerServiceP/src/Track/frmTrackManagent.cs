@@ -499,7 +499,7 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Track
                     {
                         currentrow = row;
                         SetStatus(row, "正在抓取", Color.Black);
-                        this.dgvResult.CurrentCell = row.Cells[0];
+                        this.dgvResult.Invoke(new Action(() => this.dgvResult.CurrentCell = row.Cells[0]));
                         DataRow dr = (row.DataBoundItem as DataRowView).Row;
                         if (string.IsNullOrWhiteSpace(dr["track_server_code"].ToString()))
                         {
@@ -525,6 +525,11 @@ namespace ZalsaFen.Views.Tms.CustomerServicePro.Track
         /// </summary>
         private void SetStatus(DataGridViewRow row,string msg,Color color)
         {
+            if (this.dgvResult.InvokeRequired)
+            {
+                this.dgvResult.Invoke(new Action(() => SetStatus(row, msg, color)));
+                return;
+            }
             row.Cells[colgettrackstate.Name].Value = msg;
             row.Cells[colgettrackstate.Name].Style.ForeColor = color;
             this.dgvResult.InvalidateRow(row.Index);
