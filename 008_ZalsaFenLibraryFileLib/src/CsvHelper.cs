@@ -103,9 +103,9 @@ namespace ZalsaFen.Library.FileLib
             while ((temp = sr.ReadLine()) != null)
             {
                 temp = temp.Trim();
-                // Empty fields are dropped, so "a,,c" gives two values and later values shift
-                // left.
-                data = temp.Split(split, StringSplitOptions.RemoveEmptyEntries);
+                // Empty fields are kept, so "a,,c" gives three values and later values stay in
+                // place.
+                data = temp.Split(split, StringSplitOptions.None);
                 //初始化Table栏位(Column)
                 if (!havedColumn)
                 {
