@@ -375,9 +375,8 @@ namespace ZalsaFen.Library.FileLib
                 int rowIndex = sheet.FirstRowNum;
                 int rowCount = sheet.LastRowNum;
 
-                // Only sheet 0 skips its first row; for any other sheet index the header row is
-                // also read back as a data row.
-                if (iIndex.Equals(0))
+                // The first row holds the headers, so it is skipped for every sheet index.
+                if (headerRow != null)
                 {
                     rowIndex = rowIndex + 1;
                 }
@@ -489,9 +488,9 @@ namespace ZalsaFen.Library.FileLib
 
                             //创建Excel数据区引用
                             HSSFName name = (HSSFName)hssfworkbook.CreateName();
-                            // The named range starts at row 1 of the lookup sheet. With 5 entries
-                            // it reads $A1:$A5.
-                            name.RefersToFormula = listDictionary[i].SheetName + "!$A1:$A" + listDictionary[i].ListDictionaryModel.Count;
+                            // The named range starts at row 2 of the lookup sheet, below its
+                            // header. With 5 entries it reads $A2:$A6.
+                            name.RefersToFormula = listDictionary[i].SheetName + "!$A2:$A" + (listDictionary[i].ListDictionaryModel.Count + 1);
                             name.NameName = listDictionary[i].SheetName;
                             // 65535 is the last row index of an .xls sheet, so the dropdown covers
                             // every row below the header in column i.
@@ -556,9 +555,19 @@ namespace ZalsaFen.Library.FileLib
                     return cell.StringCellValue;
                 case CellType.Error:
                     return cell.ErrorCellValue;
-                // A formula cell is read through its numeric value.
+                // A formula cell is read through its cached result.
                 case CellType.Formula:    //计算公式
-                    return cell.NumericCellValue;
+                    switch (cell.CachedFormulaResultType)
+                    {
+                        case CellType.String:
+                            return cell.StringCellValue;
+                        case CellType.Boolean:
+                            return cell.BooleanCellValue;
+                        case CellType.Error:
+                            return cell.ErrorCellValue;
+                        default:
+                            return cell.NumericCellValue;
+                    }
                 default:
                     return "=" + cell.CellFormula;
             }
@@ -599,7 +608,7 @@ namespace ZalsaFen.Library.FileLib
                 //第一行是标题,不要拿来当做数据                
                 int rowIndex = sheet.FirstRowNum;
                 int rowCount = sheet.LastRowNum;
-                // Unlike the .xls reader, the first row is always skipped here, whatever the sheet
+                // As in the .xls reader, the first row is always skipped here, whatever the sheet
                 // index.
                 rowIndex = rowIndex + 1;
 
