@@ -383,6 +383,15 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
             return rslist;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.frmCheckList != null))
+            {
+                this.frmCheckList.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
 
         /// <summary>
         /// 是否全选或者全部不选中
