@@ -7,6 +7,7 @@ using Xunit;
 using ZalsaFen.Common.BusinessControl.Country;
 using ZalsaFen.Library.ControlLib.CheckBox;
 using ZalsaFen.Library.ControlLib.ComboBox;
+using ZalsaFen.Library.ControlLib.DataGridViewDateTime;
 using ZalsaFen.Library.ControlLib.MessageBox;
 using ZalsaFen.Library.ControlLib.Panel;
 using ZalsaFen.Library.ControlLib.TextBox;
@@ -190,6 +191,81 @@ namespace ZalsaFen.Tests
                     grid.Rows[0].Cells[0].Value = 4.0.ToString("f2");
 
                     Assert.Equal(new object[] { "5.00", "4.00" }, raised);
+                }
+            });
+        }
+
+        [Fact]
+        public void DateTimeColumn_EditingAnEmptyDateOfATable_Starts()
+        {
+            Ui.Run(() =>
+            {
+                using (Form host = new Form())
+                {
+                    DataGridView grid = new DataGridView { AutoGenerateColumns = false };
+                    grid.Columns.Add(new DataGridViewDateTimeColumn { Name = "colPutawayTime", DataPropertyName = "putaway_time" });
+                    host.Controls.Add(grid);
+                    DataTable dt = new DataTable();
+                    dt.Columns.Add("putaway_time", typeof(DateTime));
+                    dt.Rows.Add(DBNull.Value);
+                    grid.DataSource = dt;
+                    host.Show();
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+
+                    Assert.True(grid.BeginEdit(false));
+                    Assert.True(grid.EndEdit());
+                }
+            });
+        }
+
+        [Fact]
+        public void MultiColumnComboBox_MovingToTheSecondOfTwoRowsWithTheSameText_ChoosesIt()
+        {
+            Ui.Run(() =>
+            {
+                using (Form host = new Form())
+                using (MultiColumnComboBox cob = new MultiColumnComboBox { DisplayMember = "name", ValueMember = "code", BaseValidation = false })
+                {
+                    cob.Columns.Add(new DataGridViewTextBoxColumn { Name = "colname", DataPropertyName = "name" });
+                    host.Controls.Add(cob);
+                    DataTable dt = new DataTable();
+                    dt.Columns.Add("code");
+                    dt.Columns.Add("name");
+                    dt.Rows.Add("A1", "Apple");
+                    dt.Rows.Add("A2", "Apple");
+                    cob.DataSource = dt;
+
+                    // The user opens the list, moves to the second row and closes the list.
+                    cob.BindForm.Show();
+                    cob.m_UserDataGridView.CurrentCell = cob.m_UserDataGridView.Rows[1].Cells[0];
+                    cob.BindForm.Hide();
+                    Assert.Equal("A2", cob.SelectedValue);
+                }
+            });
+        }
+
+        [Fact]
+        public void UserTextSearchBox_FilterString_ChangedOrClearedFiltersTheRowsFirstLoaded()
+        {
+            Ui.Run(() =>
+            {
+                using (UserTextSearchBox box = new UserTextSearchBox())
+                {
+                    DataTable dt = new DataTable();
+                    dt.Columns.Add("ft_code");
+                    dt.Columns.Add("ft_sign");
+                    dt.Rows.Add("F1", "Y");
+                    dt.Rows.Add("F2", "N");
+                    dt.Rows.Add("F3", "Y");
+                    box.DataSource = dt;
+                    Func<string> codes = () => string.Join(",", box.DataSource.Rows.Cast<DataRow>().Select(r => r["ft_code"]));
+
+                    box.FilterString = "ft_sign='Y'";
+                    Assert.Equal("F1,F3", codes());
+                    box.FilterString = "ft_sign='N'";
+                    Assert.Equal("F2", codes());
+                    box.FilterString = "";
+                    Assert.Equal("F1,F2,F3", codes());
                 }
             });
         }
