@@ -75,6 +75,22 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void ImportReadsTheTextResultOfAFormula()
+        {
+            string strFile = PathOf("formula.xls");
+            HSSFWorkbook wb = new HSSFWorkbook();
+            ISheet sheet = wb.CreateSheet("Sheet1");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("hawbcode");
+            sheet.CreateRow(1).CreateCell(0).SetCellFormula("\"HAWB\"&\"001\"");
+            HSSFFormulaEvaluator.EvaluateAllFormulaCells(wb);
+            using (FileStream fs = File.Create(strFile)) wb.Write(fs);
+
+            DataTable dt = ExcelHelper.ExcelToTable(strFile, 0);
+
+            Assert.Equal("HAWB001", dt.Rows[0]["hawbcode"]);
+        }
+
+        [Fact]
         public void XlsxTemplateHoldsTheHeaders()
         {
             string strFile = PathOf("template.xlsx");
