@@ -92,7 +92,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
                 cbo_orderlocation.DisplayMember = "location";
                 cbo_orderlocation.ValueMember = "id";
 
-                cbo_shippingmarklocation.DataSource = response.Data;
+                cbo_shippingmarklocation.DataSource = new List<Server.Web.Entity.Dal.AfterSale.Location>(response.Data);
                 cbo_shippingmarklocation.DisplayMember = "location";
                 cbo_shippingmarklocation.ValueMember = "id";
             }
