@@ -410,14 +410,14 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
 
             if (response.Result == BasicResult.Success)
             {
-                // The empty entry with id 0 goes first so the bin filter can be left blank. The
-                // same list then feeds both tabs' bin combos.
+                // The empty entry with id 0 goes first so the bin filter can be left blank. Each
+                // tab's bin combo gets its own copy of the list.
                 response.Data.Insert(0, new Server.Web.Entity.Dal.AfterSale.Location() { id = 0, location = string.Empty });
                 ucbxlocation.DataSource = response.Data;
                 ucbxlocation.DisplayMember = "location";
                 ucbxlocation.ValueMember = "id";
 
-                ucbxsmlocation.DataSource = response.Data;
+                ucbxsmlocation.DataSource = new List<Server.Web.Entity.Dal.AfterSale.Location>(response.Data);
                 ucbxsmlocation.DisplayMember = "location";
                 ucbxsmlocation.ValueMember = "id";
             }
@@ -428,9 +428,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
         /// </summary>
         private void btnFind_Click(object sender, EventArgs e)
         {
-            // Unlike Enter, the Find button reruns the search at the pager's current page, not
-            // page 1.
-            OrderAbnormal_Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            OrderAbnormal_Query(pageControl1.PageSize, 1);
             utb_Number.Focus();
             utb_Number.txtSearch.SelectAll();
         }
@@ -440,7 +438,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
         /// </summary>
         private void btnsmFind_Click(object sender, EventArgs e)
         {
-            ShippingmarkAbnormal_Query(pageControl2.PageSize, pageControl2.PageCurrent);
+            ShippingmarkAbnormal_Query(pageControl2.PageSize, 1);
             utb_smNumber.Focus();
             utb_smNumber.txtSearch.SelectAll();
         }
