@@ -368,8 +368,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
         /// <param name="e">事件参数</param>
         private void btnFind_Click(object sender, EventArgs e)
         {
-            // The button keeps the pager's current page.
-            OrderAbnormal_Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            OrderAbnormal_Query(pageControl1.PageSize, 1);
             utb_Number.Focus();
             utb_Number.txtSearch.SelectAll();
         }
@@ -405,7 +404,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
         /// <param name="e">事件参数</param>
         private void btnsmFind_Click(object sender, EventArgs e)
         {
-            ShippingmarkAbnormal_Query(pageControl2.PageSize, pageControl2.PageCurrent);
+            ShippingmarkAbnormal_Query(pageControl2.PageSize, 1);
             utb_smNumber.Focus();
             utb_smNumber.txtSearch.SelectAll();
         }
