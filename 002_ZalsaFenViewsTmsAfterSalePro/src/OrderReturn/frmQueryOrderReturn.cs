@@ -279,7 +279,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            Query(pageControl1.PageSize, 1);
             utb_Number.Focus();
             utb_Number.txtSearch.SelectAll();
         }
