@@ -53,7 +53,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
         {
             if (!string.IsNullOrWhiteSpace(utb_pickupcode.Text))
             {
-                this.Query(this.pageControl1.PageSize, this.pageControl1.PageCurrent);
+                this.Query(this.pageControl1.PageSize, 1);
                 // The code is refocused and selected so the next one can be typed straight over
                 // it.
                 utb_pickupcode.Focus();
