@@ -56,7 +56,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
         private void btnFind_Click(object sender, EventArgs e)
         {
             //查询
-            Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            Query(pageControl1.PageSize, 1);
         }
         private void pageControl1_DataBind()
         {
@@ -417,7 +417,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
         {
             if (e.KeyCode == Keys.Return)
             {
-                // Enter always searches from page 1, while the Find button keeps the current page.
+                // Enter, like the Find button, always searches from page 1.
                 Query(pageControl1.PageSize, 1);
             }
         }
