@@ -286,6 +286,20 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void PrintLabel_LocationChosenOnTheOrderTab_LeavesTheCartonTabsLocationBlank()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmPrintAbnormalLabel frm = Open(new frmPrintAbnormalLabel()))
+                {
+                    Ui.Find<UserComboBox>(frm, "ucbxlocation").SelectedValue = "3";
+                    Assert.Equal("0", Ui.Find<UserComboBox>(frm, "ucbxsmlocation").SelectedValue);
+                }
+            });
+        }
+
+        [Fact]
         public void PrintLabel_OfTheCheckedRows_PrintsAPdfPagePerParcelOfTheChosenMethod()
         {
             List<string> files = Printed(() => Ui.Run(() =>
