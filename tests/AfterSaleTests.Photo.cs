@@ -123,6 +123,25 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void MawbSign_OfACountTooLargeForANumber_SaysSoAndAddsNoRow()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmMAWBSign frm = Open(new frmMAWBSign()))
+                {
+                    Ui.Find<uctrlCustomer>(frm, "txtcustomer").SelectedValue = "C001";
+                    Ui.Find<UserTextBox>(frm, "utb_orderNumber").Text = "MAWB-2003";
+                    Ui.Find<UserTextBox>(frm, "userTextBox1").Text = "3000000000";
+                    modal.On<frmGetPhoto>(TakePhoto);
+                    Click(frm, "userButton1_Click");
+                    Assert.Equal(new[] { "签收数量格式错误！" }, modal.Messages);
+                    Assert.Empty(Column(frm, "GvResult", "colnumber"));
+                }
+            });
+        }
+
+        [Fact]
         public void MawbSign_OfAnUnknownCustomer_ShowsTheReasonAndAddsNoRow()
         {
             Ui.Run(() =>
