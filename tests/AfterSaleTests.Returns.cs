@@ -184,6 +184,24 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Review_WeightOfJustAPoint_IsRefusedAsZero()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmReviewOrderReturn frm = Open(new frmReviewOrderReturn()))
+                {
+                    modal.Reply = DialogResult.Yes;
+                    Scan(frm, "LX926001CN");
+                    Ui.Find<UserTextBox>(frm, "utb_real_weight").Text = ".";
+                    Click(frm, "btnSave_Click");
+                    Assert.Equal(ZalsaFen.Client.Common.ErrorMessage.ErrorMessage.VolumeNotZero.Message, modal.Messages.Last());
+                    Assert.Empty(Column(frm, "GvResult", "colreturn_code"));
+                }
+            });
+        }
+
+        [Fact]
         public void Query_ByReturnCodes_ShowsTheReturnsAndMarksThemLostAndBack()
         {
             Ui.Run(() =>
