@@ -926,8 +926,8 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             int i = 1;
             foreach (DataGridViewRow item in lsit)
             {
-                DataRow rowp = (item.DataBoundItem as DataRowView).Row;
-                DataTable dtts = m_OrderDelegateService.FindInvoice(rowp["order_id"].ToString());
+                GetOnlineOrderByBasicPagingResponseData rowp = item.DataBoundItem as GetOnlineOrderByBasicPagingResponseData;
+                DataTable dtts = m_OrderDelegateService.FindInvoice(rowp.order_id.ToString());
                 i++;
                 DataRow dr = dtt.NewRow();
                 // One output row per declaration line, so an order with three lines gives three
@@ -935,10 +935,10 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                 foreach (DataRow r in dtts.Rows)
                 {
                     dr = dtt.NewRow();
-                    dr["客户名称"] = rowp["customer_name"].ToString();
+                    dr["客户名称"] = rowp.customer_name;
                     dr["ID"] = i;
-                    dr["运单号"] = rowp["shipper_hawbcode"].ToString();
-                    dr["订单审核状态"] = rowp["sku_audit_sign"].ToString();
+                    dr["运单号"] = rowp.shipper_hawbcode;
+                    dr["订单审核状态"] = rowp.sku_audit_sign;
                     dr["SKU"] = r["sku"].ToString();
                     // Codes other than N, C, F and P leave the SKU audit cell empty.
                     switch (r["sku_audit_status"].ToString())
@@ -964,9 +964,9 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                     dr["单价"] = (decimal.Parse(r["invoice_totalcharge"].ToString()) / decimal.Parse(r["invoice_quantity"].ToString())).ToString();
                     dr["总价"] = r["invoice_totalcharge"].ToString();
                     dr["海关编码"] = r["hs_code"].ToString();
-                    dr["货物件数"] = rowp["order_pieces"].ToString();
-                    dr["货物重量"] = rowp["order_weight"].ToString();
-                    dr["预报时间"] = rowp["post_date"].ToString();
+                    dr["货物件数"] = rowp.order_pieces;
+                    dr["货物重量"] = rowp.order_weight;
+                    dr["预报时间"] = rowp.post_date;
                     dtt.Rows.Add(dr);
                 }
             }
