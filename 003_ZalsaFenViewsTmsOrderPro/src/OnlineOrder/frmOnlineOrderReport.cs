@@ -776,8 +776,12 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
                 if (frmUploadFile.ShowDialog() == DialogResult.OK)
                 {
                     // This relative path, "yyyyMMdd\<guid>.csv", becomes the task source. If the
-                    // upload is not confirmed, realSource stays empty.
+                    // upload is not confirmed, no task is queued.
                     realSource = Path.Combine(today.ToString("yyyyMMdd"), guidName + ".csv");
+                }
+                else
+                {
+                    return;
                 }
 
                 frmSetName objfrmSetName = new frmSetName();
