@@ -138,6 +138,27 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Intercept_OfASelectedOrderNoneTicked_ChecksItsStatusToo()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmOnlineOrder frm = Find("OL6010"))
+                {
+                    // with nothing ticked the intercept takes the selected row
+                    DataGridView grid = OnlineUi.Get<DataGridView>(frm, "dgvResult");
+                    grid.CurrentCell = grid.Rows[0].Cells["colshipper_hawbcode"];
+                    Ui.Pump();
+                    Note(modal, "地址待确认");
+                    OnlineUi.Tool(frm, "btnowe_intercept");
+
+                    Assert.Equal(" 当前选中的数据包含不是已预报（或已收货）订单，不能进行处理！", modal.Messages.First());
+                    Assert.Equal("N", Order(6010)["hold_sign"]);
+                }
+            });
+        }
+
+        [Fact]
         public void CancelRequest_RefusedAndConfirmed_ChangeTheCancelStatus()
         {
             Ui.Run(() =>
