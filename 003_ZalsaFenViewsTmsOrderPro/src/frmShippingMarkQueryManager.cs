@@ -50,7 +50,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         private void btnFind_Click(object sender, EventArgs e)
         {
             //更新查询列表
-            Query(pageControl1.PageCurrent, pageControl1.PageSize);
+            Query(1, pageControl1.PageSize);
             utb_Number.Focus();
             utb_Number.txtSearch.SelectAll();
         }
@@ -265,7 +265,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     }
                 }
                 // Each selected customer is expanded to its TMS user ids from the cached table.
-                // Customers with no rows add nothing, so CreatedList can be sent empty.
+                // Customers with no rows add nothing; when none has any, no box can match.
                 if (comccustomer.CustomerIDList != null && comccustomer.CustomerIDList.Any())
                 {
                     condition.CreatedList = new List<int>();
@@ -276,6 +276,11 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         {
                             condition.CreatedList.AddRange(tms_user_list.ToArray().ToList());
                         }
+                    }
+                    if (condition.CreatedList.Count == 0)
+                    {
+                        MessageTool.Show(ErrorMessage.RecordsNoFound.Message, MessageType: 0);
+                        return null;
                     }
                 }
                 #endregion
