@@ -14,6 +14,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         /// 批次号
         /// </summary>
         string m_BatchNumber = string.Empty;
+        private bool isClosing;
 
         /// <summary>
         /// 构造方法
@@ -125,7 +126,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         /// </summary>
         private void frmShippingMarkInfo_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Close();
+            if (!isClosing) { isClosing = true; this.Close(); }
         }
 
         /// <summary>
