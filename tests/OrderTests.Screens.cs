@@ -213,6 +213,35 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void ShippingMarkBatches_ANewSearchStartsAtPageOneAndKeepsToTheCustomer()
+        {
+            Open<frmShippingMarkManager>("mnuShippingMarkManager", (frm, modal) =>
+            {
+                Ui.Find<UserButton>(frm, "btnMore").PerformClick();
+                Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "dtpbq_applicationdate_start").Value = new DateTime(2024, 5, 31);
+                Ui.Find<ZalsaFen.Library.ControlLib.DateTimerPicker.UserDateTimerPicker>(frm, "dtpbq_applicationdate_end").Value = new DateTime(2024, 6, 5);
+                ZalsaFen.Library.ControlLib.DataGridView.PageControl pager = Ui.Find<ZalsaFen.Library.ControlLib.DataGridView.PageControl>(frm, "pageControl1");
+                pager.PageSize = 1;
+                Click(frm, "btnFind");
+                Ui.Find<UserButton>(pager, "btnNext").PerformClick();
+                Ui.Pump();
+                Assert.Equal(2, pager.PageCurrent);
+
+                // Only C001's batch is left, on page 1 of the new search.
+                Ui.Find<ZalsaFen.Common.BusinessControl.Customer.uctrlCustomer>(frm, "ucbxcustomer").SelectedValue = "C001";
+                Click(frm, "btnFind");
+                Assert.Equal("BT8001", ((MasterShippingMark)Rows(frm, "udgv_Result1").Single().DataBoundItem).BatchNumber);
+                Assert.Empty(modal.Messages);
+
+                // C003 has no TMS users, so no batch is its.
+                Ui.Find<ZalsaFen.Common.BusinessControl.Customer.uctrlCustomer>(frm, "ucbxcustomer").SelectedValue = "C003";
+                Click(frm, "btnFind");
+                Assert.Empty(Rows(frm, "udgv_Result1"));
+                Assert.Equal(new[] { "未查询到任何记录！" }, modal.Messages);
+            });
+        }
+
+        [Fact]
         public void ShippingMarks_FindAndExportTheBoxesByNumber()
         {
             Open<frmShippingMarkQueryManager>("mnuShippingMarkQueryManager", (frm, modal) =>
@@ -309,7 +338,7 @@ namespace ZalsaFen.Tests
             foreach (string c in new[] { "日期", "渠道", "件数", "服务商前缀", "服务商单号", "重量", "参考号" })
                 rows.Columns.Add(c, typeof(string));
             rows.Rows.Add("2024-06-03", "SF", "1", "SF30", "01US", "2", "RF3001");
-            rows.Rows.Add("2024-06-03", "SF", "1", "XX00", "0000", "1", "NOPE");
+            rows.Rows.Add("2024-06-03", "SF,EX", "1", "XX00", "0000", "1", "NOPE");
             ZalsaFen.Library.FileLib.EPPlusHelper.ExportExcel(sheet, rows);
             Open<frmShipperInfomationMatch>("mnuShipperInfomationMatch", (frm, modal) =>
             {
@@ -329,6 +358,8 @@ namespace ZalsaFen.Tests
                 Assert.StartsWith("货主,日期", csv[0]);
                 Assert.StartsWith("C001,", csv.Single(l => l.Contains("RF3001")));
                 Assert.StartsWith(",", csv.Single(l => l.Contains("NOPE")));
+                // A value with a comma is quoted, so the columns stay in place.
+                Assert.Equal(",2024-06-03,\"SF,EX\",1,XX00,0000,1,NOPE", csv.Single(l => l.Contains("NOPE")));
             });
         }
     }
