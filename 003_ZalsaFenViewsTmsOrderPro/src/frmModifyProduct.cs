@@ -92,6 +92,10 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 {
                     return;
                 }
+                if (m_Row == null && listId == null)
+                {
+                    return;
+                }
 
                 //判断  单票
                 if (m_Row != null)
