@@ -111,6 +111,10 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 {
                     return;
                 }
+                if (this.m_Row == null && this.listId == null)
+                {
+                    return;
+                }
                 if (this.m_Row != null)
                 {
                     // The new code is compared with the stored one only when the stored one is not
