@@ -874,9 +874,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     {
                         Sys_ftp_operationTR objSys_ftp_operationTR = new Sys_ftp_operationTR();
                         // The name is split at the first dot. "a.b.pdf" gives the name "a" and the
-                        // type "b.pdf". A name with no dot makes Substring(0, -1) throw, and the
-                        // catch below returns that message.
-                        objSys_ftp_operationTR.field_name = fileName.Substring(0, fileName.IndexOf('.'));
+                        // type "b.pdf". A name with no dot is kept whole.
+                        objSys_ftp_operationTR.field_name = fileName.IndexOf('.') >= 0 ? fileName.Substring(0, fileName.IndexOf('.')) : fileName;
                         objSys_ftp_operationTR.field_alias = error;
                         objSys_ftp_operationTR.field_type = fileName.Substring(fileName.IndexOf('.') + 1);
                         objSys_ftp_operationTR.field_suffix = fileName.Substring(fileName.IndexOf('.') + 1);
