@@ -451,11 +451,9 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                     }
 
 
+                    ibr_payablefundid = id;
                     if (this.Save != null)
                     {
-                        // ibr_payablefundid is set only when a Save handler is attached. Without
-                        // one, Save and Print finds it empty and prints nothing.
-                        ibr_payablefundid = id;
                         Save(id);
                     }
                     // 上传附件
