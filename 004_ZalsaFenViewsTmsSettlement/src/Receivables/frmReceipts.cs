@@ -825,7 +825,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             info.FileName = strPath;
             info.Verb = "print";
             string strDef = PrinterHelper.GetPrintSetting("Express");
-            info.Arguments = "/p /h \\" + strPath + "\"\"" + strDef + "\"";
+            info.Arguments = "/p /h \"" + strPath + "\" \"" + strDef + "\"";
             p.StartInfo = info;
             p.Start();
             p.WaitForExit();
