@@ -252,7 +252,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                                 // Here the extension keeps its dot so it can be appended straight
                                 // to a new GUID. Each save therefore writes new files beside any
                                 // earlier ones instead of replacing them.
-                                string fileType = item.FileName.Substring(item.FileName.LastIndexOf("."));
+                                string fileType = item.FileName.LastIndexOf(".") >= 0 ? item.FileName.Substring(item.FileName.LastIndexOf(".")) : string.Empty;
                                
                                 //保存
                                 using (FileStream stream = new FileStream(path + Guid.NewGuid().ToString() + fileType, FileMode.Create, FileAccess.Write))
