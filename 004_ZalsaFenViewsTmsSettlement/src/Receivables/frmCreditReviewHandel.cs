@@ -118,7 +118,11 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                                 try
                                 {
                                     PictureBox pic = new PictureBox();
-                                    Image img = Image.FromStream(stream);
+                                    Image img;
+                                    using (var sourceImage = Image.FromStream(stream))
+                                    {
+                                        img = new Bitmap(sourceImage);
+                                    }
                                     pic.SizeMode = PictureBoxSizeMode.Zoom;
                                     pic.Image = img;
                                     pic.Size = new Size(img.Width, img.Height);
