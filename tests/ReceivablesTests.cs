@@ -297,6 +297,26 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void NewReceipt_ConfirmationCancelled_KeepsTheFormOpenWithItsInput()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmReceiptsYT frm = Open(new frmReceiptsYT(ReceiptsType.PS, "新建非现金收款", "1", null)))
+                {
+                    modal.On<frmReceiptsConfrim>(c => Click(c, "btnQuit"));
+                    Ui.Find<UserTextBox>(frm, "txtNote").Text = "wrong amount";
+                    FillReceipt(frm, "C003", 455m, "2");
+
+                    Assert.False(frm.IsDisposed);
+                    Assert.Equal("C003", Ui.Find<uctrlCustomer>(frm, "txtcustomer").SelectedValue);
+                    Assert.Equal(455m, Ui.Find<NumericUpDown>(frm, "txtsc_currentamount").Value);
+                    Assert.Equal(new string[0], modal.Messages);
+                }
+            });
+        }
+
+        [Fact]
         public void AuditedReceipts_QueryAndRefund_ListsTheReceiptAndFilesARefundApplication()
         {
             Ui.Run(() =>
