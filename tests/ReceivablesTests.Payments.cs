@@ -55,6 +55,30 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void BalanceRefund_CustomerCleared_ShowsNoBalanceOnACurrencyChange()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmBalanceRefund frm = Open(new frmBalanceRefund(ReceiptsType.PS, "余额退款")))
+                {
+                    uctrlCustomer customer = Ui.Find<uctrlCustomer>(frm, "txtcustomer");
+                    UserComboBox currency = Ui.Find<UserComboBox>(frm, "cobck_code");
+                    Control balance = Field<Control>(frm, "labCustomerBalance");
+                    customer.SelectedValue = "C003";
+                    Ui.Pump();
+                    Assert.StartsWith("客户余额：", balance.Text);
+
+                    customer.SelectedValue = string.Empty;
+                    currency.SelectedValue = "USD";
+                    currency.SelectedValue = "RMB";
+                    Ui.Pump();
+                    Assert.Equal(string.Empty, balance.Text);
+                }
+            });
+        }
+
+        [Fact]
         public void CashWriteoff_ReceiptForTheTickedBusinesses_ClearsTheirArrears()
         {
             Ui.Run(() =>
