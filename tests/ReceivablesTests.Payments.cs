@@ -136,12 +136,14 @@ namespace ZalsaFen.Tests
             string root = Path.GetDirectoryName(Path.GetDirectoryName(ServerFixture.DataDir()));
             string folder = Path.Combine(Path.GetTempPath(), "zf-ftp-test-" + Guid.NewGuid().ToString("N"));
             int port;
-            string file;
+            string file, plain;
+            DataRow second = null;
             TcpListener probe = new TcpListener(System.Net.IPAddress.Loopback, 0);
             probe.Start();
             port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             file = Path.Combine(Path.GetTempPath(), "scan" + port + ".pdf");
+            plain = Path.Combine(Path.GetTempPath(), "slip" + port);
             using (Process ftp = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "scripts", "ftp.sh") + "\" " + port + " \"" + folder + "\"") { UseShellExecute = false }))
             {
                 try
@@ -173,9 +175,43 @@ namespace ZalsaFen.Tests
                     Assert.Equal("scan" + port, record["field_name"]);
                     string stored = Path.Combine(folder, "invoice", record["field_alias"].ToString());
                     Assert.Equal("%PDF-1.4 receipt scan", File.ReadAllText(stored));
+
+                    // a second server chosen in the list, with the first one down, and a name without a dot
+                    DataTable servers = m_Fixture.Host.Store.Table("sys_ftp_config");
+                    second = servers.NewRow();
+                    second.ItemArray = config.ItemArray;
+                    second["id"] = 2;
+                    second["ftp_name"] = "备用文件服务器";
+                    servers.Rows.Add(second);
+                    config["ftp_ip"] = "localhost:1";
+                    CacheService.ReGetCacheTable("sys_ftp_config");
+                    File.WriteAllText(plain, "slip");
+                    Ui.Run(() =>
+                    {
+                        using (Modal modal = new Modal())
+                        using (frmReceiptsFileUpload frm = new frmReceiptsFileUpload("CA202403010002"))
+                        {
+                            Open(frm);
+                            Ui.Find<ComboBox>(frm, "cbbServer").SelectedIndex = 1;
+                            frm.GetType().GetField("filePath", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(frm, plain);
+                            Ui.Find<UserTextBox>(frm, "txtUrl").Text = plain;
+                            Click(frm, "btnUpLaod");
+                            Assert.Equal(new[] { "上传成功！" }, modal.Messages);
+                        }
+                    });
+                    record = m_Fixture.Host.Store.Table("sys_ftp_operation").Rows.Cast<DataRow>().Single(r => r["hawb_code"].ToString() == "CA202403010002");
+                    Assert.Equal("slip" + port, record["field_name"]);
+                    Assert.Equal("2", record["ftp_config_id"].ToString());
+                    Assert.Equal("slip", File.ReadAllText(Path.Combine(folder, "invoice", record["field_alias"].ToString())));
                 }
                 finally
                 {
+                    if (second != null)
+                    {
+                        second.Table.Rows.Remove(second);
+                        CacheService.ReGetCacheTable("sys_ftp_config");
+                    }
+                    File.Delete(plain);
                     ftp.Kill();
                     ftp.WaitForExit();
                     File.Delete(file);
