@@ -166,6 +166,45 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Differences_AcceptAllWithTheRangeReversed_IsRefusedAndNoBatchOpens()
+        {
+            GetServeBillByPagingResponseData bill = Bill("UPS-2026-12");
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmServeBillDifferenceManagement frm = BillTests.Open(new frmServeBillDifferenceManagement(bill.servebill_id)))
+                {
+                    bool opened = false;
+                    modal.On<frmBatchAcceptDifference>(batch => { opened = true; batch.Close(); });
+                    Ui.Find<UserTextBox>(frm, "txtsbd_differencecharge_start").Text = "5";
+                    Ui.Find<UserTextBox>(frm, "txtsbd_differencecharge_end").Text = "1";
+                    BillTests.Tool(frm, "toolStrip1", "btnBatchAcceptAll");
+                    Assert.Equal(new[] { "差异范围异常！" }, modal.Messages);
+                    Assert.False(opened);
+                }
+            });
+        }
+
+        [Fact]
+        public void SpecialCustomerBills_MoreNumbersThanThePageSize_ShowsThemAll()
+        {
+            Ui.Run(() =>
+            {
+                using (Modal modal = new Modal())
+                using (frmSpecialCustomerBillManagement frm = BillTests.Open(new frmSpecialCustomerBillManagement()))
+                {
+                    string missing = null;
+                    modal.On<ZalsaFen.Views.Tms.CommonPro.QueryResult.frmQueryNotExist>(dialog => { missing = dialog.Text; dialog.Close(); });
+                    Ui.Find<ZalsaFen.Library.ControlLib.DataGridView.PageControl>(frm, "pageControl1").PageSize = 1;
+                    Ui.Find<ZalsaFen.Views.Tms.CommonPro.PublicUserControl.WayBillCodeUserControl>(frm, "txtinvoicenumber").Text = "INV-DHL-11,INV-UPS-12";
+                    BillTests.Click(frm, "btnFind");
+                    Assert.Equal(new[] { "INV-DHL-11", "INV-UPS-12" }, BillTests.Column(Ui.Find<DataGridView>(frm, "dgvResult"), "colinvoicenumber"));
+                    Assert.Equal("未查到的单号：0", missing);
+                }
+            });
+        }
+
+        [Fact]
         public void Differences_AcceptingOneWithoutABusiness_IsRefused()
         {
             int id = Bill("UPS-2026-12").servebill_id;
