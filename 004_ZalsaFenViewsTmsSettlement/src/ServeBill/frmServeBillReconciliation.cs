@@ -301,6 +301,8 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 // If the final submit throws, this is skipped and the bill status is left
                 // unchanged.
                 this.m_ServeBillDelegateService.ModifyServeBillStatusToFixed(m_Servebill_id, SystemUser.User_ID);
+                this.labMessage.Text = "对账完成";
+                this.labMessage.ForeColor = Color.Green;
             }
             catch (Exception ex)
             {
@@ -310,8 +312,6 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             finally
             {
                 this.btnStart.Enabled = false;
-                this.labMessage.Text = "对账完成";
-                this.labMessage.ForeColor = Color.Green;
                 this.m_Thread.Abort();
             }
         }
