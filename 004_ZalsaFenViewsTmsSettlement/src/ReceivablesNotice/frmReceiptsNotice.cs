@@ -24,6 +24,10 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
         /// Holds the id of the last receipt created through Save. Save-and-print reads it.
         /// </summary>
         string ibr_payablefundid = string.Empty;
+        // 打印用的客户及单据号
+        string m_PrintCustomerName = string.Empty;
+        string m_PrintCustomerCode = string.Empty;
+        string m_PrintTransactionno = string.Empty;
 
         SettlementDelegateService m_SettlementDelegateService = new SettlementDelegateService();
         /// <summary>
@@ -382,10 +386,13 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
                         }
                         string sc_id = m_SettlementDelegateService.SaveReceivablesYT(p);
                         MessageTool.Show("10008", false);
+                        ibr_payablefundid = sc_id.ToString();
+                        m_PrintCustomerName = txtcustomer.CustomerName;
+                        m_PrintCustomerCode = txtcustomer.CustomerCode;
+                        m_PrintTransactionno = p.sc_transactionno;
                         //执行保存委托获取settlement_receivables产生主键
                         if (Save != null)
                         {
-                            ibr_payablefundid = sc_id.ToString();
                             Save(sc_id);
                         }
                         // After a new receipt the form is reset and stays open for the next entry.
@@ -427,8 +434,9 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
         /// <param name="e"></param>
         private void btnSaveAndPrint_Click(object sender, EventArgs e)
         {
-            // Runs the full save first. Printing continues only if a receipt id was recorded
-            // there.
+            // Runs the full save first. Printing continues only if that save recorded a new
+            // receipt id.
+            ibr_payablefundid = string.Empty;
             btnSave_Click(null, null);
             if (!string.IsNullOrEmpty(ibr_payablefundid))
             {
@@ -583,9 +591,9 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
         private OrderInfoItem GetPrintData(DataTable dt)
         {
             OrderInfoItem OrderInfo = new OrderInfoItem();
-            OrderInfo.CustomerName = txtcustomer.CustomerName;
-            OrderInfo.CustomerCode2 = txtcustomer.CustomerCode;
-            OrderInfo.Transactionno = txtsc_transactionno.Text.Trim();
+            OrderInfo.CustomerName = m_PrintCustomerName;
+            OrderInfo.CustomerCode2 = m_PrintCustomerCode;
+            OrderInfo.Transactionno = m_PrintTransactionno;
             OrderInfo.CreateUser = SystemUser.User_Name;
             OrderInfo.CreateDate = DateTime.Now.ToString(BasicConstant.FORMAT_DATETIME_MODEL);
             // Only the first row is used, and it must have these named columns.
@@ -645,7 +653,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
             if (!string.IsNullOrEmpty(strprintSetting))
             {
                 // The configured printer name is passed in quotes after the file path.
-                myStartInfo.Arguments = "/p /h " + "\\" + appPath + "\"" + "\"" + strprintSetting + "\"";
+                myStartInfo.Arguments = "/p /h \"" + appPath + "\" \"" + strprintSetting + "\"";
                 myProcess.StartInfo = myStartInfo;
                 myProcess.Start();
                 // Waits for the print process to end before the file is deleted below.
