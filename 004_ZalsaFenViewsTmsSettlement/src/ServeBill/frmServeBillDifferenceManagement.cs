@@ -484,7 +484,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
 
         private void btnScreening_Click(object sender, EventArgs e)
         {
-            Query(pageControl1.PageSize, pageControl1.PageCurrent);
+            Query(pageControl1.PageSize, 1);
         }
     }
 }
