@@ -49,8 +49,7 @@ namespace ZalsaFen.Client.Start
 
         /// <summary>
         /// A new receipt form with its Save handler attached, as a screen that opens it attaches
-        /// one: the form keeps the saved receipt's id, which Save and Print prints from, only
-        /// when a handler is attached. The main window has no list of receipts to refresh.
+        /// one. The main window has no list of receipts to refresh.
         /// </summary>
         private static frmReceiptsYT NewReceipt(ReceiptsType type, string title)
         {
