@@ -755,14 +755,14 @@ namespace ZalsaFen.Views.Tms.OrderPro
         {
             try
             {
-                // The button caption is switched before Dzc runs, because Dzc decides whether to
+                // The button caption is switched before SwitchScaleHandlers runs, because SwitchScaleHandlers decides whether to
                 // attach or detach from that caption.
                 m_bBalance = !m_bBalance;
                 this.txtcheckin_grossweight.Text = "";
                 this.btnBalance.Text = m_bBalance ? "断开电子称" : "连接电子称";
                 // While the scale is connected, the box is filled only by the scale handlers.
                 this.txtcheckin_grossweight.ReadOnly = m_bBalance;
-                Dzc();
+                SwitchScaleHandlers();
             }
             catch (Exception ex)
             {
@@ -776,7 +776,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         /// The scale events are static. Every attach must be matched by a detach, or the handlers
         /// fire more than once per reading.
         /// </summary>
-        public void Dzc()
+        public void SwitchScaleHandlers()
         {
             if (this.btnBalance.Text == "断开电子称")
             {
