@@ -791,13 +791,13 @@ namespace ZalsaFen.Views.Tms.OrderPro
         }
         private void WeightReader_GetWDValue()
         {
-            double flag = 0;
+            double weight = 0;
             // Takes the first run of digits and dots from the status item's text, so "12.50 kg"
             // becomes 12.5. If nothing parses, the box shows 0, which the Enter handler rejects.
-            double.TryParse(System.Text.RegularExpressions.Regex.Match(statusStrip.Items[5].Text, @"[\d\.]+").ToString(), out flag);
+            double.TryParse(System.Text.RegularExpressions.Regex.Match(statusStrip.Items[5].Text, @"[\d\.]+").ToString(), out weight);
             this.Invoke(new MethodInvoker(() =>
             {
-                this.txtcheckin_grossweight.Text = flag.ToString();
+                this.txtcheckin_grossweight.Text = weight.ToString();
             }));
         }
 
@@ -806,12 +806,12 @@ namespace ZalsaFen.Views.Tms.OrderPro
         /// </summary>
         private void WeightReader_Reduction()
         {
-            double flag = 0;
+            double weight = 0;
 
-            double.TryParse(System.Text.RegularExpressions.Regex.Match(statusStrip.Items[5].Text, @"[\d\.]+").ToString(), out flag);
+            double.TryParse(System.Text.RegularExpressions.Regex.Match(statusStrip.Items[5].Text, @"[\d\.]+").ToString(), out weight);
             this.Invoke(new MethodInvoker(() =>
             {
-                this.txtcheckin_grossweight.Text = flag.ToString();
+                this.txtcheckin_grossweight.Text = weight.ToString();
             }));
         }
 
