@@ -176,17 +176,17 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderReturn
             // The number returned by this call replaces the scanned text for the return lookup,
             // the forecast lookup and the insert. If the call fails, the row shows only the error
             // and the time.
-            GetCutOffNumberResponse TrudyHawbcode = this.SystemSettingService.GetCutOffNumber( new GetCutOffNumberRequest { Data = hawbcode , RequestId = this.monitorRequestId } );
+            GetCutOffNumberResponse cutOffResponse = this.SystemSettingService.GetCutOffNumber( new GetCutOffNumberRequest { Data = hawbcode , RequestId = this.monitorRequestId } );
             this.processMonitor.Stop();
 
-            if( TrudyHawbcode.Result == BasicResult.ok )
+            if( cutOffResponse.Result == BasicResult.ok )
             {
-                hawbcode = TrudyHawbcode.Data;
+                hawbcode = cutOffResponse.Data;
             }
             else
             {
                 row.Cells[this.colcreatetime.Index].Value = DateTime.Now;
-                row.Cells[this.colremark.Index].Value = TrudyHawbcode.ErrorCode.ErrorDetails;
+                row.Cells[this.colremark.Index].Value = cutOffResponse.ErrorCode.ErrorDetails;
                 // Rows go in at index 0, so the newest scan is on top.
                 this.GvResult.Rows.Insert( 0 , row );
                 this.utb_server_hawbcode.SelectAll();
