@@ -119,7 +119,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         cobreturn_sign.Checked = m_DataRow["return_sign"].ToString() == "Y";
                         // This is inverted: the box is checked unless balance_sign is exactly "Y",
                         // so an empty or null value shows as checked.
-                        cbTuition.Checked = !(m_DataRow["balance_sign"].ToString() == "Y");
+                        cbArrears.Checked = !(m_DataRow["balance_sign"].ToString() == "Y");
                         ucb_server.Checked = m_DataRow["server_change"].ToString() == "Y";
                     }//end if
                 }

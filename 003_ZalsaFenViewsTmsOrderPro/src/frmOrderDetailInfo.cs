@@ -65,7 +65,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         private ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox cobinvoice_referencesign;
         private ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox coblabel_print;
         private ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox coboriginal_invoicesign;
-        private ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox cbTuition;
+        private ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox cbArrears;
         private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel21;
         private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel22;
         private ZalsaFen.Library.ControlLib.Panel.UserPanel userPanel23;

@@ -51,7 +51,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
             this.cobinvoice_referencesign = new ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox();
             this.coblabel_print = new ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox();
             this.coboriginal_invoicesign = new ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox();
-            this.cbTuition = new ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox();
+            this.cbArrears = new ZalsaFen.Library.ControlLib.CheckBox.UserCheckBox();
             this.userPanel21 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
             this.userPanel22 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
             this.userPanel23 = new ZalsaFen.Library.ControlLib.Panel.UserPanel();
@@ -958,7 +958,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
             this.userPanel20.Controls.Add(this.cobinvoice_referencesign);
             this.userPanel20.Controls.Add(this.coblabel_print);
             this.userPanel20.Controls.Add(this.coboriginal_invoicesign);
-            this.userPanel20.Controls.Add(this.cbTuition);
+            this.userPanel20.Controls.Add(this.cbArrears);
             this.userPanel20.Controls.Add(this.userPanel21);
             this.userPanel20.Controls.Add(this.userPanel22);
             this.userPanel20.Controls.Add(this.userPanel23);
