@@ -18,7 +18,7 @@ namespace ZalsaFen.Tests
     /// from the stand-in's basic tables.
     /// </summary>
     [Collection("server")]
-    public class BusinessControlsBTests
+    public class ServerStaffControlsTests
     {
         private static Form Host(params Control[] controls)
         {

@@ -20,7 +20,7 @@ namespace ZalsaFen.Tests
     /// designers set it up, over the stand-in's seeded basic tables.
     /// </summary>
     [Collection("server")]
-    public class BusinessControlsATests
+    public class CustomerOrganizationControlsTests
     {
         /// <summary>
         /// Shows a form holding the control, as a screen does, and runs the test on it.
