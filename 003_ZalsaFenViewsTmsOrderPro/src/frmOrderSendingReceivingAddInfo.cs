@@ -168,7 +168,7 @@ namespace ZalsaFen.Views.Tms.OrderPro
         {
             // The shared chooser raises this event for every subscriber. Selections opened by
             // other forms are ignored here.
-            if (sender != (object)this)
+            if (sender != this)
                 return;
 
             // The area code box is read-only, so a chooser selection or the loaded data are its

@@ -298,7 +298,7 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
                     if (string.IsNullOrWhiteSpace(value))
                         base.SelectedValue = objValue = DBNull.Value;
                     else
-                        base.SelectedValue = objValue = (object)value;
+                        base.SelectedValue = objValue = value;
                 }
                 // Mono's ListControl leaves the first item selected when no item holds the value;
                 // .NET selects none.
