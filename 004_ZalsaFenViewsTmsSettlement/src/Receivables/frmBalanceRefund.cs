@@ -370,8 +370,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             // Accepts anything double.TryParse accepts in the current culture.
             double a = 0;
-            bool result = double.TryParse(strnum, out a);
-            return result;
+            return double.TryParse(strnum, out a);
         }
         /// <summary>
         /// 查询客户欠款

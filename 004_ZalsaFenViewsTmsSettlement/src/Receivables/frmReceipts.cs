@@ -453,8 +453,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             // Parses with the current culture; an empty string returns false.
             double dnum = 0;
-            bool bl = double.TryParse(strnum, out dnum);
-            return bl;
+            return double.TryParse(strnum, out dnum);
         }
 
         private DataTable FindCustomerBalance()

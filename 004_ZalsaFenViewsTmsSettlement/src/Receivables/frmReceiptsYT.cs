@@ -544,8 +544,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
         {
             double d;
 
-            bool Isnum = double.TryParse(strnum, out d);
-            return Isnum;
+            return double.TryParse(strnum, out d);
         }
 
         private void btnQuit_Click(object sender, EventArgs e)

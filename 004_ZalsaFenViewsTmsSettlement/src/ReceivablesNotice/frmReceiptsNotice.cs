@@ -488,8 +488,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ReceivablesNotice
         public static bool IsNumberic(string strnum)
         {
             double d = 0;
-            bool isNumeric = double.TryParse(strnum, out d);
-            return isNumeric;
+            return double.TryParse(strnum, out d);
 
         }
         #region 退出按钮
