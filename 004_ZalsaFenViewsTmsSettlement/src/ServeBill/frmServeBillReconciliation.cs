@@ -69,6 +69,16 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             this.labRunTime.Visible = false;
             this.labSurplusTime.Visible = false;
         }
+        // 在界面线程上执行
+        private void RunOnUi(Action action)
+        {
+            if (this.IsDisposed || !this.IsHandleCreated)
+                return;
+            if (this.InvokeRequired)
+                this.Invoke(action);
+            else
+                action();
+        }
         private void RunAutoReconciliation()
         {
             if (this.Start())
@@ -86,15 +96,18 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             bool m_Success = false;
             try
             {
-                this.Cursor = Cursors.WaitCursor;
-                this.btnStart.Enabled = false;
+                RunOnUi(() =>
+                {
+                    this.Cursor = Cursors.WaitCursor;
+                    this.btnStart.Enabled = false;
 
-                this.labMessage.Text = "正在预处理中...";
-                this.labMessage.ForeColor = Color.Orange;
+                    this.labMessage.Text = "正在预处理中...";
+                    this.labMessage.ForeColor = Color.Orange;
+                });
                 //预处理对账数据
                 this.m_ServeBillDelegateService.ExecutePrepare(m_Servebill_id, SystemUser.User_ID);
 
-                this.labMessage.Text = "正在查询数据，时间可能比较久，请耐心等待...";
+                RunOnUi(() => { this.labMessage.Text = "正在查询数据，时间可能比较久，请耐心等待..."; });
                 //获取未对账的账单明细数据
                 this.m_ServiceBillDetailInfo = this.m_ServeBillDelegateService.QueryServeBillHawbNoReconciliation(m_Servebill_id);
                 // With no unreconciled rows, the bill is marked reconciled here and false is
@@ -102,15 +115,21 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 if (this.m_ServiceBillDetailInfo.Rows.Count <= 0)
                 {
                     //修改账单对账状态
-                    this.labMessage.Text = "正在更新服务商账单对账状态";
-                    this.labMessage.ForeColor = Color.Orange;
+                    RunOnUi(() =>
+                    {
+                        this.labMessage.Text = "正在更新服务商账单对账状态";
+                        this.labMessage.ForeColor = Color.Orange;
+                    });
                     this.m_ServeBillDelegateService.ModifyServeBillStatusToFixed(m_Servebill_id, SystemUser.User_ID);
 
-                    // The maximum here is still the bar's initial value, because Reconciliation,
-                    // which sets it to the row count, is not run on this path.
-                    this.progressBarReconciliation.Value = this.progressBarReconciliation.Maximum;
-                    this.labMessage.Text = "对账完成";
-                    this.labMessage.ForeColor = Color.Green;
+                    RunOnUi(() =>
+                    {
+                        // The maximum here is still the bar's initial value, because Reconciliation,
+                        // which sets it to the row count, is not run on this path.
+                        this.progressBarReconciliation.Value = this.progressBarReconciliation.Maximum;
+                        this.labMessage.Text = "对账完成";
+                        this.labMessage.ForeColor = Color.Green;
+                    });
                     m_Success = false;
                 }
                 else
@@ -138,13 +157,16 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             catch (Exception ex)
             {
                 ZalsaFen.Library.ComLib.Forms.ExceptionMsg em = new Library.ComLib.Forms.ExceptionMsg(ex);
-                this.labMessage.Text = em.MessagesText;
-                this.labMessage.ForeColor = Color.Red;
+                RunOnUi(() =>
+                {
+                    this.labMessage.Text = em.MessagesText;
+                    this.labMessage.ForeColor = Color.Red;
+                });
                 m_Success = false;
             }
             finally
             {
-                this.Cursor = Cursors.Default;
+                RunOnUi(() => { this.Cursor = Cursors.Default; });
             }
             return m_Success;
         }
@@ -158,8 +180,11 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 //处理正常数据
                 if (this.m_NormalCollection.Count > 0)
                 {
-                    this.labMessage.Text = "正在提交正常数据";
-                    this.labMessage.ForeColor = Color.Orange;
+                    RunOnUi(() =>
+                    {
+                        this.labMessage.Text = "正在提交正常数据";
+                        this.labMessage.ForeColor = Color.Orange;
+                    });
                     this.m_ServeBillDelegateService.ModifyServeBillHawbCompareSignToPass(this.m_NormalCollection, SystemUser.User_ID);
                     // The list is cleared after each submit so that a later batch does not
                     // resubmit the same ids.
@@ -168,14 +193,20 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 //处理差异数据
                 if (this.m_ListServebilldifferenceTR.Count > 0)
                 {
-                    this.labMessage.Text = "正在提交差异数据";
-                    this.labMessage.ForeColor = Color.Orange;
+                    RunOnUi(() =>
+                    {
+                        this.labMessage.Text = "正在提交差异数据";
+                        this.labMessage.ForeColor = Color.Orange;
+                    });
                     // The count keeps growing across batches, because the list is cleared after
                     // each one.
                     this.m_iDifferenceCount += this.m_ListServebilldifferenceTR.Count;
-                    if (!this.labDifference.Visible) this.labDifference.Visible = true;
-                    if (!this.labDifferenceCount.Visible) this.labDifferenceCount.Visible = true;
-                    this.labDifferenceCount.Text = this.m_iDifferenceCount.ToString();
+                    RunOnUi(() =>
+                    {
+                        if (!this.labDifference.Visible) this.labDifference.Visible = true;
+                        if (!this.labDifferenceCount.Visible) this.labDifferenceCount.Visible = true;
+                        this.labDifferenceCount.Text = this.m_iDifferenceCount.ToString();
+                    });
                     this.m_ListServebilldifferenceTR.Clear();
                 }
             }
@@ -192,11 +223,14 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
             try
             {
                 int iTotal = this.m_ServiceBillDetailInfo.Rows.Count;
-                this.progressBarReconciliation.Maximum = iTotal;
+                RunOnUi(() => { this.progressBarReconciliation.Maximum = iTotal; });
                 for (int i = 0; i < iTotal; i++)
                 {
-                    this.labMessage.Text = "正在对账中...";
-                    this.labMessage.ForeColor = Color.Orange;
+                    RunOnUi(() =>
+                    {
+                        this.labMessage.Text = "正在对账中...";
+                        this.labMessage.ForeColor = Color.Orange;
+                    });
                     try
                     {
                         // Results are submitted in batches of 1000 before row i is handled. With
@@ -207,13 +241,16 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                             this.ProcessingData();
                         }
 
-                        if (!this.labMessage.Visible)
-                            this.labMessage.Visible = true;
-                        // This replaces the status text set at the start of each pass. The
-                        // progress bar maximum is the row count, so value i+1 reaches the maximum
-                        // on the last row.
-                        this.labMessage.Text = i + 1 + "/" + iTotal;
-                        this.progressBarReconciliation.Value = i + 1;
+                        RunOnUi(() =>
+                        {
+                            if (!this.labMessage.Visible)
+                                this.labMessage.Visible = true;
+                            // This replaces the status text set at the start of each pass. The
+                            // progress bar maximum is the row count, so value i+1 reaches the maximum
+                            // on the last row.
+                            this.labMessage.Text = i + 1 + "/" + iTotal;
+                            this.progressBarReconciliation.Value = i + 1;
+                        });
 
                         //首先判断系统中是否存在次单号的数据
                         if (string.IsNullOrEmpty(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()))
@@ -296,22 +333,28 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                 //最后处理数据
                 this.ProcessingData();
                 //处理完成后,修改账单的对账状态
-                this.labMessage.Text = "正在更新服务商账单对账状态";
-                this.labMessage.ForeColor = Color.Orange;
+                RunOnUi(() =>
+                {
+                    this.labMessage.Text = "正在更新服务商账单对账状态";
+                    this.labMessage.ForeColor = Color.Orange;
+                });
                 // If the final submit throws, this is skipped and the bill status is left
                 // unchanged.
                 this.m_ServeBillDelegateService.ModifyServeBillStatusToFixed(m_Servebill_id, SystemUser.User_ID);
-                this.labMessage.Text = "对账完成";
-                this.labMessage.ForeColor = Color.Green;
+                RunOnUi(() =>
+                {
+                    this.labMessage.Text = "对账完成";
+                    this.labMessage.ForeColor = Color.Green;
+                });
             }
             catch (Exception ex)
             {
                 ZalsaFen.Library.ComLib.Forms.ExceptionMsg em = new Library.ComLib.Forms.ExceptionMsg(ex);
-                em.ShowDialog();
+                RunOnUi(() => { em.ShowDialog(); });
             }
             finally
             {
-                this.btnStart.Enabled = false;
+                RunOnUi(() => { this.btnStart.Enabled = false; });
                 this.m_Thread.Abort();
             }
         }
