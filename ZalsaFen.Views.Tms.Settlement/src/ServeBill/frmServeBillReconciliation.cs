@@ -231,104 +231,97 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                         this.labMessage.Text = "正在对账中...";
                         this.labMessage.ForeColor = Color.Orange;
                     });
-                    try
+                    // Results are submitted in batches of 1000 before row i is handled. With
+                    // 2500 rows, batches go out at i=1000 and i=2000, and the last 500 go out
+                    // in the final call after the loop.
+                    if (i > 0 && i % 1000 == 0)
                     {
-                        // Results are submitted in batches of 1000 before row i is handled. With
-                        // 2500 rows, batches go out at i=1000 and i=2000, and the last 500 go out
-                        // in the final call after the loop.
-                        if (i > 0 && i % 1000 == 0)
-                        {
-                            this.ProcessingData();
-                        }
-
-                        RunOnUi(() =>
-                        {
-                            if (!this.labMessage.Visible)
-                                this.labMessage.Visible = true;
-                            // This replaces the status text set at the start of each pass. The
-                            // progress bar maximum is the row count, so value i+1 reaches the maximum
-                            // on the last row.
-                            this.labMessage.Text = i + 1 + "/" + iTotal;
-                            this.progressBarReconciliation.Value = i + 1;
-                        });
-
-                        //首先判断系统中是否存在次单号的数据
-                        if (string.IsNullOrEmpty(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()))
-                        {
-                            // A row with an empty bs_id has no match in the system. It is recorded
-                            // as a difference and is never marked passed.
-                            Bil_servebilldifferenceTR success = new Bil_servebilldifferenceTR
-                                {
-                                    servebillhawb_id = this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString(),
-                                    tms_id = SystemUser.Tms_id,
-                                    st_id_create = SystemUser.User_ID,
-                                    sbd_createdate = m_BasicDataDelegateService.GetSystemDateTime().ToString(BasicConstant.FORMAT_DATETIME_MODEL),
-                                    sbd_differencedescription = "系统中不存在此单号信息"
-                                };
-                            this.m_ListServebilldifferenceTR.Add(success);
-                            continue;
-                        }
-
-                        //判断应付费用中是否存在此单号
-                        if (!this.m_BusinessPaymentInfo.ContainsKey(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()))
-                        {
-                            Bil_servebilldifferenceTR success = new Bil_servebilldifferenceTR
-                                {
-                                    servebillhawb_id = this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString(),
-                                    tms_id = SystemUser.Tms_id,
-                                    st_id_create = SystemUser.User_ID,
-                                    sbd_createdate = m_BasicDataDelegateService.GetSystemDateTime().ToString(BasicConstant.FORMAT_DATETIME_MODEL),
-                                    sbd_differencedescription = "系统中不存在此单号的应付费用信息"
-                                };
-                            this.m_ListServebilldifferenceTR.Add(success);
-                            continue;
-                        }
-
-                        //获取主单费用、业务发票费用
-                        bool m_IsDifference = false;
-                        decimal m_hawb_fee_amount;
-                        decimal.TryParse(this.m_ServiceBillDetailInfo.Rows[i]["sbh_fee_amount"].ToString(),out m_hawb_fee_amount);
-                        // Bill amounts are converted at the bill rate. An unparsable rate or fee
-                        // gives 0 here.
-                        m_hawb_fee_amount = m_hawb_fee_amount * this.m_Servebill_currencyrate;
-                        // The payable amount is compared as stored, with no conversion, while the
-                        // difference is recorded under RMB.
-                        decimal m_business_fee_amount = this.m_BusinessPaymentInfo[this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()];
-                        //判断存在差异性
-                        decimal n_difference = m_hawb_fee_amount - m_business_fee_amount;
-                        // A row counts as different only when the gap exceeds the tolerance. For
-                        // example, a bill amount of 100 at rate 6.5 gives 650; against a payable
-                        // of 648 the gap is 2, which passes with a tolerance of 5 and is recorded
-                        // as "2" with a tolerance of 1. An unparsable tolerance is 0, so any
-                        // nonzero gap counts.
-                        if (n_difference != decimal.Zero && Math.Abs(n_difference) > this.m_Difference_range)
-                        {
-                            Bil_servebilldifferenceTR success = new Bil_servebilldifferenceTR
-                                {
-                                    servebillhawb_id = this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString(),
-                                    tms_id = SystemUser.Tms_id,
-                                    st_id_create = SystemUser.User_ID,
-                                    sbd_createdate = m_BasicDataDelegateService.GetSystemDateTime().ToString(BasicConstant.FORMAT_DATETIME_MODEL),
-                                    sbd_differencedescription = "费用有差异",
-                                    sbd_differencecharge = n_difference.ToString(),
-                                    currency_code = "RMB"
-                                };
-                            this.m_ListServebilldifferenceTR.Add(success);
-                            m_IsDifference = true;
-                        }
-                        //判断不存在差异性
-                        if (!m_IsDifference)
-                        {
-                            this.m_NormalCollection.Add(this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString());
-                        }
-
-                        //缓存清理操作
-                        this.m_BusinessPaymentInfo.Remove(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString());
+                        this.ProcessingData();
                     }
-                    catch
+
+                    RunOnUi(() =>
                     {
-                        throw;
+                        if (!this.labMessage.Visible)
+                            this.labMessage.Visible = true;
+                        // This replaces the status text set at the start of each pass. The
+                        // progress bar maximum is the row count, so value i+1 reaches the maximum
+                        // on the last row.
+                        this.labMessage.Text = i + 1 + "/" + iTotal;
+                        this.progressBarReconciliation.Value = i + 1;
+                    });
+
+                    //首先判断系统中是否存在次单号的数据
+                    if (string.IsNullOrEmpty(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()))
+                    {
+                        // A row with an empty bs_id has no match in the system. It is recorded
+                        // as a difference and is never marked passed.
+                        Bil_servebilldifferenceTR success = new Bil_servebilldifferenceTR
+                            {
+                                servebillhawb_id = this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString(),
+                                tms_id = SystemUser.Tms_id,
+                                st_id_create = SystemUser.User_ID,
+                                sbd_createdate = m_BasicDataDelegateService.GetSystemDateTime().ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                                sbd_differencedescription = "系统中不存在此单号信息"
+                            };
+                        this.m_ListServebilldifferenceTR.Add(success);
+                        continue;
                     }
+
+                    //判断应付费用中是否存在此单号
+                    if (!this.m_BusinessPaymentInfo.ContainsKey(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()))
+                    {
+                        Bil_servebilldifferenceTR success = new Bil_servebilldifferenceTR
+                            {
+                                servebillhawb_id = this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString(),
+                                tms_id = SystemUser.Tms_id,
+                                st_id_create = SystemUser.User_ID,
+                                sbd_createdate = m_BasicDataDelegateService.GetSystemDateTime().ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                                sbd_differencedescription = "系统中不存在此单号的应付费用信息"
+                            };
+                        this.m_ListServebilldifferenceTR.Add(success);
+                        continue;
+                    }
+
+                    //获取主单费用、业务发票费用
+                    bool m_IsDifference = false;
+                    decimal m_hawb_fee_amount;
+                    decimal.TryParse(this.m_ServiceBillDetailInfo.Rows[i]["sbh_fee_amount"].ToString(),out m_hawb_fee_amount);
+                    // Bill amounts are converted at the bill rate. An unparsable rate or fee
+                    // gives 0 here.
+                    m_hawb_fee_amount = m_hawb_fee_amount * this.m_Servebill_currencyrate;
+                    // The payable amount is compared as stored, with no conversion, while the
+                    // difference is recorded under RMB.
+                    decimal m_business_fee_amount = this.m_BusinessPaymentInfo[this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString()];
+                    //判断存在差异性
+                    decimal n_difference = m_hawb_fee_amount - m_business_fee_amount;
+                    // A row counts as different only when the gap exceeds the tolerance. For
+                    // example, a bill amount of 100 at rate 6.5 gives 650; against a payable
+                    // of 648 the gap is 2, which passes with a tolerance of 5 and is recorded
+                    // as "2" with a tolerance of 1. An unparsable tolerance is 0, so any
+                    // nonzero gap counts.
+                    if (n_difference != decimal.Zero && Math.Abs(n_difference) > this.m_Difference_range)
+                    {
+                        Bil_servebilldifferenceTR success = new Bil_servebilldifferenceTR
+                            {
+                                servebillhawb_id = this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString(),
+                                tms_id = SystemUser.Tms_id,
+                                st_id_create = SystemUser.User_ID,
+                                sbd_createdate = m_BasicDataDelegateService.GetSystemDateTime().ToString(BasicConstant.FORMAT_DATETIME_MODEL),
+                                sbd_differencedescription = "费用有差异",
+                                sbd_differencecharge = n_difference.ToString(),
+                                currency_code = "RMB"
+                            };
+                        this.m_ListServebilldifferenceTR.Add(success);
+                        m_IsDifference = true;
+                    }
+                    //判断不存在差异性
+                    if (!m_IsDifference)
+                    {
+                        this.m_NormalCollection.Add(this.m_ServiceBillDetailInfo.Rows[i]["servebillhawb_id"].ToString());
+                    }
+
+                    //缓存清理操作
+                    this.m_BusinessPaymentInfo.Remove(this.m_ServiceBillDetailInfo.Rows[i]["bs_id"].ToString());
                 }
                 //最后处理数据
                 this.ProcessingData();
