@@ -317,54 +317,54 @@ namespace ZalsaFen.Views.Tms.OrderPro
             {
                 try
                 {
-                ZalsaFen.Client.ServicesQuote.ExpressExportService.ExpressExportCondition condition = new Client.ServicesQuote.ExpressExportService.ExpressExportCondition();
-                condition.HawbCode = lstHawbCode[i];
-                condition.TMSID = SystemUser.Tms_id;
-                ExpressExportDelegateService xe = new ExpressExportDelegateService();
-                DataTable dta = xe.FindExpressByHawbCode(condition);
-                ZalsaFen.Common.BusinessRule.ChargeWeight.ProductChargeWeightRule product
-                                            = new Common.BusinessRule.ChargeWeight.ProductChargeWeightRule();
-                ZalsaFen.Common.BusinessRule.ChargeWeight.ChannelChargeWeightRule channel
-                                                = new Common.BusinessRule.ChargeWeight.ChannelChargeWeightRule();
-                // An unknown waybill is marked failed and never joins a batch.
-                if (dta.Rows.Count > 0 && dta != null)
-                {
-                    ZalsaFen.Common.BusinessRule.ChargeWeight.CustomerCargoVolume cl = new Common.BusinessRule.ChargeWeight.CustomerCargoVolume();
-                    DataTable xx = cl.LoadCustomerCargoVolume(dta.Rows[0]["customer_id"].ToString(), dta.Rows[0]["product_code"].ToString());
-                    //反向材积
-                    DataTable dt = m_ExpressExportDelegateService.FindCargoVolume(dta.Rows[0]["bs_id"].ToString());
-                    // The cargo volume dimensions come from the first row FindCargoVolume returns
-                    // for the order's bs_id, so that table must have at least one row.
-                    product.CalculateChargeWeight(dta.Rows[0]["product_code"].ToString(), dta.Rows[0]["destination_countrycode"].ToString(), lstWeight[i], dta.Rows[0]["arrival_date"].ToString()
-                        , dt.Rows[0]["involume_length"].ToString(), dt.Rows[0]["involume_width"].ToString(), dt.Rows[0]["involume_height"].ToString());
-                    if (chkUpdateServerWeight.Checked)
+                    ZalsaFen.Client.ServicesQuote.ExpressExportService.ExpressExportCondition condition = new Client.ServicesQuote.ExpressExportService.ExpressExportCondition();
+                    condition.HawbCode = lstHawbCode[i];
+                    condition.TMSID = SystemUser.Tms_id;
+                    ExpressExportDelegateService xe = new ExpressExportDelegateService();
+                    DataTable dta = xe.FindExpressByHawbCode(condition);
+                    ZalsaFen.Common.BusinessRule.ChargeWeight.ProductChargeWeightRule product
+                                                = new Common.BusinessRule.ChargeWeight.ProductChargeWeightRule();
+                    ZalsaFen.Common.BusinessRule.ChargeWeight.ChannelChargeWeightRule channel
+                                                    = new Common.BusinessRule.ChargeWeight.ChannelChargeWeightRule();
+                    // An unknown waybill is marked failed and never joins a batch.
+                    if (dta.Rows.Count > 0 && dta != null)
                     {
-                        // The shipping charge weight is computed from the server channel rather
-                        // than the product, using the same weight and dimensions.
-                        channel.CalculateChargeWeight(dta.Rows[0]["server_channelid"].ToString(), dta.Rows[0]["destination_countrycode"].ToString(), lstWeight[i], dta.Rows[0]["arrival_date"].ToString()
-                      , dt.Rows[0]["involume_length"].ToString(), dt.Rows[0]["involume_width"].ToString(), dt.Rows[0]["involume_height"].ToString());
-                        lstOutChargeWeighta.Add(channel.TotalChargeWeight.ToString());
+                        ZalsaFen.Common.BusinessRule.ChargeWeight.CustomerCargoVolume cl = new Common.BusinessRule.ChargeWeight.CustomerCargoVolume();
+                        DataTable xx = cl.LoadCustomerCargoVolume(dta.Rows[0]["customer_id"].ToString(), dta.Rows[0]["product_code"].ToString());
+                        //反向材积
+                        DataTable dt = m_ExpressExportDelegateService.FindCargoVolume(dta.Rows[0]["bs_id"].ToString());
+                        // The cargo volume dimensions come from the first row FindCargoVolume returns
+                        // for the order's bs_id, so that table must have at least one row.
+                        product.CalculateChargeWeight(dta.Rows[0]["product_code"].ToString(), dta.Rows[0]["destination_countrycode"].ToString(), lstWeight[i], dta.Rows[0]["arrival_date"].ToString()
+                            , dt.Rows[0]["involume_length"].ToString(), dt.Rows[0]["involume_width"].ToString(), dt.Rows[0]["involume_height"].ToString());
+                        if (chkUpdateServerWeight.Checked)
+                        {
+                            // The shipping charge weight is computed from the server channel rather
+                            // than the product, using the same weight and dimensions.
+                            channel.CalculateChargeWeight(dta.Rows[0]["server_channelid"].ToString(), dta.Rows[0]["destination_countrycode"].ToString(), lstWeight[i], dta.Rows[0]["arrival_date"].ToString()
+                          , dt.Rows[0]["involume_length"].ToString(), dt.Rows[0]["involume_width"].ToString(), dt.Rows[0]["involume_height"].ToString());
+                            lstOutChargeWeighta.Add(channel.TotalChargeWeight.ToString());
+                        }
+                        lstHawbCodea.Add(lstHawbCode[i]);
+                        lstWeighta.Add(lstWeight[i]);
+                        lstChargeWeighta.Add(product.TotalChargeWeight.ToString());
+                        // i counts every waybill, including unknown ones, so a batch can hold fewer
+                        // than ten. For example, with 25 waybills where the 4th is unknown, batches
+                        // are sent at i = 9 (9 entries) and i = 19 (10 entries), and the last 5 go
+                        // after the loop.
+                        if ((i + 1) % 10 == 0)
+                        {
+                            ChangeWeightX(lstHawbCodea, lstWeighta, lstChargeWeighta, lstOutChargeWeighta);
+                            lstHawbCodea.Clear();
+                            lstWeighta.Clear();
+                            lstChargeWeighta.Clear();
+                            lstOutChargeWeighta.Clear();
+                        }
                     }
-                    lstHawbCodea.Add(lstHawbCode[i]);
-                    lstWeighta.Add(lstWeight[i]);
-                    lstChargeWeighta.Add(product.TotalChargeWeight.ToString());
-                    // i counts every waybill, including unknown ones, so a batch can hold fewer
-                    // than ten. For example, with 25 waybills where the 4th is unknown, batches
-                    // are sent at i = 9 (9 entries) and i = 19 (10 entries), and the last 5 go
-                    // after the loop.
-                    if ((i + 1) % 10 == 0)
+                    else
                     {
-                        ChangeWeightX(lstHawbCodea, lstWeighta, lstChargeWeighta, lstOutChargeWeighta);
-                        lstHawbCodea.Clear();
-                        lstWeighta.Clear();
-                        lstChargeWeighta.Clear();
-                        lstOutChargeWeighta.Clear();
+                        SetStatus(lstHawbCode[i], "重量修改失败(运单号不存在)", Color.Red);
                     }
-                }
-                else
-                {
-                    SetStatus(lstHawbCode[i], "重量修改失败(运单号不存在)", Color.Red);
-                }
                 }
                 catch (Exception ex)
                 {
@@ -755,8 +755,8 @@ namespace ZalsaFen.Views.Tms.OrderPro
         {
             try
             {
-                // The button caption is switched before SwitchScaleHandlers runs, because SwitchScaleHandlers decides whether to
-                // attach or detach from that caption.
+                // The button caption is switched before SwitchScaleHandlers runs, because
+                // SwitchScaleHandlers decides whether to attach or detach from that caption.
                 m_bBalance = !m_bBalance;
                 this.txtcheckin_grossweight.Text = "";
                 this.btnBalance.Text = m_bBalance ? "断开电子称" : "连接电子称";
