@@ -361,17 +361,22 @@ namespace ZalsaFen.Tests
                     Enter(frm, "textBoxNumber_KeyDown");
                     Assert.Equal("该订单不是本仓签入的订单，请勾选异仓签出", Column(frm, "GvResult", "colResult")[0]);
 
-                    Ui.Find<UserTextBox>(frm, "textBoxNumber").Text = "LX923001CN";
-                    Enter(frm, "textBoxNumber_KeyDown");
-                    Assert.Contains("单号重复！", Column(frm, "GvResult", "colResult"));
-
-                    Ui.Find<UserButton>(frm, "userButton1").PerformClick();
+                    // the failed scan is no repeat: with the option ticked the rescan checks it out
                     Ui.Find<UserCheckBox>(frm, "ucb_isDifCheckInOut").Checked = true;
                     Ui.Find<UserTextBox>(frm, "textBoxNumber").Text = "LX923001CN";
                     Enter(frm, "textBoxNumber_KeyDown");
-                    Assert.Equal(new[] { "SH923001" }, Column(frm, "GvResult", "colshipper_hawbcode"));
+                    Assert.Equal("SH923001", Column(frm, "GvResult", "colshipper_hawbcode")[0]);
                     Assert.Equal("顺丰国际特快", Ui.Find<UserTextBox>(frm, "utb_ChannelName").Text);
                     Assert.Equal("签出成功!", Ui.Find<Label>(frm, "ulb_result").Text);
+
+                    Ui.Find<UserTextBox>(frm, "textBoxNumber").Text = "LX923001CN";
+                    Enter(frm, "textBoxNumber_KeyDown");
+                    Assert.Equal("单号重复！", Column(frm, "GvResult", "colResult")[0]);
+
+                    Ui.Find<UserButton>(frm, "userButton1").PerformClick();
+                    Ui.Find<UserTextBox>(frm, "textBoxNumber").Text = "LX923001CN";
+                    Enter(frm, "textBoxNumber_KeyDown");
+                    Assert.Equal(new[] { "SH923001" }, Column(frm, "GvResult", "colshipper_hawbcode"));
                 }
             });
         }

@@ -38,7 +38,7 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
         string channelName_last = string.Empty;
 
         /// <summary>
-        /// Codes already scanned in this session, used to block repeat scans.
+        /// Codes already checked out in this session, used to block repeat scans.
         /// </summary>
         List<string> usedCodes = new List<string>(); 
         #endregion
@@ -83,15 +83,12 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
                     return;
                 }
 
-                // The duplicate guard covers only recent scans. With 51 codes held, the 52nd scan
-                // clears the list before adding itself, so earlier codes can be signed again.
+                // The duplicate guard covers only recent scans. With 51 codes held, the next scan
+                // clears the list before its call, so earlier codes can be signed again.
                 if (usedCodes.Count > 50)
                 {
                     usedCodes.Clear();
                 }
-                // The code is recorded before the service call, so a scan that fails or throws
-                // still counts as used until the list is cleared or rolls over.
-                usedCodes.Add(code);//防止重复
 
                 // Index 0 of the type list sends the code as a tracking number and index 1 as a
                 // customer number. The other field is always null.
@@ -108,6 +105,8 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
 
                 if (result.Result == BasicResult.Success)
                 {
+                    // Only a code that was checked out counts as used, so a failed scan can be rescanned.
+                    usedCodes.Add(code);//防止重复
                     var CheckInOutResponseData = result.Data;
 
                     GvResult.Rows[gridRowIndex].Cells[colproduct_code.Name].Value = CheckInOutResponseData.product_code;
