@@ -343,6 +343,15 @@ namespace ZalsaFen.Tests
                     Ui.Find<UserTextBox>(frm, "utb_orderNumber").Text = "LX922001CN";
                     Enter(frm, "utb_orderNumber_KeyDown");
                     Assert.Contains("禁止重新发货", Column(frm, "GvResult", "colResult")[0]);
+
+                    // a failed scan is no repeat: its rescan is checked again; a reshipped one is
+                    foreach (string number in new[] { "LX922001CN", "LX921001CN" })
+                    {
+                        Ui.Find<UserTextBox>(frm, "utb_orderNumber").Text = number;
+                        Enter(frm, "utb_orderNumber_KeyDown");
+                    }
+                    Assert.Equal("单号重复！", Column(frm, "GvResult", "colResult")[0]);
+                    Assert.Contains("禁止重新发货", Column(frm, "GvResult", "colResult")[1]);
                 }
             }));
             Assert.Contains("^FDLX921001CN^FS", File.ReadAllText(files.Single()));

@@ -118,16 +118,11 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
                     }
 
                     // The history holds at most 51 numbers. With 51 stored, the next new number
-                    // clears them all and becomes the only entry, so any earlier number is
-                    // accepted again from then on.
+                    // clears them all, so any earlier number is accepted again from then on.
                     if (order_numberlist.Count > 50)
                     {
                         order_numberlist.Clear();
                     }
-                    // The number is recorded before any server check. A scan that fails later, for
-                    // example on a printer error, is rejected as a repeat on rescan until the list
-                    // resets or the history is cleared.
-                    order_numberlist.Add(orderNumber);
                     #region 根据单号获取异常件信息
                     var getabnormorderresp = service.GetOrderAbnormalByCode(new BasicRequest<string>()
                     {
@@ -343,6 +338,9 @@ namespace ZalsaFen.Views.Tms.AfterSalePro.OrderAbnormal
                                 }
                             }
                             #endregion
+                            // Only a number that went through counts as used, so a failed scan can
+                            // be rescanned.
+                            order_numberlist.Add(orderNumber);
                         }
 
                     }
