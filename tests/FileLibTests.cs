@@ -156,6 +156,23 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void EPPlusBillReplacesALargerOldFile()
+        {
+            string strFile = PathOf("bill.xlsx");
+            List<string> lstMany = new List<string>();
+            for (int i = 0; i < 2000; i++) lstMany.Add("OLD" + i);
+            EPPlusHelper.ExportExcel(strFile, EPPlusHelper.ToDataTable(lstMany, "跟踪号"), true);
+
+            Assert.True(EPPlusHelper.ExportCustomerBillByEPPlus(strFile, 0, Table("email,customer_address,customer_allname,customer_city,customer_state", "bill@acme.cn,1 Road@Room 2,Acme,Shenzhen,GD"),
+                Table("hawbcode,amount", "H001,10"), new DateTime(2026, 12, 1), new DateTime(2026, 11, 1), "C001", 10m));
+
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(strFile))
+            {
+                Assert.True(zip.TestArchive(true));
+            }
+        }
+
+        [Fact]
         public void CsvIsReadBackAsSaved()
         {
             string strFile = PathOf("bill.csv");

@@ -281,9 +281,8 @@ namespace ZalsaFen.Library.FileLib
                     }
                     #endregion
                     Byte[] bin = package.GetAsByteArray();
-                    // OpenOrCreate does not truncate an existing file. The package bytes are
-                    // written from offset zero over whatever the file already holds.
-                    using (FileStream file = new FileStream(strFileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite))
+                    // Create truncates an existing file, so no bytes of an older, larger file remain.
+                    using (FileStream file = new FileStream(strFileName, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
                     {
                         file.Write(bin, 0, bin.Length);
                         file.Flush();
