@@ -173,6 +173,23 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void BalanceBillTitleIsReadable()
+        {
+            string strFile = PathOf("balance.xlsx");
+            DataTable zjjy = Table("customer_allname,sb_labelcode,customer_code,sb_billdate,last_date,express_servicerid,express_sallerid,上期余额,本期收入,本期支出,期末余额",
+                "Acme,SB001,C001,2026-12-01,2026-11-01,S1,S2,0,10,5,5");
+
+            ExcelHelper.ExportExcel(strFile, new DataTable { Columns = { { "金额", typeof(decimal) } } }, new DataTable { Columns = { { "退款金额", typeof(decimal) } } },
+                new DataTable { Columns = { { "收入金额", typeof(decimal) } } }, Table("支出金额"), zjjy);
+
+            using (FileStream fs = File.OpenRead(strFile))
+            {
+                NPOI.XSSF.UserModel.XSSFWorkbook wb = new NPOI.XSSF.UserModel.XSSFWorkbook(fs);
+                Assert.Equal(15, wb.GetSheetAt(0).GetRow(0).GetCell(0).CellStyle.GetFont(wb).FontHeightInPoints);
+            }
+        }
+
+        [Fact]
         public void CsvIsReadBackAsSaved()
         {
             string strFile = PathOf("bill.csv");

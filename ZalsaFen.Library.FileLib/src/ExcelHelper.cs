@@ -1471,8 +1471,8 @@ namespace ZalsaFen.Library.FileLib
             //单元格样式
             XSSFCellStyle fontstyle = (XSSFCellStyle)hssfworkbook.CreateCellStyle();
             XSSFFont font = (XSSFFont)hssfworkbook.CreateFont();
-            // FontHeight is in twentieths of a point, so 1 * 20 gives a 1-point font.
-            font.FontHeight = 1 * 20;
+            // 15 * 20 twentieths of a point gives a 15-point font.
+            font.FontHeight = 15 * 20;
             //字体族
             font.FontName = "宋体";
             //粗体
