@@ -193,12 +193,15 @@ namespace ZalsaFen.Tests
         public void CsvIsReadBackAsSaved()
         {
             string strFile = PathOf("bill.csv");
-            CsvHelper.SaveCSV(Table("code,amount", "C001,10.5", "C002,7"), strFile);
+            DataTable dtSaved = Table("code,amount", "C001,10.5", "C002,7");
+            dtSaved.Rows.Add("C003, 5\" box", "line 1" + Environment.NewLine + "line 2");
+            CsvHelper.SaveCSV(dtSaved, strFile);
 
             DataTable dt = CsvHelper.OpenCSV(strFile);
 
             Assert.Equal("amount", dt.Columns[1].ColumnName);
             Assert.Equal(new object[] { "C002", "7" }, dt.Rows[1].ItemArray);
+            Assert.Equal(dtSaved.Rows[2].ItemArray, dt.Rows[2].ItemArray);
         }
 
         [Fact]

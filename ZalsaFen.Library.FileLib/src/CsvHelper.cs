@@ -6,8 +6,8 @@ using System.Text;
 namespace ZalsaFen.Library.FileLib
 {
     /// <summary>
-    /// Saves and loads a data table as unquoted comma-separated text in the system default
-    /// encoding.
+    /// Saves and loads a data table as comma-separated text in the system default encoding; a
+    /// value with a comma, quote or line break is written in quotes, its quotes doubled.
     /// </summary>
     public static class CsvHelper
     {
@@ -29,9 +29,7 @@ namespace ZalsaFen.Library.FileLib
             //寫出欄位
             for (int i = 0; i < dt.Columns.Count; i++)
             {
-                // Values containing a comma are written as is, so they split into extra columns
-                // when read back.
-                data += dt.Columns[i].ColumnName.ToString();
+                data += Quote(dt.Columns[i].ColumnName.ToString());
                 if (i < dt.Columns.Count - 1)
                 {
                     data += ",";
@@ -45,7 +43,7 @@ namespace ZalsaFen.Library.FileLib
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     // Null database values come out as empty text.
-                    data += dt.Rows[i][j].ToString();
+                    data += Quote(dt.Rows[i][j].ToString());
                     if (j < dt.Columns.Count - 1)
                     {
                         data += ",";
@@ -57,6 +55,11 @@ namespace ZalsaFen.Library.FileLib
             fsf.Close();
             result = true;
             return result;
+        }
+
+        private static string Quote(string value)
+        {
+            return value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? value : "\"" + value.Replace("\"", "\"\"") + "\"";
         }
         #endregion
         #region 讀取Csv
@@ -99,13 +102,25 @@ namespace ZalsaFen.Library.FileLib
                 }
             }
             //读取文件数据
-            string[] split = new string[] { "," };
             while ((temp = sr.ReadLine()) != null)
             {
                 temp = temp.Trim();
                 // Empty fields are kept, so "a,,c" gives three values and later values stay in
-                // place.
-                data = temp.Split(split, StringSplitOptions.None);
+                // place. A value that starts with a quote runs to its closing quote, over commas,
+                // doubled quotes and line breaks, as SaveCSV writes it.
+                var values = new System.Collections.Generic.List<string>();
+                var value = new StringBuilder();
+                bool quoted = false;
+                for (int c = 0; ; c++)
+                {
+                    if (c == temp.Length && quoted && sr.Peek() >= 0) temp += Environment.NewLine + sr.ReadLine();
+                    if (c == temp.Length) { values.Add(value.ToString()); break; }
+                    if (temp[c] == '"' && quoted && c + 1 < temp.Length && temp[c + 1] == '"') value.Append(temp[++c]);
+                    else if (temp[c] == '"' && (quoted || value.Length == 0)) quoted = !quoted;
+                    else if (temp[c] == ',' && !quoted) { values.Add(value.ToString()); value.Clear(); }
+                    else value.Append(temp[c]);
+                }
+                data = values.ToArray();
                 //初始化Table栏位(Column)
                 if (!havedColumn)
                 {
