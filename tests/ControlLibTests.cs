@@ -271,6 +271,36 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void ComBoxCheck_NewDataSource_ReportsOnlyTheItemsTickedInIt()
+        {
+            Ui.Run(() =>
+            {
+                using (Form host = new Form())
+                using (ComBoxCheck cob = new ComBoxCheck())
+                {
+                    host.Controls.Add(cob);
+                    List<int> reported = null;
+                    cob.SelectChange += (s, l) => reported = new List<int>(l);
+                    DataTable dt = new DataTable();
+                    dt.Columns.Add("code");
+                    dt.Columns.Add("name");
+                    dt.Rows.Add("A", "Air");
+                    dt.Rows.Add("S", "Sea");
+                    // As the online order screens bind it: data source, then display and value members.
+                    cob.DataSource = dt;
+                    cob.DisplayMember = "name";
+                    cob.ValueMember = "code";
+                    cob.SetCheckedItems(new List<string> { "S" });
+                    cob.DataSource = dt.Copy();
+                    cob.SetCheckedItems(new List<string> { "A" });
+
+                    Assert.Equal("Air", cob.Text);
+                    Assert.Equal(new[] { 0 }, reported);
+                }
+            });
+        }
+
+        [Fact]
         public void UserMessageBox_WithCloseTime_ClosesByItselfWithTheDefaultButton()
         {
             Ui.Run(() =>

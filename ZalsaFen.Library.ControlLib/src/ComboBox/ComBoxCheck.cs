@@ -20,8 +20,8 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
         /// </summary>
         public event SelectChangeEventHandle SelectChange;
         /// <summary>
-        /// Display texts of ticked items in the order they were ticked. Only checkListBox_ItemCheck
-        /// changes this list and selIndexList.
+        /// Display texts of ticked items in the order they were ticked. checkListBox_ItemCheck
+        /// changes this list and selIndexList; another DataSource empties them.
         /// </summary>
         public List<string> selText = new List<string>();
         List<int> selIndexList = new List<int>();
@@ -317,9 +317,14 @@ namespace ZalsaFen.Library.ControlLib.ComboBox
         /// </summary>
         public object DataSource
         {
-            // Binds the inner list, not the base combo box, so base Items stays empty.
+            // Binds the inner list, not the base combo box, so base Items stays empty. Another
+            // source brings its items unticked, so the ticks of the old ones are dropped too.
             get { return checkListBox.DataSource; }
-            set { checkListBox.DataSource = value; }
+            set
+            {
+                if (checkListBox.DataSource != value) { selText.Clear(); selIndexList.Clear(); this.Text = string.Empty; }
+                checkListBox.DataSource = value;
+            }
         }
         /// <summary>
         /// 多选框的Items属性
