@@ -301,6 +301,21 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void UserTextBox_CalibrationSize_TakesAValueAboveTheMinimumTypedDigitByDigit()
+        {
+            Ui.Run(() =>
+            {
+                using (UserTextBox txt = new UserTextBox { NumberText = true, CalibrationSize = true, MinDecimal = 10, MaxDecimal = 100 })
+                {
+                    System.Reflection.MethodInfo wndProc = typeof(UserTextBox).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    foreach (char c in "25")
+                        wndProc.Invoke(txt, new object[] { Message.Create(txt.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                    Assert.Equal("25", txt.Text);
+                }
+            });
+        }
+
+        [Fact]
         public void UserMessageBox_WithCloseTime_ClosesByItselfWithTheDefaultButton()
         {
             Ui.Run(() =>

@@ -828,9 +828,10 @@ namespace ZalsaFen.Library.ControlLib.TextBox
                 strTemp += strText;
                 strTemp += Text.Substring(SelectionStart + SelectionLength);
                 decimal decDecimal;
-                // Every intermediate value must fall inside the bounds. With MinDecimal 10, a
-                // first keystroke of "1" gives 1, which is refused.
-                if (Decimal.TryParse(GetNumber(strTemp), out decDecimal) && (decDecimal > m_dlMaxDecimal || decDecimal < m_dlMinDecimal))
+                // A value below MinDecimal is refused only when more digits cannot bring it into
+                // range: a negative one, or zero when MinDecimal is 1 or more. A positive one can
+                // still grow (with MinDecimal 10, "1" then "5"); CheckEmpty refuses it if it stays.
+                if (Decimal.TryParse(GetNumber(strTemp), out decDecimal) && (decDecimal > m_dlMaxDecimal || (decDecimal < m_dlMinDecimal && (decDecimal < 0 || (decDecimal == 0 && m_dlMinDecimal >= 1)))))
                 {
                     return false;
                 }
