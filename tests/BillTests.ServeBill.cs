@@ -132,7 +132,7 @@ namespace ZalsaFen.Tests
             Assert.Equal("系统", hawbs.Single(h => h.sbh_servehawbcode == "DHL7004").ascription);
             Assert.Equal("系统中不存在", hawbs.Single(h => h.sbh_servehawbcode == "DHL7999").ascription);
             Assert.Equal(ServeBillStatus.Receive_Not_Sure, Bill("DHL-2026-12").servebill_status);
-            Assert.Equal(70m, Bill("DHL-2026-12").difference_amount);
+            Assert.Equal(30m, Bill("DHL-2026-12").difference_amount);
         }
 
         [Fact]

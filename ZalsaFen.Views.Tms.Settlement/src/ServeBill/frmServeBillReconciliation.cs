@@ -198,6 +198,7 @@ namespace ZalsaFen.Views.Tms.Settlement.ServeBill
                         this.labMessage.Text = "正在提交差异数据";
                         this.labMessage.ForeColor = Color.Orange;
                     });
+                    this.m_ServeBillDelegateService.AddServeBillDifference(this.m_ListServebilldifferenceTR.ConvertAll(d => new ServeBillDifferenceParam { bil_servebilldifferenceTR = d }));
                     // The count keeps growing across batches, because the list is cleared after
                     // each one.
                     this.m_iDifferenceCount += this.m_ListServebilldifferenceTR.Count;

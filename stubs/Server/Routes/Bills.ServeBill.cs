@@ -436,20 +436,6 @@ namespace ZalsaFen.StubServer.Routes
             router.Add(ServeBill, "ModifyServeBillStatusToFixed", args =>
             {
                 DataRow bill = Bill(store, Engine.Str(args, "servebill_id"));
-                // The screen passes only the matching waybills: each one left unpassed is a difference of the
-                // bill amount at the bill's rate less the business's payable, as the screen compares them
-                foreach (DataRow h in BillHawbs(store, bill["servebill_id"]).Where(h => Engine.Text(h["sbh_comparesign"]) == "").ToList())
-                {
-                    List<DataRow> pays = Payments(store).Rows.Cast<DataRow>().Where(p => Engine.Text(h["bs_id"]) != "" && Engine.Same(p["bs_id"], h["bs_id"])).ToList();
-                    Engine.Set(h, "sbh_comparesign", "N");
-                    Engine.Insert(Differences(store), new JObject
-                    {
-                        ["servebill_id"] = Engine.Text(bill["servebill_id"]), ["servebillhawb_id"] = Engine.Text(h["servebillhawb_id"]), ["sds_status"] = Draft, ["sdp_type"] = 0,
-                        ["sbd_differencecharge"] = Dec(h["sbh_fee_amount"]) * Dec(bill["servebill_currencyrate"]) - Engine.Sum(pays, "pm_amount"), ["sbd_differencechargeweight"] = 0,
-                        ["sbd_differencedescription"] = Engine.Text(h["bs_id"]) == "" ? "系统中不存在此单号信息" : pays.Count == 0 ? "系统中不存在此单号的应付费用信息" : "费用有差异",
-                        ["currency_code"] = "RMB", ["sbd_createdate"] = Engine.Text(Engine.Now), ["st_id_create"] = Engine.Str(args, "user_id"), ["sbd_note"] = ""
-                    }, "servebilldifference_id");
-                }
                 bool open = Differences(store).Rows.Cast<DataRow>().Any(d => Engine.Same(d["servebill_id"], bill["servebill_id"]) && (Engine.Int(Row(d), "sds_status") == Draft || Engine.Int(Row(d), "sds_status") == Active));
                 Engine.Set(bill, "servebill_status", open ? ReceiveNotSure : Verification);
                 return null;
