@@ -85,6 +85,31 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Applications_ApproveABankChangeOfAnotherTenant_PostsItsReceiptsAmount()
+        {
+            // a user of tenant 2 approves moving a tenant-2 receipt of 70 from BOC09 to ICBC01
+            string tenant = SystemUser.Tms_id, no = "BT" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            SystemUser.Tms_id = "2";
+            try
+            {
+                string sc_id = m_Service.SaveReceivables(new ReceivablesParam { tms_id = "2", customer_id = "4", ba_id = "4", ck_code = "RMB", sc_currentamount = "70", fm_code = "PS", sc_transactionno = no, st_id_create = SystemUser.User_ID });
+                m_Service.CreateExtraActionApplication(new Stm_extraactionapplicationTR { tms_id = "2", sc_id = sc_id, eaa_code = "B", eaa_value = "1", st_id_create = SystemUser.User_ID });
+                Ui.Run(() =>
+                {
+                    using (Modal modal = new Modal().On<frmExtraActionApplicatioNote>(n => { Ui.Find<UserTextBox>(n, "txtnote").Text = "ok"; Click(n, "btnSave"); }))
+                    using (frmExtraActionApplicatioManager frm = Open(new frmExtraActionApplicatioManager()))
+                    {
+                        Ui.Find<UserTextBox>(frm, "txtsc_transactionno").Text = no;
+                        Click(frm, "btnFind");
+                        Tool(frm, "btnPass");
+                        Assert.Equal(new[] { -70m, 70m }, new[] { "4", "1" }.Select(ba => Convert.ToDecimal(new BankAccountDelegateService().QueryBankBlotters(ba).Rows[0]["sc_currentamount"])));
+                    }
+                });
+            }
+            finally { SystemUser.Tms_id = tenant; }
+        }
+
+        [Fact]
         public void Applications_QueryAndApprove_AppliesTheNewRateToTheReceipt()
         {
             Ui.Run(() =>

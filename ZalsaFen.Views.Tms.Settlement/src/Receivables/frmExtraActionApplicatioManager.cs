@@ -138,7 +138,7 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
             // of 500 gives -500 on the current account and 500 on the eaa_value account.
             ReceivablesQueryParam param = new ReceivablesQueryParam();
             param.sc_id = row["sc_id"].ToString();
-            param.tms_id = "1";
+            param.tms_id = SystemUser.Tms_id;
             DataTable dt = m_ReceivablesDelegateService.QueryReceivables(param);
             // Without a matching receipt nothing is posted.
             if (dt != null && dt.Rows.Count > 0)
