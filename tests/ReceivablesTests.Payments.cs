@@ -131,6 +131,37 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void CashWriteoff_ABusinessWithNoOwedAmount_CountsAsNothingOwed()
+        {
+            // C002's business of 300 and one whose owed amount is null
+            DataTable arrears = m_Fixture.Host.Store.Table("bsn_arrearage");
+            DataRow blank = arrears.NewRow();
+            blank.ItemArray = arrears.Select("bs_id = 9201")[0].ItemArray;
+            blank["bs_id"] = 9299;
+            blank["owe_amount"] = DBNull.Value;
+            arrears.Rows.Add(blank);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (Modal modal = new Modal())
+                    using (frmCashReceiptWriteoffManagement frm = Open(new frmCashReceiptWriteoffManagement()))
+                    {
+                        Click(frm, "btnFind");
+                        Select(Ui.Find<UserDataGridView>(frm, "dgvResult"), "customer_code", "C002");
+                        typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Find<UserDataGridView>(frm, "dgvResult"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                        Assert.StartsWith("收款票数：1 ", Field<Control>(frm, "labMessage").Text);
+                        Select(Ui.Find<UserDataGridView>(frm, "dgvResult2"), "bs_id", "9299");
+                        Assert.StartsWith("收款票数：0 ", Field<Control>(frm, "labMessage").Text);
+                        Tool(frm, "btnNewCashReceipts");
+                        Assert.Equal(new[] { "所选业务没有欠费！" }, modal.Messages);
+                    }
+                });
+            }
+            finally { arrears.Rows.Remove(blank); }
+        }
+
+        [Fact]
         public void ReceiptFileUpload_PutsTheFileOnTheFtpServerAndRecordsIt()
         {
             string root = Path.GetDirectoryName(Path.GetDirectoryName(ServerFixture.DataDir()));

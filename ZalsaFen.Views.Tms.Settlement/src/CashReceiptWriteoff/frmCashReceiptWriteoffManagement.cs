@@ -260,9 +260,9 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
                     {
                         // Totals count every row whose owe_amount is not zero, negatives included.
                         // Example: 120, 0 and -20 give 2 waybills and 100.
-                        if (decimal.Parse(dr["owe_amount"].ToString()) != 0)
+                        if (OweAmount(dr["owe_amount"]) != 0)
                         {
-                            sumOweAmount = sumOweAmount + decimal.Parse(dr["owe_amount"].ToString());
+                            sumOweAmount = sumOweAmount + OweAmount(dr["owe_amount"]);
                             waybillNum = waybillNum + 1;
                         }
                     }
@@ -304,7 +304,7 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             decimal sumOweAmount = 0;
             foreach (DataGridViewRow dr in dgvRowList)
             {
-                decimal owe_amount = decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString());
+                decimal owe_amount = OweAmount(dr.Cells[colowe_amount.Name].Value);
                 // Only positive amounts are sent to collection, unlike the label totals. Example:
                 // 120, 0 and -20 selected send one bs_id and 120.
                 if (owe_amount > 0)
@@ -386,9 +386,9 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             {
                 foreach (DataGridViewRow dr in dgvRowList)
                 {
-                    if (decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString()) != 0)
+                    if (OweAmount(dr.Cells[colowe_amount.Name].Value) != 0)
                     {
-                        sumOweAmount = sumOweAmount + decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString());
+                        sumOweAmount = sumOweAmount + OweAmount(dr.Cells[colowe_amount.Name].Value);
                         waybillNum = waybillNum + 1;
                     }
                 }
@@ -410,14 +410,23 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             {
                 foreach (DataGridViewRow dr in dgvRowList)
                 {
-                    if (decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString()) != 0)
+                    if (OweAmount(dr.Cells[colowe_amount.Name].Value) != 0)
                     {
-                        sumOweAmount = sumOweAmount + decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString());
+                        sumOweAmount = sumOweAmount + OweAmount(dr.Cells[colowe_amount.Name].Value);
                         waybillNum = waybillNum + 1;
                     }
                 }
             }
             this.labMessage.Text = string.Format("收款票数：{0}           收款金额：{1}", waybillNum, sumOweAmount);
+        }
+
+        /// <summary>
+        /// The owed amount of a business; a null or blank owe_amount owes nothing (0), as the row
+        /// painting takes it.
+        /// </summary>
+        private static decimal OweAmount(object value)
+        {
+            return string.IsNullOrWhiteSpace(Convert.ToString(value)) ? 0m : decimal.Parse(value.ToString());
         }
 
         void objAllCheckInDataGridViewTools_CheckAllButtom()
@@ -429,9 +438,9 @@ namespace ZalsaFen.Views.Tms.Settlement.CashReceiptWriteoff
             {
                 foreach (DataGridViewRow dr in dgvRowList)
                 {
-                    if (decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString()) != 0)
+                    if (OweAmount(dr.Cells[colowe_amount.Name].Value) != 0)
                     {
-                        sumOweAmount = sumOweAmount + decimal.Parse(dr.Cells[colowe_amount.Name].Value.ToString());
+                        sumOweAmount = sumOweAmount + OweAmount(dr.Cells[colowe_amount.Name].Value);
                         waybillNum = waybillNum + 1;
                     }
                 }

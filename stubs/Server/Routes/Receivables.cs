@@ -528,8 +528,10 @@ namespace ZalsaFen.StubServer.Routes
                 JToken c = args["condition"];
                 DataTable arrears = s.Table("bsn_arrearage");
                 List<string> codes = (c?["haw_bcode"] as JArray ?? new JArray()).Select(Engine.Text).ToList();
+                // A business whose owed amount is not known (null) is listed too, as the screen
+                // expects of the server.
                 IEnumerable<DataRow> rows = Engine.Where(arrears, new JObject { ["customer_id"] = c?["customer_id"] })
-                    .Where(r => Dec(r["owe_amount"]) != 0)
+                    .Where(r => Engine.Text(r["owe_amount"]) == "" || Dec(r["owe_amount"]) != 0)
                     .Where(r => codes.Count == 0 || codes.Any(x => Engine.Same(r["shipper_hawbcode"], x) || Engine.Same(r["serve_hawbcode"], x)))
                     .Where(r => Engine.Str(c, "hawbcode") == "" || Engine.Same(r["shipper_hawbcode"], c["hawbcode"]) || Engine.Same(r["serve_hawbcode"], c["hawbcode"]))
                     .Where(r => Engine.InRange(r, "arrival_date", c?["arrival_date_start"], c?["arrival_date_end"]))
