@@ -162,6 +162,32 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void ReceiptFileUpload_OneChargeType_OpensOnIt()
+        {
+            DataTable types = m_Fixture.Host.Store.Table("sys_ftp_chargetype");
+            List<object[]> rest = types.Rows.Cast<DataRow>().Skip(1).Select(r => r.ItemArray).ToList();
+            while (types.Rows.Count > 1) types.Rows.RemoveAt(1);
+            CacheService.ReGetCacheTable("sys_ftp_chargetype");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (frmReceiptsFileUpload frm = Open(new frmReceiptsFileUpload("CA202403010001")))
+                    {
+                        Assert.Equal("1", Convert.ToString(Field<ComboBox>(frm, "cbbCharge").SelectedValue));
+                        // the load went on to the servers' list
+                        Assert.NotEmpty(Field<ComboBox>(frm, "cbbServer").Items);
+                    }
+                });
+            }
+            finally
+            {
+                rest.ForEach(v => types.Rows.Add(v));
+                CacheService.ReGetCacheTable("sys_ftp_chargetype");
+            }
+        }
+
+        [Fact]
         public void ReceiptFileUpload_PutsTheFileOnTheFtpServerAndRecordsIt()
         {
             string root = Path.GetDirectoryName(Path.GetDirectoryName(ServerFixture.DataDir()));

@@ -92,8 +92,8 @@ namespace ZalsaFen.Views.Tms.Settlement.Receivables
                 this.cbbCharge.DisplayMember = "charge_type_name";//设置显示
                 this.cbbCharge.ValueMember = "id";//设置值
                 // The charge type list is read-only, so this index fixes the charge type for every
-                // upload from this dialog.
-                this.cbbCharge.SelectedIndex = 1;
+                // upload from this dialog: the second type, or the only one when just one is cached.
+                this.cbbCharge.SelectedIndex = dt.Rows.Count > 1 ? 1 : 0;
             }
             DataTable dtFile = CacheService.GetCacheTable("sys_ftp_config");
             if (dtFile != null && dtFile.Rows.Count > 0)
