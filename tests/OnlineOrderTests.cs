@@ -249,6 +249,9 @@ namespace ZalsaFen.Tests
                     string consignee = null, goods = null, services = null;
                     modal.On<frmOnlineOrderShipperConsignee>(d => { consignee = OnlineUi.Get<UserTextBox>(d, "txtconsignee_name").Text + "/" + OnlineUi.Get<UserTextBox>(d, "txtconsignee_country").Text; d.Close(); });
                     OnlineUi.Tool(frm, "btnShipperConsignee");
+                    // opened by the order id alone, it shows the same order
+                    using (frmOnlineOrderShipperConsignee d = OnlineUi.Open(new frmOnlineOrderShipperConsignee("6001")))
+                        consignee += "|" + OnlineUi.Get<UserTextBox>(d, "txtconsignee_name").Text;
                     modal.On<frmOnlineOrderInvoice>(d =>
                     {
                         goods = string.Join(",", OnlineUi.Get<DataGridView>(d, "dgvResult").Rows.Cast<DataGridViewRow>()
@@ -259,7 +262,7 @@ namespace ZalsaFen.Tests
                     modal.On<frmOnlineOrderExtraService>(d => { services = string.Join(",", OnlineUi.Column(d, "dgvExtraService", "colextra_service_cnname")); d.Close(); });
                     OnlineUi.Tool(frm, "btnExtraService");
 
-                    Assert.Equal("Bob Smith/美国/US", consignee);
+                    Assert.Equal("Bob Smith/美国/US|Bob Smith", consignee);
                     Assert.Equal("CASE-01 个 美元,CASE-02 个 美元", goods);
                     Assert.Equal("保险服务,签名服务", services);
                 }

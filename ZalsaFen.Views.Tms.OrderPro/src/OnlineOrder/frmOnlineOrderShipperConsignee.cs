@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using ZalsaFen.Client.ServicesInterface.Order;
+using ZalsaFen.Client.ServicesQuote.OrderService;
 using ZalsaFen.Common.BusinessControl;
 using ZalsaFen.Common.Constants;
 using ZalsaFen.Library.ComLib.Forms;
@@ -37,6 +39,12 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
         {
             InitializeComponent();
             this.m_order_id = m_order_id;
+            // The query is sent by waybill codes, so they are read from the order.
+            foreach (DataRow dr in m_OrderDelegateService.QueryOrders(new Csd_orderCondition() { order_id = m_order_id }).Rows)
+            {
+                shipper_hawbcode = dr["shipper_hawbcode"].ToString();
+                refer_hawbcode = dr["refer_hawbcode"].ToString();
+            }
         }
 
 
@@ -53,7 +61,7 @@ namespace ZalsaFen.Views.Tms.OrderPro.OnlineOrder
             ZalsaFen.Client.Services.WebAPI.OrderManage.OrderManageService orderManage = new Client.Services.WebAPI.OrderManage.OrderManageService();
             ZalsaFen.Server.Web.Entity.Service.OrderManage.GetShipperConsigneeInfoRequest request = new ZalsaFen.Server.Web.Entity.Service.OrderManage.GetShipperConsigneeInfoRequest();
             // Only the two waybill codes go into the request. A form built with the
-            // single-argument constructor sends both as empty strings.
+            // single-argument constructor sends those of the order of its order id.
             request.Data = new ZalsaFen.Server.Web.Entity.Service.OrderManage.Data.GetShipperConsigneeInfoRequestData() { refer_hawbcode = refer_hawbcode, shipper_hawbcode = shipper_hawbcode};
             // The call runs on the UI thread, so the window waits until the service answers.
             ZalsaFen.Server.Web.Entity.Service.OrderManage.GetShipperConsigneeInfoResponse response = orderManage.Getshipperconsignee(request);
