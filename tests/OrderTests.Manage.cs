@@ -139,6 +139,21 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void Orders_LogisticsTrackingOfABusinessWithNoChannel_SaysSo()
+        {
+            Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>
+            {
+                Find(frm, "OL6003");
+                Assert.Equal(new[] { "OL6003" }, Numbers(frm));
+                bool tracked = false;
+                modal.On<frmLogisticsTracking>(d => { tracked = true; d.Close(); });
+                Click(frm, "tsLogisticsTracking");
+                Assert.False(tracked);
+                Assert.Equal(new[] { "您所查询的条件暂时没有符合要求的记录！" }, modal.Messages);
+            });
+        }
+
+        [Fact]
         public void Orders_VoidAndCancelCheckOutChangeTheStoredBusiness()
         {
             Open<frmOrderManagent>("mnuOrderManagent", (frm, modal) =>

@@ -1007,7 +1007,8 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService m_ExpressExportDelegateService = new ZalsaFen.Client.ServicesInterface.Operation.ExpressExportDelegateService();
 
                 // Two lookups: the order gives the channel formal code, then the channel gives
-                // server_code. Both Rows[0] reads need at least one row.
+                // server_code. The order's Rows[0] read needs its row; an order with no channel,
+                // or whose channel is not found, is told so.
                 DataTable ExChannel = m_ExpressExportDelegateService.FindExpressByID(dRow["bs_id"].ToString());
 
                 ZalsaFen.Client.ServicesQuote.ServerService.ServeChannelCondition ChannelCondition = new ZalsaFen.Client.ServicesQuote.ServerService.ServeChannelCondition();
@@ -1016,6 +1017,11 @@ namespace ZalsaFen.Views.Tms.OrderPro
                 ChannelCondition.TMSID = "1";
 
                 DataTable ExChannel1 = serverQuote.FindServeChannel(ChannelCondition);
+                if (string.IsNullOrWhiteSpace(ChannelCondition.Formal_Code) || ExChannel1.Rows.Count == 0)
+                {
+                    MessageTool.Show("10001", false);
+                    return;
+                }
                 frmLogisticsTracking frm = new frmLogisticsTracking(dRow["serve_hawbcode"].ToString(), ExChannel1.Rows[0]["server_code"].ToString(), dRow["shipper_hawbcode"].ToString());
                 frm.ShowDialog();
             }
