@@ -149,15 +149,16 @@ namespace ZalsaFen.Views.Tms.OrderPro
                     //修改后判断渠道是否发生变化
                     List<CargoVolumeTR> list_OldcargoVolume = new List<CargoVolumeTR>();
                     CargoVolumeTR cargoVolume = null;
-                    foreach (Bsn_checkout_cargovolumeTR dr in listCheckout)
+                    // The shipment's stored checkout pieces go into the channel choice.
+                    foreach (DataRow dr in m_ExpressExportDelegateService.FindCheckoutCargoVolume(m_Row["bs_id"].ToString()).Rows)
                     {
                         cargoVolume = new CargoVolumeTR();
                         // Decimal.Parse uses the current culture and throws on a blank or
                         // non-numeric size. The catch block in the save handler shows that
                         // exception.
-                        cargoVolume.Length = Decimal.Parse(dr.outvolume_length);
-                        cargoVolume.Width = Decimal.Parse(dr.outvolume_width);
-                        cargoVolume.Height = Decimal.Parse(dr.outvolume_height);
+                        cargoVolume.Length = Decimal.Parse(dr["outvolume_length"].ToString());
+                        cargoVolume.Width = Decimal.Parse(dr["outvolume_width"].ToString());
+                        cargoVolume.Height = Decimal.Parse(dr["outvolume_height"].ToString());
                         list_OldcargoVolume.Add(cargoVolume);
                     }
 
@@ -217,12 +218,12 @@ namespace ZalsaFen.Views.Tms.OrderPro
                         //修改后判断渠道是否发生变化
                         List<CargoVolumeTR> list_OldcargoVolume = new List<CargoVolumeTR>();
                         CargoVolumeTR cargoVolume = null;
-                        foreach (Bsn_checkout_cargovolumeTR dr in listCheckout)
+                        foreach (DataRow dr in m_ExpressExportDelegateService.FindCheckoutCargoVolume(listId[i]["bs_id"].ToString()).Rows)
                         {
                             cargoVolume = new CargoVolumeTR();
-                            cargoVolume.Length = Decimal.Parse(dr.outvolume_length);
-                            cargoVolume.Width = Decimal.Parse(dr.outvolume_width);
-                            cargoVolume.Height = Decimal.Parse(dr.outvolume_height);
+                            cargoVolume.Length = Decimal.Parse(dr["outvolume_length"].ToString());
+                            cargoVolume.Width = Decimal.Parse(dr["outvolume_width"].ToString());
+                            cargoVolume.Height = Decimal.Parse(dr["outvolume_height"].ToString());
                             list_OldcargoVolume.Add(cargoVolume);
                         }
 
