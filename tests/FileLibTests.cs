@@ -156,15 +156,52 @@ namespace ZalsaFen.Tests
         }
 
         [Fact]
+        public void EPPlusBillReplacesALargerOldFile()
+        {
+            string strFile = PathOf("bill.xlsx");
+            List<string> lstMany = new List<string>();
+            for (int i = 0; i < 2000; i++) lstMany.Add("OLD" + i);
+            EPPlusHelper.ExportExcel(strFile, EPPlusHelper.ToDataTable(lstMany, "跟踪号"), true);
+
+            Assert.True(EPPlusHelper.ExportCustomerBillByEPPlus(strFile, 0, Table("email,customer_address,customer_allname,customer_city,customer_state", "bill@acme.cn,1 Road@Room 2,Acme,Shenzhen,GD"),
+                Table("hawbcode,amount", "H001,10"), new DateTime(2026, 12, 1), new DateTime(2026, 11, 1), "C001", 10m));
+
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(strFile))
+            {
+                Assert.True(zip.TestArchive(true));
+            }
+        }
+
+        [Fact]
+        public void BalanceBillTitleIsReadable()
+        {
+            string strFile = PathOf("balance.xlsx");
+            DataTable zjjy = Table("customer_allname,sb_labelcode,customer_code,sb_billdate,last_date,express_servicerid,express_sallerid,上期余额,本期收入,本期支出,期末余额",
+                "Acme,SB001,C001,2026-12-01,2026-11-01,S1,S2,0,10,5,5");
+
+            ExcelHelper.ExportExcel(strFile, new DataTable { Columns = { { "金额", typeof(decimal) } } }, new DataTable { Columns = { { "退款金额", typeof(decimal) } } },
+                new DataTable { Columns = { { "收入金额", typeof(decimal) } } }, Table("支出金额"), zjjy);
+
+            using (FileStream fs = File.OpenRead(strFile))
+            {
+                NPOI.XSSF.UserModel.XSSFWorkbook wb = new NPOI.XSSF.UserModel.XSSFWorkbook(fs);
+                Assert.Equal(15, wb.GetSheetAt(0).GetRow(0).GetCell(0).CellStyle.GetFont(wb).FontHeightInPoints);
+            }
+        }
+
+        [Fact]
         public void CsvIsReadBackAsSaved()
         {
             string strFile = PathOf("bill.csv");
-            CsvHelper.SaveCSV(Table("code,amount", "C001,10.5", "C002,7"), strFile);
+            DataTable dtSaved = Table("code,amount", "C001,10.5", "C002,7");
+            dtSaved.Rows.Add("C003, 5\" box", "line 1" + Environment.NewLine + "line 2");
+            CsvHelper.SaveCSV(dtSaved, strFile);
 
             DataTable dt = CsvHelper.OpenCSV(strFile);
 
             Assert.Equal("amount", dt.Columns[1].ColumnName);
             Assert.Equal(new object[] { "C002", "7" }, dt.Rows[1].ItemArray);
+            Assert.Equal(dtSaved.Rows[2].ItemArray, dt.Rows[2].ItemArray);
         }
 
         [Fact]
