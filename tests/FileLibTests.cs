@@ -138,13 +138,18 @@ namespace ZalsaFen.Tests
             }
         }
 
+        private static void WriteLargerOldWorkbook(string strFile)
+        {
+            List<string> lstMany = new List<string>();
+            for (int i = 0; i < 2000; i++) lstMany.Add("OLD" + i);
+            EPPlusHelper.ExportExcel(strFile, EPPlusHelper.ToDataTable(lstMany, "跟踪号"), true);
+        }
+
         [Fact]
         public void EPPlusExportReplacesALargerOldFile()
         {
             string strFile = PathOf("不存在的订单.xlsx");
-            List<string> lstMany = new List<string>();
-            for (int i = 0; i < 2000; i++) lstMany.Add("OLD" + i);
-            EPPlusHelper.ExportExcel(strFile, EPPlusHelper.ToDataTable(lstMany, "跟踪号"), true);
+            WriteLargerOldWorkbook(strFile);
 
             EPPlusHelper.ExportExcel(strFile, EPPlusHelper.ToDataTable(new List<string> { "T001", "T002" }, "跟踪号"), true);
 
@@ -159,9 +164,7 @@ namespace ZalsaFen.Tests
         public void EPPlusBillReplacesALargerOldFile()
         {
             string strFile = PathOf("bill.xlsx");
-            List<string> lstMany = new List<string>();
-            for (int i = 0; i < 2000; i++) lstMany.Add("OLD" + i);
-            EPPlusHelper.ExportExcel(strFile, EPPlusHelper.ToDataTable(lstMany, "跟踪号"), true);
+            WriteLargerOldWorkbook(strFile);
 
             Assert.True(EPPlusHelper.ExportCustomerBillByEPPlus(strFile, 0, Table("email,customer_address,customer_allname,customer_city,customer_state", "bill@acme.cn,1 Road@Room 2,Acme,Shenzhen,GD"),
                 Table("hawbcode,amount", "H001,10"), new DateTime(2026, 12, 1), new DateTime(2026, 11, 1), "C001", 10m));
